@@ -1,0 +1,12 @@
+// Warning: Generated code, do not modify!
+namespace 
+openplx.Vehicles.Bulldozer.Interfaces.Bogies { // start namespace
+  /// <summary>
+  /// Marker trait with no members beyond the native handle; it only tags a bogie as using the
+  /// default connectors.
+  /// </summary>
+  public interface DefaultConnectors {
+    [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+    global::System.Runtime.InteropServices.HandleRef GetInterfaceCPtr();
+  }
+} // end namespace

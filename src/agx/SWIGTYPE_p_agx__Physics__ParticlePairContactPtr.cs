@@ -1,0 +1,25 @@
+namespace agx {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_agx__Physics__ParticlePairContactPtr {
+  private HandleRef swigCPtr;
+
+  public SWIGTYPE_p_agx__Physics__ParticlePairContactPtr(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_agx__Physics__ParticlePairContactPtr() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  /// <summary>
+  /// Returns the stored handle unchanged for a live wrapper, and a fresh zero handle for null.
+  /// </summary>
+  public static HandleRef getCPtr(SWIGTYPE_p_agx__Physics__ParticlePairContactPtr obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agxCFG {
+
+/// <summary>
+/// Opaque handle to a native agx::String; managed code only passes the pointer through. Nothing
+/// here frees it.
+/// </summary>
+public class SWIGTYPE_p_agx__String {
+  private HandleRef swigCPtr;
+
+  public SWIGTYPE_p_agx__String(IntPtr cPtr, bool futureUse) {
+    // Using this as the wrapper keeps the object reachable while the pointer is in a native call.
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_agx__String() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  public static HandleRef getCPtr(SWIGTYPE_p_agx__String obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public static HandleRef swigRelease(SWIGTYPE_p_agx__String obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,30 @@
+namespace agxCollide {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque handle that only carries a native address; nothing here owns or frees that memory, so
+/// there is no Dispose.
+/// </summary>
+public class SWIGTYPE_p_agx__Vec2TT_unsigned_int_t {
+  private HandleRef swigCPtr;
+
+  public SWIGTYPE_p_agx__Vec2TT_unsigned_int_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_agx__Vec2TT_unsigned_int_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  public static HandleRef getCPtr(SWIGTYPE_p_agx__Vec2TT_unsigned_int_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public static HandleRef swigRelease(SWIGTYPE_p_agx__Vec2TT_unsigned_int_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agxCollide {
+
+/// <summary>
+/// Opaque pointer to a native bool; the wrapper does not own or free it.
+/// </summary>
+public class SWIGTYPE_p_bool {
+  private HandleRef swigCPtr;
+
+  public SWIGTYPE_p_bool(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_bool() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  public static HandleRef getCPtr(SWIGTYPE_p_bool obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  /// <summary>
+  /// Matches getCPtr, because nothing is owned and so nothing is released.
+  /// </summary>
+  public static HandleRef swigRelease(SWIGTYPE_p_bool obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,30 @@
+namespace agxControl {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Non-owning wrapper over a native double pointer, as returned by getSteeringValues; it never
+/// frees the memory.
+/// </summary>
+public class SWIGTYPE_p_double {
+  private HandleRef swigCPtr;
+
+  public SWIGTYPE_p_double(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_double() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  public static HandleRef getCPtr(SWIGTYPE_p_double obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public static HandleRef swigRelease(SWIGTYPE_p_double obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,11 @@
+namespace agxLua
+{
+    public class agxLuaSWIG
+    {
+        /// <summary>
+        /// Holds no state, and constructing it does nothing.
+        /// </summary>
+        public agxLuaSWIG() {
+        }
+    }
+}

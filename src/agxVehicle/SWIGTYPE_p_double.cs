@@ -1,0 +1,33 @@
+namespace agxVehicle {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Pointer to a native double; the value cannot be read or written through this wrapper, only
+/// passed back.
+/// </summary>
+public class SWIGTYPE_p_double {
+  private HandleRef swigCPtr;
+
+  public SWIGTYPE_p_double(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_double() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  /// <summary>
+  /// A null argument maps to a zero pointer instead of throwing.
+  /// </summary>
+  public static HandleRef getCPtr(SWIGTYPE_p_double obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public static HandleRef swigRelease(SWIGTYPE_p_double obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,30 @@
+namespace ixdedor {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque native pointer holder; the pointed-to data is never read or released here.
+/// </summary>
+public class SWIGTYPE_p_unsigned_int {
+  private HandleRef swigCPtr;
+
+  public SWIGTYPE_p_unsigned_int(IntPtr cPtr, bool futureUse) {
+    // The flag is unused; only cPtr is stored, tied to this object via HandleRef.
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_unsigned_int() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  public static HandleRef getCPtr(SWIGTYPE_p_unsigned_int obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public static HandleRef swigRelease(SWIGTYPE_p_unsigned_int obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

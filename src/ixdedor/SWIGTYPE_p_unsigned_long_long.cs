@@ -1,0 +1,32 @@
+namespace ixdedor {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Wraps a native pointer without taking ownership or exposing its contents.
+/// </summary>
+public class SWIGTYPE_p_unsigned_long_long {
+  private HandleRef swigCPtr;
+
+  public SWIGTYPE_p_unsigned_long_long(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_unsigned_long_long() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  public static HandleRef getCPtr(SWIGTYPE_p_unsigned_long_long obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  /// <summary>
+  /// Same result as getCPtr: null maps to a zero pointer, and the wrapper keeps its pointer.
+  /// </summary>
+  public static HandleRef swigRelease(SWIGTYPE_p_unsigned_long_long obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

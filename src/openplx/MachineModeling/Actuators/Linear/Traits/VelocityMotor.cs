@@ -1,0 +1,17 @@
+#pragma warning disable 1591
+
+namespace openplx.MachineModeling.Actuators.Linear.Traits {
+
+using global::System;
+using global::System.Runtime.InteropServices;
+using global::System.ComponentModel;
+
+public interface VelocityMotor {
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  HandleRef GetInterfaceCPtr();
+
+}
+
+}
+#pragma warning restore 1591

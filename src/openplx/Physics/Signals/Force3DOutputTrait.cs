@@ -1,0 +1,11 @@
+namespace openplx.Physics.Signals
+{
+	/// <summary>
+	/// Marker for native force outputs; only the native pointer is exposed.
+	/// </summary>
+	public interface Force3DOutputTrait
+	{ 
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		global::System.Runtime.InteropServices.HandleRef GetInterfaceCPtr();
+	}
+}

@@ -1,0 +1,10 @@
+// Warning: Generated code, do not modify!
+namespace openplx.Physics.Signals { // start namespace
+  /// <summary>
+  /// Marker trait with no members beyond the native handle; it only tags a type as a mass output.
+  /// </summary>
+  public interface MassOutputTrait {
+    [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+    global::System.Runtime.InteropServices.HandleRef GetInterfaceCPtr();
+  }
+} // end namespace

@@ -1,0 +1,10 @@
+// Warning: Generated code, do not modify!
+namespace openplx.Physics.Signals { // start namespace
+  /// <summary>
+  /// Marker trait with no members beyond the native handle; it only tags a type as an rpm output.
+  /// </summary>
+  public interface RpmOutputTrait {
+    [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+    global::System.Runtime.InteropServices.HandleRef GetInterfaceCPtr();
+  }
+} // end namespace

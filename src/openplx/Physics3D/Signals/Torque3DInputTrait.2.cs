@@ -1,0 +1,11 @@
+// Warning: Generated code, do not modify!
+namespace openplx.Physics3D.Signals { // start namespace
+  /// <summary>
+  /// Marker trait with no members beyond the native handle; it only tags a type as a 3D torque
+  /// input.
+  /// </summary>
+  public interface Torque3DInputTrait {
+    [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+    global::System.Runtime.InteropServices.HandleRef GetInterfaceCPtr();
+  }
+} // end namespace

@@ -1,0 +1,21 @@
+namespace openplx.Visuals.Optics.SurfaceFeatures
+{
+    using System.Runtime.InteropServices;
+    
+    public interface Transparency
+    {
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        HandleRef GetInterfaceCPtr();
+
+        /// <summary>
+        /// Scalar alpha, applied together with the map below.
+        /// </summary>
+        double alpha();
+
+        /// <summary>
+        /// Default texture, so this property always has a map.
+        /// </summary>
+        openplx.Visuals.Textures.DefaultTexture alpha_map();
+    }
+    
+}

@@ -1,0 +1,95 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace std {
+
+public class OptionalSensorsLidarDetectionDistanceGaussianNoise : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public OptionalSensorsLidarDetectionDistanceGaussianNoise(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(OptionalSensorsLidarDetectionDistanceGaussianNoise obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  /// <summary>
+  /// Passes the native pointer to a new owner. Ownership is cleared before Dispose, so the native
+  /// object is not deleted, but this wrapper still drops its handle. Throws if the memory is not
+  /// owned. A null argument yields a zero handle.
+  /// </summary>
+  public static HandleRef swigRelease(OptionalSensorsLidarDetectionDistanceGaussianNoise obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwn)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  ~OptionalSensorsLidarDetectionDistanceGaussianNoise() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  /// <summary>
+  /// Called by both Dispose and the finalizer. The lock and the zero-handle check make repeat calls
+  /// do nothing. The native delete runs only while this wrapper owns the memory.
+  /// </summary>
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SensorsSWIGPINVOKE.delete_std_OptionalSensorsLidarDetectionDistanceGaussianNoise(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public OptionalSensorsLidarDetectionDistanceGaussianNoise() : this(SensorsSWIGPINVOKE.new_std_OptionalSensorsLidarDetectionDistanceGaussianNoise(), true) {
+    if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public openplx.Sensors.LidarDetectionDistanceGaussianNoise value() {
+    IntPtr cPtr = SensorsSWIGPINVOKE.std_OptionalSensorsLidarDetectionDistanceGaussianNoise_value(swigCPtr);
+    // A zero native pointer is returned as null, not as a wrapper.
+    openplx.Sensors.LidarDetectionDistanceGaussianNoise ret = (cPtr == IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<openplx.Sensors.LidarDetectionDistanceGaussianNoise>(cPtr);
+    if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool has_value() {
+    bool ret = SensorsSWIGPINVOKE.std_OptionalSensorsLidarDetectionDistanceGaussianNoise_has_value(swigCPtr);
+    if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void Set(openplx.Sensors.LidarDetectionDistanceGaussianNoise value) {
+    // A null value is passed to the native side as a zero handle.
+    SensorsSWIGPINVOKE.std_OptionalSensorsLidarDetectionDistanceGaussianNoise_Set(swigCPtr, openplx.Sensors.LidarDetectionDistanceGaussianNoise.getCPtr(value));
+    if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public static OptionalSensorsLidarDetectionDistanceGaussianNoise NullOpt() {
+    // The returned wrapper owns the new native object and deletes it on Dispose.
+    OptionalSensorsLidarDetectionDistanceGaussianNoise ret = new OptionalSensorsLidarDetectionDistanceGaussianNoise(SensorsSWIGPINVOKE.std_OptionalSensorsLidarDetectionDistanceGaussianNoise_NullOpt(), true);
+    if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+}
+
+}

@@ -1,0 +1,130 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace valtaLix {
+
+using agx;
+
+/// <summary>
+/// Wraps a native publisher for empty messages; the native object lives until Dispose or
+/// finalization releases it, and only if this wrapper owns it.
+/// </summary>
+public class PublisherStdMsgsEmpty : CSBase, IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public PublisherStdMsgsEmpty(IntPtr cPtr, bool cMemoryOwn) : base(false) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(PublisherStdMsgsEmpty obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected void ReconfigureSwigPointer(IntPtr cPtr) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public override int GetHashCode() {
+    return swigCPtr.Handle.GetHashCode();
+  }
+
+  /// <summary>
+  /// Equality is by native address, so two wrappers around the same pointer compare equal and share
+  /// a hash code.
+  /// </summary>
+  public override bool Equals(System.Object rhs) {
+    PublisherStdMsgsEmpty otherObj = rhs as PublisherStdMsgsEmpty;
+    if (otherObj != null)
+      return this.swigCPtr.Handle.Equals(otherObj.swigCPtr.Handle);
+    else
+      return base.Equals(rhs);
+  }
+
+  public static bool operator==(PublisherStdMsgsEmpty o1, PublisherStdMsgsEmpty o2) {
+	  if(object.ReferenceEquals(o1, null))
+		  return object.ReferenceEquals(o2, null);
+	  return o1.Equals(o2);
+  }
+
+  public static bool operator!=(PublisherStdMsgsEmpty o1, PublisherStdMsgsEmpty o2) {
+	  return !(o1 == o2);
+  }
+
+  /// <summary>
+  /// Hands native ownership to the caller: the flag is cleared first so the Dispose below frees
+  /// nothing, and the pointer stays valid.
+  /// </summary>
+  public static HandleRef swigRelease(PublisherStdMsgsEmpty obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwn)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  ~PublisherStdMsgsEmpty() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  /// <summary>
+  /// Clearing swigCMemOwn before releasing makes a second call a no-op, so Dispose followed by the
+  /// finalizer never frees twice.
+  /// </summary>
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      // Reference-counted native objects are only unreferenced, since other holders may still use
+      // them; the rest are deleted outright.
+      if (isReferencedClass()) {
+        if (swigCMemOwn && (swigCPtr.Handle != IntPtr.Zero)) {
+          swigCMemOwn = false;
+          try {
+            unreference();
+          } catch (System.AccessViolationException) {}
+        }
+      } else {
+        if (swigCMemOwn && (swigCPtr.Handle != IntPtr.Zero)) {
+          swigCMemOwn = false;
+          valtaLixSWIGPINVOKE.delete_PublisherStdMsgsEmpty(swigCPtr);
+        }
+      }
+    }
+  }
+
+  public PublisherStdMsgsEmpty(string topic, QOS qos, sbyte inDomainId) : this(valtaLixSWIGPINVOKE.new_PublisherStdMsgsEmpty__SWIG_0(topic, QOS.getCPtr(qos), inDomainId), true) {
+    // A native failure is stored as pending rather than thrown across the boundary; it is rethrown
+    // here, after the wrapper already owns the pointer.
+    if (valtaLixSWIGPINVOKE.SWIGPendingException.Pending) throw valtaLixSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public PublisherStdMsgsEmpty(string topic, QOS qos) : this(valtaLixSWIGPINVOKE.new_PublisherStdMsgsEmpty__SWIG_1(topic, QOS.getCPtr(qos)), true) {
+    if (valtaLixSWIGPINVOKE.SWIGPendingException.Pending) throw valtaLixSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public PublisherStdMsgsEmpty(string topic) : this(valtaLixSWIGPINVOKE.new_PublisherStdMsgsEmpty__SWIG_2(topic), true) {
+    if (valtaLixSWIGPINVOKE.SWIGPendingException.Pending) throw valtaLixSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// A null msg is passed as a zero pointer; any native error surfaces as the pending exception
+  /// below.
+  /// </summary>
+  public void sendMessage(StdMsgsEmpty msg) {
+    valtaLixSWIGPINVOKE.PublisherStdMsgsEmpty_sendMessage(swigCPtr, StdMsgsEmpty.getCPtr(msg));
+    if (valtaLixSWIGPINVOKE.SWIGPendingException.Pending) throw valtaLixSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+}
+
+}
