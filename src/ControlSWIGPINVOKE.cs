@@ -2,6 +2,12 @@ using System;
 using System.Runtime.InteropServices;
 
 internal partial class ControlSWIGPINVOKE {
+
+  // An explicit static constructor makes the first call of any entry point run the field
+  // initializers, so the exception and string callbacks are registered before native code can
+  // raise through them.
+  static ControlSWIGPINVOKE() {
+  }
   /// <summary>
   /// Static fields initialise before the first use of this class, so constructing this helper
   /// before any native call gives the native library a way to raise managed exceptions from the

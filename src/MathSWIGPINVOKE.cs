@@ -7,14 +7,18 @@ internal partial class MathSWIGPINVOKE {
   /// Shared by every entry point in this class; because the field is static, there is one instance
   /// per process.
   /// </summary>
-  protected static SWIGExceptionHelper swigExceptionHelper;
+  protected static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
 
   /// <summary>
   /// Shared string helper, also static and therefore one instance per process. The string
   /// parameters below (setDynamic, getDynamic, callDynamic) use the default P/Invoke string
   /// marshalling, which passes a copy of the string in for the length of the call.
   /// </summary>
-  protected static SWIGStringHelper swigStringHelper;
+  protected static SWIGStringHelper swigStringHelper = new SWIGStringHelper();
+
+  // Runs the helpers above (which register the callbacks) before the first native call.
+  static MathSWIGPINVOKE() {
+  }
 
   /// <summary>
   /// Every import in this class binds the same native library by name, so the file name and the

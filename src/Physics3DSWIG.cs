@@ -1,5 +1,4 @@
 using agx;
-using LinkModel;
 
 public class Physics3DSWIG {
 

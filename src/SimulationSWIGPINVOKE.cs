@@ -6,7 +6,13 @@ using System.Runtime.InteropServices;
 /// GravitationalField. Its pending-exception slot and string callback are separate from the terrain
 /// ones. Errors from this library are therefore seen only through checks against this class.
 /// </summary>
-class SimulationSWIGPINVOKE {
+partial class SimulationSWIGPINVOKE {
+
+  // An explicit static constructor makes the first call of any entry point run the field
+  // initializers, so the exception and string callbacks are registered before native code can
+  // raise through them.
+  static SimulationSWIGPINVOKE() {
+  }
 
   /// <summary>
   /// Keeps a native error until the wrapper that issued the call can throw it. A thread can hold

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 /// Native errors are not thrown across the boundary. They are stored in SWIGPendingException, which
 /// every wrapper checks right after its call.
 /// </summary>
-class TerrainSWIGPINVOKE {
+partial class TerrainSWIGPINVOKE {
 
   /// <summary>
   /// Holds a native error until the wrapper that made the call can throw it. Only one exception can

@@ -639,7 +639,7 @@ namespace agx
     /// </summary>
     public void setRotate( double angle, double x, double y, double z )
     {
-      setRotate( new Quat( angle, x, y, z ) );
+      setRotate( Quat.rotate( angle, x, y, z ) );
     }
 
     /// <summary>

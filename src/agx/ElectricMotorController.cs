@@ -175,13 +175,13 @@ public class ElectricMotorController : BasicControllerConstraint, IPoolable {
 	return ret;
   }
 
-  public override void storeLightData(agx.agxStream.StorageStream str) {
-    agxSWIGPINVOKE.ElectricMotorController_storeLightData(swigCPtr, agx.agxStream.StorageStream.getCPtr(str));
+  public override void storeLightData(agxStream.StorageStream str) {
+    agxSWIGPINVOKE.ElectricMotorController_storeLightData(swigCPtr, agxStream.StorageStream.getCPtr(str));
     if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void restoreLightData(agx.agxStream.StorageStream str) {
-    agxSWIGPINVOKE.ElectricMotorController_restoreLightData(swigCPtr, agx.agxStream.StorageStream.getCPtr(str));
+  public override void restoreLightData(agxStream.StorageStream str) {
+    agxSWIGPINVOKE.ElectricMotorController_restoreLightData(swigCPtr, agxStream.StorageStream.getCPtr(str));
     if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

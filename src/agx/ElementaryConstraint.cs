@@ -357,13 +357,13 @@ public class ElementaryConstraint : Referenced, IPoolable {
     if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void storeLightData(agx.agxStream.StorageStream str) {
-    agxSWIGPINVOKE.ElementaryConstraint_storeLightData(swigCPtr, agx.agxStream.StorageStream.getCPtr(str));
+  public virtual void storeLightData(agxStream.StorageStream str) {
+    agxSWIGPINVOKE.ElementaryConstraint_storeLightData(swigCPtr, agxStream.StorageStream.getCPtr(str));
     if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void restoreLightData(agx.agxStream.StorageStream str) {
-    agxSWIGPINVOKE.ElementaryConstraint_restoreLightData(swigCPtr, agx.agxStream.StorageStream.getCPtr(str));
+  public virtual void restoreLightData(agxStream.StorageStream str) {
+    agxSWIGPINVOKE.ElementaryConstraint_restoreLightData(swigCPtr, agxStream.StorageStream.getCPtr(str));
     if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

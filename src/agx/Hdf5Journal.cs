@@ -149,16 +149,16 @@ namespace agx {
       return ret;
     }
 
-    public virtual bool removeSession(JournalArchive.Session session) {
+    public virtual bool removeSession(Hdf5Journal.Session session) {
       // A null session is passed on as a zero handle; the boolean result reports whether the
       // native call succeeded.
-      bool ret = agxSWIGPINVOKE.Hdf5Journal_removeSession(swigCPtr, JournalArchive.Session.getCPtr(session));
+      bool ret = agxSWIGPINVOKE.Hdf5Journal_removeSession(swigCPtr, Hdf5Journal.Session.getCPtr(session));
       if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
-    public virtual bool renameSession(JournalArchive.Session session, string newName) {
-      bool ret = agxSWIGPINVOKE.Hdf5Journal_renameSession(swigCPtr, JournalArchive.Session.getCPtr(session), agxSWIG.StringToUtf8Bytes(newName));
+    public virtual bool renameSession(Hdf5Journal.Session session, string newName) {
+      bool ret = agxSWIGPINVOKE.Hdf5Journal_renameSession(swigCPtr, Hdf5Journal.Session.getCPtr(session), agxSWIG.StringToUtf8Bytes(newName));
       if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -26,7 +26,7 @@ namespace agx {
       base.ReconfigureSwigPointer(agxSWIGPINVOKE.PathFollowerJoint_SWIGUpcast(cPtr));
     }
 
-    public override void Dispose() {
+    protected override void Dispose(bool disposing) {
       lock(this) {
         if(isReferencedClass()) {
           if(swigCMemOwn && (swigCPtr.Handle != IntPtr.Zero)) {
@@ -45,7 +45,7 @@ namespace agx {
           }
         }
         GC.SuppressFinalize(this);
-        base.Dispose();
+        base.Dispose(disposing);
       }
     }
 

@@ -549,6 +549,7 @@ public class SWIGTYPE_p_agxData__ScalarAttributeTT_float_t {
 /// <summary>
 /// Wrapper with a single immutable handle. Object identity is by reference, so two instances
 /// holding one pointer are not equal.
+/// Handle to a native attribute. It remains valid only while the owning native object exists.
 /// </summary>
 public class SWIGTYPE_p_agxData__ScalarAttributeTT_long_t {
   private HandleRef swigCPtr;

@@ -28,29 +28,6 @@ public class SWIGTYPE_p_agxData__ArrayT_long_t {
 }
 
 /// <summary>
-/// Handle to a native attribute. It remains valid only while the owning native object exists.
-/// </summary>
-public class SWIGTYPE_p_agxData__ScalarAttributeTT_long_t {
-  private HandleRef swigCPtr;
-
-  public SWIGTYPE_p_agxData__ScalarAttributeTT_long_t(IntPtr cPtr, bool futureUse) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  public SWIGTYPE_p_agxData__ScalarAttributeTT_long_t() {
-    swigCPtr = new HandleRef(null, IntPtr.Zero);
-  }
-
-  public static HandleRef getCPtr(SWIGTYPE_p_agxData__ScalarAttributeTT_long_t obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  public static HandleRef swigRelease(SWIGTYPE_p_agxData__ScalarAttributeTT_long_t obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-}
-
-/// <summary>
 /// Handle to a native event. Managed code can pass it along but cannot subscribe to it directly.
 /// </summary>
 public class SWIGTYPE_p_agx__Event1T_unsigned_long_t {

@@ -1231,8 +1231,8 @@ public static readonly int AGX_MAX_NUM_THREADS = agxSWIGPINVOKE.AGX_MAX_NUM_THRE
     return ret;
   }
 
-  public static void generateThreadTimeline(string rootPath, JournalArchive.Session journalSession) {
-    agxSWIGPINVOKE.generateThreadTimeline(StringToUtf8Bytes(rootPath), JournalArchive.Session.getCPtr(journalSession));
+  public static void generateThreadTimeline(string rootPath, Hdf5Journal.Session journalSession) {
+    agxSWIGPINVOKE.generateThreadTimeline(StringToUtf8Bytes(rootPath), Hdf5Journal.Session.getCPtr(journalSession));
     if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

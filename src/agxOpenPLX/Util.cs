@@ -65,6 +65,9 @@ namespace agx
       return m_isReferenced;
     }
 
+    // Wrappers call base.Dispose() at the end of their own; CSBase itself owns nothing to release.
+    public virtual void Dispose() {}
+
     /// <summary>
     /// Derived reference-counted types must override both methods, or any call throws
     /// InvalidOperationException.

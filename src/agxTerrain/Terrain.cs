@@ -194,4 +194,81 @@ public class SWIGTYPE_p_std__vectorT_std__vectorT_std__vectorT_long_t_t_t {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 }
+
+/// <summary>
+/// The terrain itself: a grid of soil heights over a bed. Reference counted; an owning wrapper
+/// drops its reference on Dispose.
+/// </summary>
+public class Terrain : agx.Referenced {
+  private HandleRef swigCPtr;
+
+  public Terrain(IntPtr cPtr, bool cMemoryOwn) : base(agxTerrainSWIGPINVOKE.Terrain_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(Terrain obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected new void ReconfigureSwigPointer(IntPtr cPtr) {
+    swigCPtr = new HandleRef(this, cPtr);
+    base.ReconfigureSwigPointer(agxTerrainSWIGPINVOKE.Terrain_SWIGUpcast(cPtr));
+  }
+
+  public static new HandleRef swigRelease(Terrain obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwn)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (isReferencedClass()) {
+        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+          swigCMemOwn = false;
+          try {
+            unreference();
+          } catch (AccessViolationException) {
+          }
+        }
+      } else {
+        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+          swigCMemOwn = false;
+          agxTerrainSWIGPINVOKE.delete_Terrain(swigCPtr);
+        }
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  /// <summary>
+  /// Makes a terrain whose surface heights are those of the height field; maximumDepth is how deep
+  /// the soil reaches below that surface.
+  /// </summary>
+  public static Terrain createFromHeightField(agxCollide.HeightField heightField, double maximumDepth) {
+    IntPtr cPtr = agxTerrainSWIGPINVOKE.Terrain_createFromHeightField(agxCollide.HeightField.getCPtr(heightField), maximumDepth);
+    Terrain ret = (cPtr == IntPtr.Zero) ? null : new Terrain(cPtr, true);
+    if (agxTerrainSWIGPINVOKE.SWIGPendingException.Pending) throw agxTerrainSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double getHeight(agx.Vec2i terrainIndex) {
+    double ret = agxTerrainSWIGPINVOKE.Terrain_getHeight(swigCPtr, terrainIndex);
+    if (agxTerrainSWIGPINVOKE.SWIGPendingException.Pending) throw agxTerrainSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double getElementSize() {
+    double ret = agxTerrainSWIGPINVOKE.Terrain_getElementSize(swigCPtr);
+    if (agxTerrainSWIGPINVOKE.SWIGPendingException.Pending) throw agxTerrainSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+}
 }

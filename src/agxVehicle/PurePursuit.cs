@@ -67,6 +67,14 @@ public class PurePursuit : agx.Referenced {
           }
         }
         
+  /// <summary>
+  /// Follows the path with the vehicle that the steering information describes. Both are kept by
+  /// the native object, so keep their wrappers alive while it is used.
+  /// </summary>
+  public PurePursuit(PurePursuitPath path, PurePursuitSteeringInformation steeringInformation) : this(agxVehicleSWIGPINVOKE.new_PurePursuit(PurePursuitPath.getCPtr(path), PurePursuitSteeringInformation.getCPtr(steeringInformation)), true) {
+    if (agxVehicleSWIGPINVOKE.SWIGPendingException.Pending) throw agxVehicleSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public
   double computeLookAhead() {
     double ret = agxVehicleSWIGPINVOKE.PurePursuit_computeLookAhead(swigCPtr);

@@ -723,10 +723,10 @@ public class Track : ralneVo.LinkedStructure, agx.IPoolable {
     return ret;
   }
 
-  public TrackNodeRange nodes(IndexRange range) {
+  public TrackNodeRange nodes(TrackIndexRange range) {
     // The range wrapper owns its native object. Indexes in the range are interpreted on the native
     // side.
-    TrackNodeRange ret = new TrackNodeRange(agxVehicleSWIGPINVOKE.Track_nodes__SWIG_1(swigCPtr, IndexRange.getCPtr(range)), true);
+    TrackNodeRange ret = new TrackNodeRange(agxVehicleSWIGPINVOKE.Track_nodes__SWIG_1(swigCPtr, TrackIndexRange.getCPtr(range)), true);
     if (agxVehicleSWIGPINVOKE.SWIGPendingException.Pending) throw agxVehicleSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

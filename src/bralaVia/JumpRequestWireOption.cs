@@ -3,7 +3,7 @@ namespace bralaVia {
 using System;
 using System.Runtime.InteropServices;
 
-public class JumpRequestWireOption : ixdedor.CSBase , IDisposable {
+public class JumpRequestWireOption : agx.CSBase , IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 

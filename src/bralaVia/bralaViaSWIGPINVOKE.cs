@@ -5,6 +5,12 @@ namespace bralaVia {
 
 partial class bralaViaSWIGPINVOKE {
 
+  // An explicit static constructor makes the first call of any entry point run the field
+  // initializers, so the exception and string callbacks are registered before native code can
+  // raise through them.
+  static bralaViaSWIGPINVOKE() {
+  }
+
   /// <summary>
   /// Holds the callbacks that let native code raise managed exceptions. Native code cannot throw
   /// across the P/Invoke boundary, so it calls one of these delegates to record a pending

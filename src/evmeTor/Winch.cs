@@ -61,13 +61,13 @@ swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
     }
   }
 
-  public Winch(ixdedor.RigidBody rb, ixdedor.Vec3 relativeTranslate, ixdedor.Vec3 relativeNormal, double pulledInLength) : this(evmeTorSWIGPINVOKE.new_Winch__SWIG_0(ixdedor.RigidBody.getCPtr(rb), relativeTranslate, relativeNormal, pulledInLength), true) {
+  public Winch(agx.RigidBody rb, agx.Vec3 relativeTranslate, agx.Vec3 relativeNormal, double pulledInLength) : this(evmeTorSWIGPINVOKE.new_Winch__SWIG_0(agx.RigidBody.getCPtr(rb), relativeTranslate, relativeNormal, pulledInLength), true) {
     // Native errors are only recorded during the call and are rethrown here, after construction
     // returns.
     if (evmeTorSWIGPINVOKE.SWIGPendingException.Pending) throw evmeTorSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public Winch(ixdedor.RigidBody rb, ixdedor.Vec3 relativeTranslate, ixdedor.Vec3 relativeNormal) : this(evmeTorSWIGPINVOKE.new_Winch__SWIG_1(ixdedor.RigidBody.getCPtr(rb), relativeTranslate, relativeNormal), true) {
+  public Winch(agx.RigidBody rb, agx.Vec3 relativeTranslate, agx.Vec3 relativeNormal) : this(evmeTorSWIGPINVOKE.new_Winch__SWIG_1(agx.RigidBody.getCPtr(rb), relativeTranslate, relativeNormal), true) {
     if (evmeTorSWIGPINVOKE.SWIGPendingException.Pending) throw evmeTorSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -2,8 +2,9 @@ namespace fenmeTra {
 
 using System;
 using System.Runtime.InteropServices;
+using agxTerrain;
 
-public class TerrainWheelPhysics : ixdedor.CSBase, IDisposable {
+public class TerrainWheelPhysics : agx.CSBase, IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -213,13 +214,13 @@ public class TerrainWheelPhysics : ixdedor.CSBase, IDisposable {
     return ret;
   }
 
-  public static ixdedor.Quat computeRotationForPlane(ixdedor.Vec3 normal, ixdedor.AffineMatrix4x4 wheelTransform) {
-    ixdedor.Quat ret = fenmeTraSWIGPINVOKE.TerrainWheelPhysics_computeRotationForPlane(normal, wheelTransform);
+  public static agx.Quat computeRotationForPlane(agx.Vec3 normal, agx.AffineMatrix4x4 wheelTransform) {
+    agx.Quat ret = fenmeTraSWIGPINVOKE.TerrainWheelPhysics_computeRotationForPlane(normal, wheelTransform);
     if (fenmeTraSWIGPINVOKE.SWIGPendingException.Pending) throw fenmeTraSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public static GridAxes computeGridCoordinateAxes(ixdedor.Vec3 normalAxis, ixdedor.AffineMatrix4x4 wheelTransform, long regressionPlanesForwardSign) {
+  public static GridAxes computeGridCoordinateAxes(agx.Vec3 normalAxis, agx.AffineMatrix4x4 wheelTransform, long regressionPlanesForwardSign) {
     // The result is wrapped as owned, so disposing or finalizing this GridAxes releases the native
     // copy. The same holds for the ForceIntegrals and IntegrationPrecalc results below.
     GridAxes ret = new GridAxes(fenmeTraSWIGPINVOKE.TerrainWheelPhysics_computeGridCoordinateAxes(normalAxis, wheelTransform, regressionPlanesForwardSign), true);
@@ -227,20 +228,20 @@ public class TerrainWheelPhysics : ixdedor.CSBase, IDisposable {
     return ret;
   }
 
-  public static GridAxes computeRightHandedCoordinateAxes(ixdedor.Vec3 normalAxis, ixdedor.AffineMatrix4x4 wheelTransform) {
+  public static GridAxes computeRightHandedCoordinateAxes(agx.Vec3 normalAxis, agx.AffineMatrix4x4 wheelTransform) {
     GridAxes ret = new GridAxes(fenmeTraSWIGPINVOKE.TerrainWheelPhysics_computeRightHandedCoordinateAxes(normalAxis, wheelTransform), true);
     if (fenmeTraSWIGPINVOKE.SWIGPendingException.Pending) throw fenmeTraSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public static ixdedor.Vec3 computeCenterOfPlaneAtWheel(ixdedor.Vec3 normal, ixdedor.Vec3 point, ixdedor.Vec3 cW, ixdedor.Vec3 wheelAxis, bool isEnableDebugDraw) {
-    ixdedor.Vec3 ret = fenmeTraSWIGPINVOKE.TerrainWheelPhysics_computeCenterOfPlaneAtWheel__SWIG_0(normal, point, cW, wheelAxis, isEnableDebugDraw);
+  public static agx.Vec3 computeCenterOfPlaneAtWheel(agx.Vec3 normal, agx.Vec3 point, agx.Vec3 cW, agx.Vec3 wheelAxis, bool isEnableDebugDraw) {
+    agx.Vec3 ret = fenmeTraSWIGPINVOKE.TerrainWheelPhysics_computeCenterOfPlaneAtWheel__SWIG_0(normal, point, cW, wheelAxis, isEnableDebugDraw);
     if (fenmeTraSWIGPINVOKE.SWIGPendingException.Pending) throw fenmeTraSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public static ixdedor.Vec3 computeCenterOfPlaneAtWheel(ixdedor.Vec3 normal, ixdedor.Vec3 point, ixdedor.Vec3 cW, ixdedor.Vec3 wheelAxis) {
-    ixdedor.Vec3 ret = fenmeTraSWIGPINVOKE.TerrainWheelPhysics_computeCenterOfPlaneAtWheel__SWIG_1(normal, point, cW, wheelAxis);
+  public static agx.Vec3 computeCenterOfPlaneAtWheel(agx.Vec3 normal, agx.Vec3 point, agx.Vec3 cW, agx.Vec3 wheelAxis) {
+    agx.Vec3 ret = fenmeTraSWIGPINVOKE.TerrainWheelPhysics_computeCenterOfPlaneAtWheel__SWIG_1(normal, point, cW, wheelAxis);
     if (fenmeTraSWIGPINVOKE.SWIGPendingException.Pending) throw fenmeTraSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -301,7 +302,7 @@ public class TerrainWheelPhysics : ixdedor.CSBase, IDisposable {
     /// Nested proxy for the three axes returned by the axis computations. Its lifetime handling
     /// matches the outer class.
     /// </summary>
-    public class GridAxes : ixdedor.CSBase, IDisposable {
+    public class GridAxes : agx.CSBase, IDisposable {
     private HandleRef swigCPtr;
     protected bool swigCMemOwn;
 
@@ -384,7 +385,7 @@ public class TerrainWheelPhysics : ixdedor.CSBase, IDisposable {
     // Properties used in both C# and swig generated proxy
     //
 
-    public ixdedor.Vec3 upAxis {
+    public agx.Vec3 upAxis {
     set {
       // Writes straight into the native struct, so every proxy wrapping the same pointer sees the
       // new axis.
@@ -392,27 +393,27 @@ public class TerrainWheelPhysics : ixdedor.CSBase, IDisposable {
       if (fenmeTraSWIGPINVOKE.SWIGPendingException.Pending) throw fenmeTraSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      ixdedor.Vec3 ret = fenmeTraSWIGPINVOKE.TerrainWheelPhysics_GridAxes_upAxis_get(swigCPtr);
+      agx.Vec3 ret = fenmeTraSWIGPINVOKE.TerrainWheelPhysics_GridAxes_upAxis_get(swigCPtr);
     return ret;
     } 
   }
-    public ixdedor.Vec3 lateralAxis {
+    public agx.Vec3 lateralAxis {
     set {
       fenmeTraSWIGPINVOKE.TerrainWheelPhysics_GridAxes_lateralAxis_set(swigCPtr, value);
       if (fenmeTraSWIGPINVOKE.SWIGPendingException.Pending) throw fenmeTraSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      ixdedor.Vec3 ret = fenmeTraSWIGPINVOKE.TerrainWheelPhysics_GridAxes_lateralAxis_get(swigCPtr);
+      agx.Vec3 ret = fenmeTraSWIGPINVOKE.TerrainWheelPhysics_GridAxes_lateralAxis_get(swigCPtr);
     return ret;
     } 
   }
-    public ixdedor.Vec3 forwardAxis {
+    public agx.Vec3 forwardAxis {
     set {
       fenmeTraSWIGPINVOKE.TerrainWheelPhysics_GridAxes_forwardAxis_set(swigCPtr, value);
       if (fenmeTraSWIGPINVOKE.SWIGPendingException.Pending) throw fenmeTraSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      ixdedor.Vec3 ret = fenmeTraSWIGPINVOKE.TerrainWheelPhysics_GridAxes_forwardAxis_get(swigCPtr);
+      agx.Vec3 ret = fenmeTraSWIGPINVOKE.TerrainWheelPhysics_GridAxes_forwardAxis_get(swigCPtr);
     return ret;
     } 
   }

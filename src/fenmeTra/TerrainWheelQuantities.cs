@@ -2,12 +2,13 @@ namespace fenmeTra {
 
 using System;
 using System.Runtime.InteropServices;
+using agxTerrain;
 
 /// <summary>
 /// Proxy for a reference-counted native object. The ownership flag it uses lives in
-/// ixdedor.Referenced, which holds its own handle to the base-class view.
+/// agx.Referenced, which holds its own handle to the base-class view.
 /// </summary>
-public class TerrainWheelQuantities : ixdedor.Referenced {
+public class TerrainWheelQuantities : agx.Referenced {
   private HandleRef swigCPtr;
 
   /// <summary>
@@ -117,14 +118,14 @@ public class TerrainWheelQuantities : ixdedor.Referenced {
     return ret;
   }
 
-  public ixdedor.Vec3 getWheelFrameVel() {
-    ixdedor.Vec3 ret = fenmeTraSWIGPINVOKE.TerrainWheelQuantities_getWheelFrameVel(swigCPtr);
+  public agx.Vec3 getWheelFrameVel() {
+    agx.Vec3 ret = fenmeTraSWIGPINVOKE.TerrainWheelQuantities_getWheelFrameVel(swigCPtr);
     if (fenmeTraSWIGPINVOKE.SWIGPendingException.Pending) throw fenmeTraSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public ixdedor.Vec3 getWheelFrameAngVel() {
-    ixdedor.Vec3 ret = fenmeTraSWIGPINVOKE.TerrainWheelQuantities_getWheelFrameAngVel(swigCPtr);
+  public agx.Vec3 getWheelFrameAngVel() {
+    agx.Vec3 ret = fenmeTraSWIGPINVOKE.TerrainWheelQuantities_getWheelFrameAngVel(swigCPtr);
     if (fenmeTraSWIGPINVOKE.SWIGPendingException.Pending) throw fenmeTraSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -1,6 +1,6 @@
 namespace garveRia {
 
-public class IMUModelSensorAttachmentSensorAttachmentVector : ixdedor.CSBase, System.IDisposable, System.Collections.ICollection, System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<IMUModelSensorAttachmentSensorAttachment> {
+public class IMUModelSensorAttachmentSensorAttachmentVector : agx.CSBase, System.IDisposable, System.Collections.ICollection, System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<IMUModelSensorAttachmentSensorAttachment> {
   protected bool swigCMemOwn;
   private object _syncRoot;
   private System.Runtime.InteropServices.HandleRef swigCPtr;
@@ -430,10 +430,10 @@ public class IMUOutput : SystemNode, ISensorOutput {
   }
 
   /// <summary>
-  /// Returns a zero handle for null and for any object that is not a ixdedor.Referenced.
+  /// Returns a zero handle for null and for any object that is not a agx.Referenced.
   /// </summary>
   public static System.Runtime.InteropServices.HandleRef getCPtr(IMUOutput obj) {
-    return ((obj == null) || (obj as ixdedor.Referenced) == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+    return ((obj == null) || (obj as agx.Referenced) == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>
@@ -446,9 +446,9 @@ public class IMUOutput : SystemNode, ISensorOutput {
   }
 
   public static System.Runtime.InteropServices.HandleRef swigRelease(IMUOutput obj) {
-    // Only a ixdedor.Referenced instance can give up ownership; anything else, including null,
+    // Only a agx.Referenced instance can give up ownership; anything else, including null,
     // yields a zero handle.
-    if ((obj as ixdedor.Referenced) != null) {
+    if ((obj as agx.Referenced) != null) {
       if (!obj.swigCMemOwn)
         throw new System.ApplicationException("Cannot release ownership as memory is not owned");
       System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
@@ -611,20 +611,20 @@ public class IMUOutput : SystemNode, ISensorOutput {
     return ret;
   }
 
-  public ixdedor.Vec3 computeAccelerometerCovariance() {
-    ixdedor.Vec3 ret = garveRiaSWIGPINVOKE.IMUOutput_computeAccelerometerCovariance(swigCPtr);
+  public agx.Vec3 computeAccelerometerCovariance() {
+    agx.Vec3 ret = garveRiaSWIGPINVOKE.IMUOutput_computeAccelerometerCovariance(swigCPtr);
     if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public ixdedor.Vec3 computeGyroscopeCovariance() {
-    ixdedor.Vec3 ret = garveRiaSWIGPINVOKE.IMUOutput_computeGyroscopeCovariance(swigCPtr);
+  public agx.Vec3 computeGyroscopeCovariance() {
+    agx.Vec3 ret = garveRiaSWIGPINVOKE.IMUOutput_computeGyroscopeCovariance(swigCPtr);
     if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public ixdedor.Vec3 computeMagnetometerCovariance() {
-    ixdedor.Vec3 ret = garveRiaSWIGPINVOKE.IMUOutput_computeMagnetometerCovariance(swigCPtr);
+  public agx.Vec3 computeMagnetometerCovariance() {
+    agx.Vec3 ret = garveRiaSWIGPINVOKE.IMUOutput_computeMagnetometerCovariance(swigCPtr);
     if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

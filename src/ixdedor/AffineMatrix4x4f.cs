@@ -1,6 +1,6 @@
 using System;
 
-namespace ixdedor {
+namespace agx {
     public struct AffineMatrix4x4f {
         public AffineMatrix4x4f(float e00, float e01, float e02, float e03,
                                 float e10, float e11, float e12, float e13,
@@ -256,7 +256,7 @@ namespace ixdedor {
         }
 
         public void setRotate(float angle, float x, float y, float z) {
-            setRotate(new Quat((double)angle, (double)x,(double)y,(double)z));
+            setRotate(Quat.rotate((double)angle, (double)x,(double)y,(double)z));
         }
 
         public void setRotate(float angle1, Vec3f axis1, float angle2, Vec3f axis2, float angle3, Vec3f axis3) {
@@ -451,7 +451,7 @@ namespace ixdedor {
         public bool isZero()
         {
             // Length of the matrix should be zero!
-            return ixdedor.ixdedorSWIG.equivalent(System.Math.Sqrt(m_e00*m_e00 + m_e01*m_e01 + m_e02*m_e02 + m_e03*m_e03
+            return agx.agxSWIG.equivalent(System.Math.Sqrt(m_e00*m_e00 + m_e01*m_e01 + m_e02*m_e02 + m_e03*m_e03
                                                     + m_e10*m_e10 + m_e11*m_e11 + m_e12*m_e12 + m_e13*m_e13
                                                     + m_e20*m_e20 + m_e21*m_e21 + m_e22*m_e22 + m_e23*m_e23
                                                     + m_e30*m_e30 + m_e31*m_e31 + m_e32*m_e32 + m_e33*m_e33), 0.0);
@@ -465,15 +465,15 @@ namespace ixdedor {
         public bool isRigidTransformation() {
             bool ret = true;
             // Make sure each row has length 1.
-            ret = ret && ixdedor.ixdedorSWIG.equivalent(1.0, m_e00*m_e00 + m_e01*m_e01 + m_e02*m_e02, 1.0E-3);
-            ret = ret && ixdedor.ixdedorSWIG.equivalent(1.0, m_e10*m_e10 + m_e11*m_e11 + m_e12*m_e12, 1.0E-3);
-            ret = ret && ixdedor.ixdedorSWIG.equivalent(1.0, m_e20*m_e20 + m_e21*m_e21 + m_e22*m_e22, 1.0E-3);
+            ret = ret && agx.agxSWIG.equivalent(1.0, m_e00*m_e00 + m_e01*m_e01 + m_e02*m_e02, 1.0E-3);
+            ret = ret && agx.agxSWIG.equivalent(1.0, m_e10*m_e10 + m_e11*m_e11 + m_e12*m_e12, 1.0E-3);
+            ret = ret && agx.agxSWIG.equivalent(1.0, m_e20*m_e20 + m_e21*m_e21 + m_e22*m_e22, 1.0E-3);
             // Make sure each column has length 1
-            ret = ret && ixdedor.ixdedorSWIG.equivalent(1.0, m_e00*m_e00 + m_e10*m_e10 + m_e20*m_e20, 1.0E-3);
-            ret = ret && ixdedor.ixdedorSWIG.equivalent(1.0, m_e01*m_e01 + m_e11*m_e11 + m_e21*m_e21, 1.0E-3);
-            ret = ret && ixdedor.ixdedorSWIG.equivalent(1.0, m_e02*m_e02 + m_e12*m_e12 + m_e22*m_e22, 1.0E-3);
+            ret = ret && agx.agxSWIG.equivalent(1.0, m_e00*m_e00 + m_e10*m_e10 + m_e20*m_e20, 1.0E-3);
+            ret = ret && agx.agxSWIG.equivalent(1.0, m_e01*m_e01 + m_e11*m_e11 + m_e21*m_e21, 1.0E-3);
+            ret = ret && agx.agxSWIG.equivalent(1.0, m_e02*m_e02 + m_e12*m_e12 + m_e22*m_e22, 1.0E-3);
             // Determinant should be 1
-            ret = ret && ixdedor.ixdedorSWIG.equivalent(1.0, (m_e00*m_e11*m_e22 + m_e01*m_e12*m_e20 + m_e02*m_e10*m_e21
+            ret = ret && agx.agxSWIG.equivalent(1.0, (m_e00*m_e11*m_e22 + m_e01*m_e12*m_e20 + m_e02*m_e10*m_e21
                                                     - m_e20*m_e11*m_e02 - m_e10*m_e01*m_e22 - m_e00*m_e21*m_e12), 1.0E-3);
 
             // The last column should be 0 0 0 1

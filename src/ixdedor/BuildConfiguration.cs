@@ -2,7 +2,7 @@
  * Declares each optional native build feature as an enum member whose implicit value is its
  * position, counting from zero.
  */
-namespace ixdedor
+namespace agx
 {
   public enum BuildConfiguration {
     USE_64BIT_ARCHITECTURE,

@@ -1,4 +1,4 @@
-namespace ixdedor
+namespace agx
 {
   using System.Runtime.InteropServices;
 
@@ -15,7 +15,7 @@ public class Constraint : Interaction, IPoolable {
   /// The base class receives the pointer upcast to its own type, while this class keeps the
   /// original pointer. The two may not be the same address, so each level must use its own handle.
   /// </summary>
-  public Constraint(global::System.IntPtr cPtr, bool cMemoryOwn) : base(ixdedorSWIGPINVOKE.Constraint_SWIGUpcast(cPtr), cMemoryOwn) {
+  public Constraint(global::System.IntPtr cPtr, bool cMemoryOwn) : base(agxSWIGPINVOKE.Constraint_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -32,7 +32,7 @@ public class Constraint : Interaction, IPoolable {
   /// </summary>
   protected new void ReconfigureSwigPointer(global::System.IntPtr cPtr) {
     swigCPtr = new HandleRef(this, cPtr);
-    base.ReconfigureSwigPointer(ixdedorSWIGPINVOKE.Constraint_SWIGUpcast(cPtr));
+    base.ReconfigureSwigPointer(agxSWIGPINVOKE.Constraint_SWIGUpcast(cPtr));
   }
 
   /// <summary>
@@ -141,8 +141,8 @@ public class Constraint : Interaction, IPoolable {
     // Every native call in this class is followed by a check for an exception raised on the native
     // side. The check rethrows that exception here, so the return value is not used when a call
     // fails.
-    bool ret = ixdedorSWIGPINVOKE.Constraint_rebind(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_rebind(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -150,8 +150,8 @@ public class Constraint : Interaction, IPoolable {
    * Returns the number of bodies this constraint instance (Hinge, Prismatic etc..) operates on
    */
   public ulong getNumBodies() {
-    ulong ret = ixdedorSWIGPINVOKE.Constraint_getNumBodies(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    ulong ret = agxSWIGPINVOKE.Constraint_getNumBodies(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -163,8 +163,8 @@ public class Constraint : Interaction, IPoolable {
   public RigidBody getBodyAt(ulong i) {
     // A zero pointer, returned for an out-of-range index, becomes null. Otherwise a pooled wrapper
     // is reused and pointed at the body without taking ownership.
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_getBodyAt__SWIG_0(swigCPtr, i);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_getBodyAt__SWIG_0(swigCPtr, i);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     RigidBody ret = null;
     if (cPtr != global::System.IntPtr.Zero) {
       ret = RigidBody.GetObjectPool().GetItem();
@@ -180,8 +180,8 @@ public class Constraint : Interaction, IPoolable {
   public virtual void setCompliance(double compliance, long dof) {
     // The dof index is signed here but unsigned in the getters. An out-of-range dof on the getters
     // falls back to the last valid DOF, as the comments above state.
-    ixdedorSWIGPINVOKE.Constraint_setCompliance__SWIG_0(swigCPtr, compliance, dof);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.Constraint_setCompliance__SWIG_0(swigCPtr, compliance, dof);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
 /**
@@ -190,8 +190,8 @@ public class Constraint : Interaction, IPoolable {
    */
   public void setCompliance(double compliance) {
     // Applies one compliance value to every DOF in a single native call.
-    ixdedorSWIGPINVOKE.Constraint_setCompliance__SWIG_1(swigCPtr, compliance);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.Constraint_setCompliance__SWIG_1(swigCPtr, compliance);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /**
@@ -199,8 +199,8 @@ public class Constraint : Interaction, IPoolable {
 
    */
   public virtual void setElasticity(double elasticity, long dof) {
-    ixdedorSWIGPINVOKE.Constraint_setElasticity__SWIG_0(swigCPtr, elasticity, dof);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.Constraint_setElasticity__SWIG_0(swigCPtr, elasticity, dof);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
 /**
@@ -208,8 +208,8 @@ public class Constraint : Interaction, IPoolable {
 
    */
   public virtual void setElasticity(double elasticity) {
-    ixdedorSWIGPINVOKE.Constraint_setElasticity__SWIG_1(swigCPtr, elasticity);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.Constraint_setElasticity__SWIG_1(swigCPtr, elasticity);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
 /**
@@ -217,8 +217,8 @@ public class Constraint : Interaction, IPoolable {
    * If dof >= getnumDOF, the last valid DOF compliance is returned
    */
   public virtual double getCompliance(ulong dof) {
-    double ret = ixdedorSWIGPINVOKE.Constraint_getCompliance(swigCPtr, dof);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    double ret = agxSWIGPINVOKE.Constraint_getCompliance(swigCPtr, dof);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -226,8 +226,8 @@ public class Constraint : Interaction, IPoolable {
    * inverse of compliance
    */
   public virtual double getElasticity(ulong dof) {
-    double ret = ixdedorSWIGPINVOKE.Constraint_getElasticity(swigCPtr, dof);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    double ret = agxSWIGPINVOKE.Constraint_getElasticity(swigCPtr, dof);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -236,8 +236,8 @@ public class Constraint : Interaction, IPoolable {
 
    */
   public virtual void setDamping(double damping, long dof) {
-    ixdedorSWIGPINVOKE.Constraint_setDamping__SWIG_0(swigCPtr, damping, dof);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.Constraint_setDamping__SWIG_0(swigCPtr, damping, dof);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
 /**
@@ -245,8 +245,8 @@ public class Constraint : Interaction, IPoolable {
 
    */
   public void setDamping(double damping) {
-    ixdedorSWIGPINVOKE.Constraint_setDamping__SWIG_1(swigCPtr, damping);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.Constraint_setDamping__SWIG_1(swigCPtr, damping);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /**
@@ -254,8 +254,8 @@ public class Constraint : Interaction, IPoolable {
    * If dof >= getnumDOF, the last valid DOF damping is returned
    */
   public virtual double getDamping(ulong dof) {
-    double ret = ixdedorSWIGPINVOKE.Constraint_getDamping(swigCPtr, dof);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    double ret = agxSWIGPINVOKE.Constraint_getDamping(swigCPtr, dof);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -265,8 +265,8 @@ public class Constraint : Interaction, IPoolable {
    */
   public void setForceRange(RangeReal forceRange) {
     // Only DOFs that this constraint has receive the range. All others keep a force range of zero.
-    ixdedorSWIGPINVOKE.Constraint_setForceRange__SWIG_0(swigCPtr, RangeReal.getCPtr(forceRange));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.Constraint_setForceRange__SWIG_0(swigCPtr, RangeReal.getCPtr(forceRange));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /**
@@ -283,8 +283,8 @@ public class Constraint : Interaction, IPoolable {
    * @param dof - DOF to set range on.
    */
   public void setForceRange(RangeReal forceRange, long dof) {
-    ixdedorSWIGPINVOKE.Constraint_setForceRange__SWIG_1(swigCPtr, RangeReal.getCPtr(forceRange), dof);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.Constraint_setForceRange__SWIG_1(swigCPtr, RangeReal.getCPtr(forceRange), dof);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /**
@@ -294,8 +294,8 @@ public class Constraint : Interaction, IPoolable {
   public void setForceRange(double lower, double upper, long dof) {
     // Equivalent to the RangeReal overload, with the lower and upper bounds passed as separate
     // values instead of a range object.
-    ixdedorSWIGPINVOKE.Constraint_setForceRange__SWIG_2(swigCPtr, lower, upper, dof);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.Constraint_setForceRange__SWIG_2(swigCPtr, lower, upper, dof);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /**
@@ -307,8 +307,8 @@ public class Constraint : Interaction, IPoolable {
   public RangeReal getForceRange(ulong dof) {
     // The native call returns a new range value that this wrapper owns (true), unlike the borrowed
     // pointers returned elsewhere in this class.
-    RangeReal ret = new RangeReal(ixdedorSWIGPINVOKE.Constraint_getForceRange__SWIG_0(swigCPtr, dof), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    RangeReal ret = new RangeReal(agxSWIGPINVOKE.Constraint_getForceRange__SWIG_0(swigCPtr, dof), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -319,8 +319,8 @@ public class Constraint : Interaction, IPoolable {
    */
   public RangeReal getForceRange() {
     // Same owning copy as above, but always for DOF 0.
-    RangeReal ret = new RangeReal(ixdedorSWIGPINVOKE.Constraint_getForceRange__SWIG_1(swigCPtr), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    RangeReal ret = new RangeReal(agxSWIGPINVOKE.Constraint_getForceRange__SWIG_1(swigCPtr), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -329,8 +329,8 @@ public class Constraint : Interaction, IPoolable {
    * @return The force applied by the given DOF (force limit, frictional force, motor force, auxiliary etc..)
    */
   public double getCurrentForce(ulong dof) {
-    double ret = ixdedorSWIGPINVOKE.Constraint_getCurrentForce(swigCPtr, dof);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    double ret = agxSWIGPINVOKE.Constraint_getCurrentForce(swigCPtr, dof);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -344,15 +344,15 @@ public class Constraint : Interaction, IPoolable {
     // The wrapper is built before the pending-exception check, so when an exception is pending it
     // is thrown and the wrapper is discarded. The wrapper does not own the parameters. A zero
     // pointer, which the comment above says is returned for a missing dof, becomes null.
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_getRegularizationParameters__SWIG_0(swigCPtr, i);
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_getRegularizationParameters__SWIG_0(swigCPtr, i);
     RegularizationParameters ret = (cPtr == global::System.IntPtr.Zero) ? null : new RegularizationParameters(cPtr, false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool getValid() {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_getValid(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_getValid(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -360,38 +360,38 @@ public class Constraint : Interaction, IPoolable {
   /// Draws the constraint through the given render manager. The manager is passed as its native
   /// handle, and a null manager becomes a zero handle.
   /// </summary>
-  public virtual void render(ixdedorRender.RenderManager mgr, float scale) {
-    ixdedorSWIGPINVOKE.Constraint_render(swigCPtr, ixdedorRender.RenderManager.getCPtr(mgr), scale);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public virtual void render(agxRender.RenderManager mgr, float scale) {
+    agxSWIGPINVOKE.Constraint_render(swigCPtr, agxRender.RenderManager.getCPtr(mgr), scale);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public ConstraintImplementation getRep() {
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_getRep(swigCPtr);
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_getRep(swigCPtr);
     ConstraintImplementation ret = (cPtr == global::System.IntPtr.Zero) ? null : new ConstraintImplementation(cPtr, false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public uint getEntityId() {
-    uint ret = ixdedorSWIGPINVOKE.Constraint_getEntityId(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    uint ret = agxSWIGPINVOKE.Constraint_getEntityId(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual void setEnable(bool enable) {
-    ixdedorSWIGPINVOKE.Constraint_setEnable(swigCPtr, enable);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.Constraint_setEnable(swigCPtr, enable);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public bool getEnable() {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_getEnable(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_getEnable(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool isEnabled() {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_isEnabled(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_isEnabled(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -401,8 +401,8 @@ public class Constraint : Interaction, IPoolable {
    * This way of locking can be overridden by using setNumDOFAllowedForLocking()
    */
   public virtual int getNumDOF() {
-    int ret = ixdedorSWIGPINVOKE.Constraint_getNumDOF(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    int ret = agxSWIGPINVOKE.Constraint_getNumDOF(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -411,15 +411,15 @@ public class Constraint : Interaction, IPoolable {
   /// native side.
   /// </summary>
   public void setSolveType(Constraint.SolveType solveType) {
-    ixdedorSWIGPINVOKE.Constraint_setSolveType(swigCPtr, (int)solveType);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.Constraint_setSolveType(swigCPtr, (int)solveType);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public Constraint.SolveType getSolveType() {
     // The native integer is cast straight back to SolveType without validation. A value outside
     // the enum still produces a SolveType that matches no named member.
-    Constraint.SolveType ret = (Constraint.SolveType)ixdedorSWIGPINVOKE.Constraint_getSolveType(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    Constraint.SolveType ret = (Constraint.SolveType)agxSWIGPINVOKE.Constraint_getSolveType(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -429,9 +429,9 @@ public class Constraint : Interaction, IPoolable {
    */
   public RigidBodyAttachment getAttachment(RigidBody rb) {
     // Returns a non-owning wrapper, or null when the native call yields no attachment for `rb`.
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_getAttachment__SWIG_0(swigCPtr, RigidBody.getCPtr(rb));
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_getAttachment__SWIG_0(swigCPtr, RigidBody.getCPtr(rb));
     RigidBodyAttachment ret = (cPtr == global::System.IntPtr.Zero) ? null : new RigidBodyAttachment(cPtr, false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -441,9 +441,9 @@ public class Constraint : Interaction, IPoolable {
    */
   public Attachment getAttachment(ulong i) {
     // Returns a non-owning wrapper, or null for an index at or beyond the number of attachments.
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_getAttachment__SWIG_1(swigCPtr, i);
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_getAttachment__SWIG_1(swigCPtr, i);
     Attachment ret = (cPtr == global::System.IntPtr.Zero) ? null : new Attachment(cPtr, false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -452,31 +452,31 @@ public class Constraint : Interaction, IPoolable {
    */
   public AttachmentPair getAttachmentPair() {
     // Returns a non-owning wrapper over the native attachment pair, or null when none is returned.
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_getAttachmentPair(swigCPtr);
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_getAttachmentPair(swigCPtr);
     AttachmentPair ret = (cPtr == global::System.IntPtr.Zero) ? null : new AttachmentPair(cPtr, false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void setEnableDebugRendering(bool enable) {
-    ixdedorSWIGPINVOKE.Constraint_setEnableDebugRendering(swigCPtr, enable);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.Constraint_setEnableDebugRendering(swigCPtr, enable);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public bool getEnableDebugRendering() {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_getEnableDebugRendering(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_getEnableDebugRendering(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void setEnableComputeForces(bool enable) {
-    ixdedorSWIGPINVOKE.Constraint_setEnableComputeForces(swigCPtr, enable);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.Constraint_setEnableComputeForces(swigCPtr, enable);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public bool getEnableComputeForces() {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_getEnableComputeForces(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_getEnableComputeForces(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -486,26 +486,26 @@ public class Constraint : Interaction, IPoolable {
   /// RigidBody) and whether the force position flag is passed.
   /// </summary>
   public bool getLastForce(ulong bodyIndex, ref Vec3 retForce, ref Vec3 retTorque, bool giveForceAtCm) {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_getLastForce__SWIG_0(swigCPtr, bodyIndex, ref retForce, ref retTorque, giveForceAtCm);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_getLastForce__SWIG_0(swigCPtr, bodyIndex, ref retForce, ref retTorque, giveForceAtCm);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool getLastForce(ulong bodyIndex, ref Vec3 retForce, ref Vec3 retTorque) {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_getLastForce__SWIG_1(swigCPtr, bodyIndex, ref retForce, ref retTorque);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_getLastForce__SWIG_1(swigCPtr, bodyIndex, ref retForce, ref retTorque);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool getLastForce(RigidBody rb, ref Vec3 retForce, ref Vec3 retTorque, bool giveForceAtCm) {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_getLastForce__SWIG_2(swigCPtr, RigidBody.getCPtr(rb), ref retForce, ref retTorque, giveForceAtCm);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_getLastForce__SWIG_2(swigCPtr, RigidBody.getCPtr(rb), ref retForce, ref retTorque, giveForceAtCm);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool getLastForce(RigidBody rb, ref Vec3 retForce, ref Vec3 retTorque) {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_getLastForce__SWIG_3(swigCPtr, RigidBody.getCPtr(rb), ref retForce, ref retTorque);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_getLastForce__SWIG_3(swigCPtr, RigidBody.getCPtr(rb), ref retForce, ref retTorque);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -514,44 +514,44 @@ public class Constraint : Interaction, IPoolable {
   /// written into the same ref arguments.
   /// </summary>
   public bool getLastLocalForce(ulong bodyIndex, ref Vec3 retForce, ref Vec3 retTorque, bool giveForceAtCm) {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_getLastLocalForce__SWIG_0(swigCPtr, bodyIndex, ref retForce, ref retTorque, giveForceAtCm);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_getLastLocalForce__SWIG_0(swigCPtr, bodyIndex, ref retForce, ref retTorque, giveForceAtCm);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool getLastLocalForce(ulong bodyIndex, ref Vec3 retForce, ref Vec3 retTorque) {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_getLastLocalForce__SWIG_1(swigCPtr, bodyIndex, ref retForce, ref retTorque);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_getLastLocalForce__SWIG_1(swigCPtr, bodyIndex, ref retForce, ref retTorque);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool getLastLocalForce(RigidBody rb, ref Vec3 retForce, ref Vec3 retTorque, bool giveForceAtCm) {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_getLastLocalForce__SWIG_2(swigCPtr, RigidBody.getCPtr(rb), ref retForce, ref retTorque, giveForceAtCm);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_getLastLocalForce__SWIG_2(swigCPtr, RigidBody.getCPtr(rb), ref retForce, ref retTorque, giveForceAtCm);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool getLastLocalForce(RigidBody rb, ref Vec3 retForce, ref Vec3 retTorque) {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_getLastLocalForce__SWIG_3(swigCPtr, RigidBody.getCPtr(rb), ref retForce, ref retTorque);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_getLastLocalForce__SWIG_3(swigCPtr, RigidBody.getCPtr(rb), ref retForce, ref retTorque);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RealVector calculateCurrentViolation() {
     // The violation vector is returned as a new object owned by this wrapper (true).
-    RealVector ret = new RealVector(ixdedorSWIGPINVOKE.Constraint_calculateCurrentViolation(swigCPtr), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    RealVector ret = new RealVector(agxSWIGPINVOKE.Constraint_calculateCurrentViolation(swigCPtr), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void setEnableLinearization(bool enable) {
-    ixdedorSWIGPINVOKE.Constraint_setEnableLinearization(swigCPtr, enable);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.Constraint_setEnableLinearization(swigCPtr, enable);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public bool getEnableLinearization() {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_getEnableLinearization(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_getEnableLinearization(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -566,8 +566,8 @@ public class Constraint : Interaction, IPoolable {
   {
     // The name is converted to UTF-8 bytes before crossing to native code. This is the same
     // conversion used by every name-based add, remove and lookup here.
-    bool ret = ixdedorSWIGPINVOKE.Constraint_addElementaryConstraint(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(name), ElementaryConstraint.getCPtr(elementaryConstraint));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_addElementaryConstraint(swigCPtr, agxSWIG.StringToUtf8Bytes(name), ElementaryConstraint.getCPtr(elementaryConstraint));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -582,8 +582,8 @@ public class Constraint : Interaction, IPoolable {
   {
     // Secondary constraints are added through a separate call from elementary ones and are stored
     // in their own list. The two lists are counted and indexed separately.
-    bool ret = ixdedorSWIGPINVOKE.Constraint_addSecondaryConstraint(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(name), ElementaryConstraint.getCPtr(secondaryConstraint));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_addSecondaryConstraint(swigCPtr, agxSWIG.StringToUtf8Bytes(name), ElementaryConstraint.getCPtr(secondaryConstraint));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -596,8 +596,8 @@ public class Constraint : Interaction, IPoolable {
   {
     // There are two remove overloads for each list: one takes the constraint object, the other
     // takes its name.
-    bool ret = ixdedorSWIGPINVOKE.Constraint_removeElementaryConstraint__SWIG_0(swigCPtr, ElementaryConstraint.getCPtr(elementaryConstraint));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_removeElementaryConstraint__SWIG_0(swigCPtr, ElementaryConstraint.getCPtr(elementaryConstraint));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -608,8 +608,8 @@ public class Constraint : Interaction, IPoolable {
   */
   public bool removeSecondaryConstraint(ElementaryConstraint secondaryConstraint)
   {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_removeSecondaryConstraint__SWIG_0(swigCPtr, ElementaryConstraint.getCPtr(secondaryConstraint));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_removeSecondaryConstraint__SWIG_0(swigCPtr, ElementaryConstraint.getCPtr(secondaryConstraint));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -621,8 +621,8 @@ public class Constraint : Interaction, IPoolable {
   public bool removeElementaryConstraint(string name)
   {
     // Removal by name goes through the same UTF-8 conversion used when the constraint was added.
-    bool ret = ixdedorSWIGPINVOKE.Constraint_removeElementaryConstraint__SWIG_1(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(name));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_removeElementaryConstraint__SWIG_1(swigCPtr, agxSWIG.StringToUtf8Bytes(name));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -633,8 +633,8 @@ public class Constraint : Interaction, IPoolable {
   */
   public bool removeSecondaryConstraint(string name)
   {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_removeSecondaryConstraint__SWIG_1(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(name));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_removeSecondaryConstraint__SWIG_1(swigCPtr, agxSWIG.StringToUtf8Bytes(name));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -646,8 +646,8 @@ public class Constraint : Interaction, IPoolable {
   public ElementaryConstraint getElementaryConstraint(ulong index) {
     // Out-of-range indices give a zero pointer and therefore null. Found items come back as
     // pooled, non-owning wrappers.
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_getElementaryConstraint(swigCPtr, index);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_getElementaryConstraint(swigCPtr, index);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     ElementaryConstraint ret = null;
     if (cPtr != global::System.IntPtr.Zero) {
       ret = ElementaryConstraint.GetObjectPool().GetItem();
@@ -666,8 +666,8 @@ public class Constraint : Interaction, IPoolable {
   public ElementaryConstraint getElementaryConstraintGivenName(string name) {
     // Lookup by name returns the first match, or null when there is none. The result is a pooled
     // wrapper that does not own the object.
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_getElementaryConstraintGivenName(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(name));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_getElementaryConstraintGivenName(swigCPtr, agxSWIG.StringToUtf8Bytes(name));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     ElementaryConstraint ret = null;
     if (cPtr != global::System.IntPtr.Zero) {
       ret = ElementaryConstraint.GetObjectPool().GetItem();
@@ -686,8 +686,8 @@ public class Constraint : Interaction, IPoolable {
   public ElementaryConstraint getSecondaryConstraint(ulong index) {
     // Indexes the secondary list, which is separate from the elementary list. Out of range gives
     // null.
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_getSecondaryConstraint(swigCPtr, index);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_getSecondaryConstraint(swigCPtr, index);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     ElementaryConstraint ret = null;
     if (cPtr != global::System.IntPtr.Zero) {
       ret = ElementaryConstraint.GetObjectPool().GetItem();
@@ -705,8 +705,8 @@ public class Constraint : Interaction, IPoolable {
   */
   public ElementaryConstraint getSecondaryConstraintGivenName(string name) {
     // Returns the first secondary constraint with this name, or null.
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_getSecondaryConstraintGivenName(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(name));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_getSecondaryConstraintGivenName(swigCPtr, agxSWIG.StringToUtf8Bytes(name));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     ElementaryConstraint ret = null;
     if (cPtr != global::System.IntPtr.Zero) {
       ret = ElementaryConstraint.GetObjectPool().GetItem();
@@ -721,8 +721,8 @@ public class Constraint : Interaction, IPoolable {
   * \return number of atomic/primitive/elementary constraints in constraint.
   */
   public ulong getNumElementaryConstraints() {
-    ulong ret = ixdedorSWIGPINVOKE.Constraint_getNumElementaryConstraints(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    ulong ret = agxSWIGPINVOKE.Constraint_getNumElementaryConstraints(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -732,14 +732,14 @@ public class Constraint : Interaction, IPoolable {
   * \return number of secondary constraints in constraint.
   */
   public ulong getNumSecondaryConstraints() {
-    ulong ret = ixdedorSWIGPINVOKE.Constraint_getNumSecondaryConstraints(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    ulong ret = agxSWIGPINVOKE.Constraint_getNumSecondaryConstraints(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public ulong calculateNumActiveRows() {
-    ulong ret = ixdedorSWIGPINVOKE.Constraint_calculateNumActiveRows(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    ulong ret = agxSWIGPINVOKE.Constraint_calculateNumActiveRows(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -748,14 +748,14 @@ public class Constraint : Interaction, IPoolable {
   /// reports whether the frames could be computed.
   /// </summary>
   public static bool calculateFramesFromWorld(Vec3 worldPoint, Vec3 worldAxis, RigidBody rb1, Frame rb1Frame, RigidBody rb2, Frame rb2Frame) {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_calculateFramesFromWorld__SWIG_0(worldPoint, worldAxis, RigidBody.getCPtr(rb1), Frame.getCPtr(rb1Frame), RigidBody.getCPtr(rb2), Frame.getCPtr(rb2Frame));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_calculateFramesFromWorld__SWIG_0(worldPoint, worldAxis, RigidBody.getCPtr(rb1), Frame.getCPtr(rb1Frame), RigidBody.getCPtr(rb2), Frame.getCPtr(rb2Frame));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static bool calculateFramesFromWorld(Vec3 worldPoint, Vec3 worldAxis, Vec3 secondWorldAxis, RigidBody rb1, Frame rb1Frame, RigidBody rb2, Frame rb2Frame) {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_calculateFramesFromWorld__SWIG_1(worldPoint, worldAxis, secondWorldAxis, RigidBody.getCPtr(rb1), Frame.getCPtr(rb1Frame), RigidBody.getCPtr(rb2), Frame.getCPtr(rb2Frame));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_calculateFramesFromWorld__SWIG_1(worldPoint, worldAxis, secondWorldAxis, RigidBody.getCPtr(rb1), Frame.getCPtr(rb1Frame), RigidBody.getCPtr(rb2), Frame.getCPtr(rb2Frame));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -763,14 +763,14 @@ public class Constraint : Interaction, IPoolable {
   /// The same as the world-space versions, but the point and axes are given relative to `body`.
   /// </summary>
   public static bool calculateFramesFromBody(Vec3 bodyPoint, Vec3 bodyAxis, RigidBody body, Frame bodyFrame, RigidBody otherBody, Frame otherFrame) {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_calculateFramesFromBody__SWIG_0(bodyPoint, bodyAxis, RigidBody.getCPtr(body), Frame.getCPtr(bodyFrame), RigidBody.getCPtr(otherBody), Frame.getCPtr(otherFrame));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_calculateFramesFromBody__SWIG_0(bodyPoint, bodyAxis, RigidBody.getCPtr(body), Frame.getCPtr(bodyFrame), RigidBody.getCPtr(otherBody), Frame.getCPtr(otherFrame));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static bool calculateFramesFromBody(Vec3 bodyPoint, Vec3 bodyAxis, Vec3 secondBodyAxis, RigidBody body, Frame bodyFrame, RigidBody otherBody, Frame otherFrame) {
-    bool ret = ixdedorSWIGPINVOKE.Constraint_calculateFramesFromBody__SWIG_1(bodyPoint, bodyAxis, secondBodyAxis, RigidBody.getCPtr(body), Frame.getCPtr(bodyFrame), RigidBody.getCPtr(otherBody), Frame.getCPtr(otherFrame));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Constraint_calculateFramesFromBody__SWIG_1(bodyPoint, bodyAxis, secondBodyAxis, RigidBody.getCPtr(body), Frame.getCPtr(bodyFrame), RigidBody.getCPtr(otherBody), Frame.getCPtr(otherFrame));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -778,14 +778,14 @@ public class Constraint : Interaction, IPoolable {
   /// Writes and reads this constraint's light data through a native storage stream. A null stream
   /// is passed on as a zero handle.
   /// </summary>
-  public virtual void storeLightData(ixdedorStream.StorageStream str) {
-    ixdedorSWIGPINVOKE.Constraint_storeLightData(swigCPtr, ixdedorStream.StorageStream.getCPtr(str));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public virtual void storeLightData(agxStream.StorageStream str) {
+    agxSWIGPINVOKE.Constraint_storeLightData(swigCPtr, agxStream.StorageStream.getCPtr(str));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void restoreLightData(ixdedorStream.StorageStream str) {
-    ixdedorSWIGPINVOKE.Constraint_restoreLightData(swigCPtr, ixdedorStream.StorageStream.getCPtr(str));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public virtual void restoreLightData(agxStream.StorageStream str) {
+    agxSWIGPINVOKE.Constraint_restoreLightData(swigCPtr, agxStream.StorageStream.getCPtr(str));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
 /**
@@ -794,16 +794,16 @@ public class Constraint : Interaction, IPoolable {
   public Constraint1DOF asConstraint1DOF() {
     // This conversion and asConstraint2DOF wrap the result directly as a new, non-owning object
     // rather than taking one from a pool. They give null when the constraint is not of that type.
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_asConstraint1DOF(swigCPtr);
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_asConstraint1DOF(swigCPtr);
     Constraint1DOF ret = (cPtr == global::System.IntPtr.Zero) ? null : new Constraint1DOF(cPtr, false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public Constraint2DOF asConstraint2DOF() {
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_asConstraint2DOF(swigCPtr);
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_asConstraint2DOF(swigCPtr);
     Constraint2DOF ret = (cPtr == global::System.IntPtr.Zero) ? null : new Constraint2DOF(cPtr, false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -812,8 +812,8 @@ public class Constraint : Interaction, IPoolable {
   /// call yields none.
   /// </summary>
   public Constraint asConstraint() {
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_asConstraint(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_asConstraint(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     Constraint ret = null;
     if (cPtr != global::System.IntPtr.Zero) {
       ret = Constraint.GetObjectPool().GetItem();
@@ -829,8 +829,8 @@ public class Constraint : Interaction, IPoolable {
     // All the pooled conversions follow this pattern. A zero pointer means the constraint is not
     // of the requested type and gives null. Otherwise a pooled wrapper of that type is
     // reconfigured without ownership.
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_asHinge(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_asHinge(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     Hinge ret = null;
     if (cPtr != global::System.IntPtr.Zero) {
       ret = Hinge.GetObjectPool().GetItem();
@@ -843,8 +843,8 @@ public class Constraint : Interaction, IPoolable {
  * \returns this constraint as a Prismatic. Null if the constraint is not a Prismatic type.
  */
   public Prismatic asPrismatic() {
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_asPrismatic(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_asPrismatic(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     Prismatic ret = null;
     if (cPtr != global::System.IntPtr.Zero) {
       ret = Prismatic.GetObjectPool().GetItem();
@@ -857,8 +857,8 @@ public class Constraint : Interaction, IPoolable {
  * \returns this constraint as a LockJoint. Null if the constraint is not a LockJoint type.
  */
   public LockJoint asLockJoint() {
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_asLockJoint(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_asLockJoint(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     LockJoint ret = null;
     if (cPtr != global::System.IntPtr.Zero) {
       ret = LockJoint.GetObjectPool().GetItem();
@@ -871,8 +871,8 @@ public class Constraint : Interaction, IPoolable {
     * \returns this constraint as a CylindricalJoint. Null if the constraint is not a CylindricalJoint type.
     */
   public CylindricalJoint asCylindricalJoint() {
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_asCylindricalJoint(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_asCylindricalJoint(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     CylindricalJoint ret = null;
     if (cPtr != global::System.IntPtr.Zero) {
       ret = CylindricalJoint.GetObjectPool().GetItem();
@@ -885,8 +885,8 @@ public class Constraint : Interaction, IPoolable {
  * \returns this constraint as a SplineJoint. Null if the constraint is not a SplineJoint type.
  */
   public SplineJoint asSplineJoint() {
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_asSplineJoint(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_asSplineJoint(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     SplineJoint ret = null;
     if (cPtr != global::System.IntPtr.Zero) {
       ret = SplineJoint.GetObjectPool().GetItem();
@@ -899,8 +899,8 @@ public class Constraint : Interaction, IPoolable {
  * \returns this constraint as a BallJoint. Null if the constraint is not a BallJoint type.
  */
   public BallJoint asBallJoint() {
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_asBallJoint(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_asBallJoint(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     BallJoint ret = null;
     if (cPtr != global::System.IntPtr.Zero) {
       ret = BallJoint.GetObjectPool().GetItem();
@@ -913,8 +913,8 @@ public class Constraint : Interaction, IPoolable {
  * \returns this constraint as a DistanceJoint. Null if the constraint is not a DistanceJoint type.
  */
   public DistanceJoint asDistanceJoint() {
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_asDistanceJoint(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_asDistanceJoint(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     DistanceJoint ret = null;
     if (cPtr != global::System.IntPtr.Zero) {
       ret = DistanceJoint.GetObjectPool().GetItem();
@@ -927,8 +927,8 @@ public class Constraint : Interaction, IPoolable {
   * \returns this constraint as a AngularLockJoint. Null if the constraint is not a AngularLockJoint type.
   */
   public AngularLockJoint asAngularLockJoint() {
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_asAngularLockJoint(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_asAngularLockJoint(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     AngularLockJoint ret = null;
     if (cPtr != global::System.IntPtr.Zero) {
       ret = AngularLockJoint.GetObjectPool().GetItem();
@@ -941,8 +941,8 @@ public class Constraint : Interaction, IPoolable {
   * \returns this constraint as a PlaneJoint. Null if the constraint is not a PlaneJoint type.
   */
   public PlaneJoint asPlaneJoint() {
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_asPlaneJoint(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_asPlaneJoint(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     PlaneJoint ret = null;
     if (cPtr != global::System.IntPtr.Zero) {
       ret = PlaneJoint.GetObjectPool().GetItem();
@@ -957,9 +957,9 @@ public class Constraint : Interaction, IPoolable {
   public SlackLockJoint asSlackLockJoint() {
     // The Slack conversions build a new, non-owning wrapper instead of using a pool. The
     // pending-exception check comes after the wrapper is built.
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_asSlackLockJoint(swigCPtr);
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_asSlackLockJoint(swigCPtr);
     SlackLockJoint ret = (cPtr == global::System.IntPtr.Zero) ? null : new SlackLockJoint(cPtr, false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -967,9 +967,9 @@ public class Constraint : Interaction, IPoolable {
  * \returns this constraint as a SlackHingeJoint. Null if the constraint is not a SlackHingeJoint type.
  */
   public SlackHingeJoint asSlackHingeJoint() {
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_asSlackHingeJoint(swigCPtr);
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_asSlackHingeJoint(swigCPtr);
     SlackHingeJoint ret = (cPtr == global::System.IntPtr.Zero) ? null : new SlackHingeJoint(cPtr, false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -977,9 +977,9 @@ public class Constraint : Interaction, IPoolable {
     * \returns this instance as a SlackCylindricalJoint. Null if this isn't a SlackCylindricalJoint type.
     */
   public SlackCylindricalJoint asSlackCylindricalJoint() {
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_asSlackCylindricalJoint(swigCPtr);
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_asSlackCylindricalJoint(swigCPtr);
     SlackCylindricalJoint ret = (cPtr == global::System.IntPtr.Zero) ? null : new SlackCylindricalJoint(cPtr, false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -987,9 +987,9 @@ public class Constraint : Interaction, IPoolable {
  * \returns this constraint as a SlackPrismaticJoint. Null if the constraint is not a SlackPrismaticJoint type.
  */
   public SlackPrismaticJoint asSlackPrismaticJoint() {
-    global::System.IntPtr cPtr = ixdedorSWIGPINVOKE.Constraint_asSlackPrismaticJoint(swigCPtr);
+    global::System.IntPtr cPtr = agxSWIGPINVOKE.Constraint_asSlackPrismaticJoint(swigCPtr);
     SlackPrismaticJoint ret = (cPtr == global::System.IntPtr.Zero) ? null : new SlackPrismaticJoint(cPtr, false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -1,4 +1,4 @@
-namespace ixdedor {
+namespace agx {
 
 using System;
 using System.Runtime.InteropServices;
@@ -127,15 +127,15 @@ public class ConstraintForcesModel : CSBase, IDisposable {
   /// rethrown here, after the pointer has been wrapped, so the throw happens only once construction
   /// has finished.
   /// </summary>
-  public ConstraintForcesModel(string name) : this(ixdedorSWIGPINVOKE.new_ConstraintForcesModel__SWIG_0(ixdedorSWIG.StringToUtf8Bytes(name)), true) {
+  public ConstraintForcesModel(string name) : this(agxSWIGPINVOKE.new_ConstraintForcesModel__SWIG_0(agxSWIG.StringToUtf8Bytes(name)), true) {
   // Every native call is followed by this check: errors raised on the native side are queued
   // rather than thrown across the interop boundary, so they must be retrieved and rethrown in
   // managed code.
-  if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public ConstraintForcesModel() : this(ixdedorSWIGPINVOKE.new_ConstraintForcesModel__SWIG_1(), true) {
-  if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public ConstraintForcesModel() : this(agxSWIGPINVOKE.new_ConstraintForcesModel__SWIG_1(), true) {
+  if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -143,9 +143,9 @@ public class ConstraintForcesModel : CSBase, IDisposable {
   /// object. A zero pointer gives null, so callers must check for it.
   /// </summary>
   public static ConstraintForcesModel instance() {
-    IntPtr cPtr = ixdedorSWIGPINVOKE.ConstraintForcesModel_instance();
+    IntPtr cPtr = agxSWIGPINVOKE.ConstraintForcesModel_instance();
     ConstraintForcesModel ret = (cPtr == IntPtr.Zero) ? null : new ConstraintForcesModel(cPtr, false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -154,8 +154,8 @@ public class ConstraintForcesModel : CSBase, IDisposable {
   /// they are done.
   /// </summary>
   public static ConstraintForcesPtr createInstance() {
-    ConstraintForcesPtr ret = new ConstraintForcesPtr(ixdedorSWIGPINVOKE.ConstraintForcesModel_createInstance(), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    ConstraintForcesPtr ret = new ConstraintForcesPtr(agxSWIGPINVOKE.ConstraintForcesModel_createInstance(), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -163,8 +163,8 @@ public class ConstraintForcesModel : CSBase, IDisposable {
   /// Works on this wrapper's own pointer; after Dispose that pointer may refer to released memory.
   /// </summary>
   public virtual void shutdownCleanup() {
-    ixdedorSWIGPINVOKE.ConstraintForcesModel_shutdownCleanup(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ConstraintForcesModel_shutdownCleanup(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -174,27 +174,27 @@ public class ConstraintForcesModel : CSBase, IDisposable {
   /// pass only the pointer and keep no reference to the managed value, so the caller must keep that
   /// value alive for as long as the native side uses it. Assigning null passes a zero pointer.
   /// </summary>
-  public static SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Name_t nameAttribute {
+  public static SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Name_t nameAttribute {
     set {
-      ixdedorSWIGPINVOKE.ConstraintForcesModel_nameAttribute_set(SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Name_t.getCPtr(value));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.ConstraintForcesModel_nameAttribute_set(SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Name_t.getCPtr(value));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.ConstraintForcesModel_nameAttribute_get();
-      SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Name_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Name_t(cPtr, false);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      IntPtr cPtr = agxSWIGPINVOKE.ConstraintForcesModel_nameAttribute_get();
+      SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Name_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Name_t(cPtr, false);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
-  public static SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Name_t typeAttribute {
+  public static SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Name_t typeAttribute {
     set {
-      ixdedorSWIGPINVOKE.ConstraintForcesModel_typeAttribute_set(SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Name_t.getCPtr(value));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.ConstraintForcesModel_typeAttribute_set(SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Name_t.getCPtr(value));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.ConstraintForcesModel_typeAttribute_get();
-      SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Name_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Name_t(cPtr, false);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      IntPtr cPtr = agxSWIGPINVOKE.ConstraintForcesModel_typeAttribute_get();
+      SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Name_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Name_t(cPtr, false);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -202,51 +202,51 @@ public class ConstraintForcesModel : CSBase, IDisposable {
   /// Per-body vector attributes come in pairs, with suffix 1 and 2, and share one descriptor type.
   /// Swapping the 1 and 2 variants compiles without error, so check the native name in each call.
   /// </summary>
-  public static SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Vec3TT_double_t_t body1ForceAttribute {
+  public static SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Vec3TT_double_t_t body1ForceAttribute {
     set {
-      ixdedorSWIGPINVOKE.ConstraintForcesModel_body1ForceAttribute_set(SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Vec3TT_double_t_t.getCPtr(value));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.ConstraintForcesModel_body1ForceAttribute_set(SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Vec3TT_double_t_t.getCPtr(value));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.ConstraintForcesModel_body1ForceAttribute_get();
-      SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Vec3TT_double_t_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Vec3TT_double_t_t(cPtr, false);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      IntPtr cPtr = agxSWIGPINVOKE.ConstraintForcesModel_body1ForceAttribute_get();
+      SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Vec3TT_double_t_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Vec3TT_double_t_t(cPtr, false);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
-  public static SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Vec3TT_double_t_t body2ForceAttribute {
+  public static SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Vec3TT_double_t_t body2ForceAttribute {
     set {
-      ixdedorSWIGPINVOKE.ConstraintForcesModel_body2ForceAttribute_set(SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Vec3TT_double_t_t.getCPtr(value));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.ConstraintForcesModel_body2ForceAttribute_set(SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Vec3TT_double_t_t.getCPtr(value));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.ConstraintForcesModel_body2ForceAttribute_get();
-      SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Vec3TT_double_t_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Vec3TT_double_t_t(cPtr, false);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      IntPtr cPtr = agxSWIGPINVOKE.ConstraintForcesModel_body2ForceAttribute_get();
+      SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Vec3TT_double_t_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Vec3TT_double_t_t(cPtr, false);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
-  public static SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Vec3TT_double_t_t body1TorqueAttribute {
+  public static SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Vec3TT_double_t_t body1TorqueAttribute {
     set {
-      ixdedorSWIGPINVOKE.ConstraintForcesModel_body1TorqueAttribute_set(SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Vec3TT_double_t_t.getCPtr(value));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.ConstraintForcesModel_body1TorqueAttribute_set(SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Vec3TT_double_t_t.getCPtr(value));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.ConstraintForcesModel_body1TorqueAttribute_get();
-      SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Vec3TT_double_t_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Vec3TT_double_t_t(cPtr, false);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      IntPtr cPtr = agxSWIGPINVOKE.ConstraintForcesModel_body1TorqueAttribute_get();
+      SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Vec3TT_double_t_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Vec3TT_double_t_t(cPtr, false);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
-  public static SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Vec3TT_double_t_t body2TorqueAttribute {
+  public static SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Vec3TT_double_t_t body2TorqueAttribute {
     set {
-      ixdedorSWIGPINVOKE.ConstraintForcesModel_body2TorqueAttribute_set(SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Vec3TT_double_t_t.getCPtr(value));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.ConstraintForcesModel_body2TorqueAttribute_set(SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Vec3TT_double_t_t.getCPtr(value));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.ConstraintForcesModel_body2TorqueAttribute_get();
-      SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Vec3TT_double_t_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_ixdedorData__ScalarAttributeTT_ixdedor__Vec3TT_double_t_t(cPtr, false);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      IntPtr cPtr = agxSWIGPINVOKE.ConstraintForcesModel_body2TorqueAttribute_get();
+      SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Vec3TT_double_t_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_agxData__ScalarAttributeTT_agx__Vec3TT_double_t_t(cPtr, false);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -254,123 +254,123 @@ public class ConstraintForcesModel : CSBase, IDisposable {
   /// The motor, lock, range, angle and speed attributes are scalar doubles, also paired by the
   /// suffixes 1 and 2.
   /// </summary>
-  public static SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t motor1ForceAttribute {
+  public static SWIGTYPE_p_agxData__ScalarAttributeTT_double_t motor1ForceAttribute {
     set {
-      ixdedorSWIGPINVOKE.ConstraintForcesModel_motor1ForceAttribute_set(SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t.getCPtr(value));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.ConstraintForcesModel_motor1ForceAttribute_set(SWIGTYPE_p_agxData__ScalarAttributeTT_double_t.getCPtr(value));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.ConstraintForcesModel_motor1ForceAttribute_get();
-      SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t(cPtr, false);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      IntPtr cPtr = agxSWIGPINVOKE.ConstraintForcesModel_motor1ForceAttribute_get();
+      SWIGTYPE_p_agxData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_agxData__ScalarAttributeTT_double_t(cPtr, false);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
-  public static SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t motor2ForceAttribute {
+  public static SWIGTYPE_p_agxData__ScalarAttributeTT_double_t motor2ForceAttribute {
     set {
-      ixdedorSWIGPINVOKE.ConstraintForcesModel_motor2ForceAttribute_set(SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t.getCPtr(value));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.ConstraintForcesModel_motor2ForceAttribute_set(SWIGTYPE_p_agxData__ScalarAttributeTT_double_t.getCPtr(value));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.ConstraintForcesModel_motor2ForceAttribute_get();
-      SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t(cPtr, false);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      IntPtr cPtr = agxSWIGPINVOKE.ConstraintForcesModel_motor2ForceAttribute_get();
+      SWIGTYPE_p_agxData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_agxData__ScalarAttributeTT_double_t(cPtr, false);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
-  public static SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t lock1ForceAttribute {
+  public static SWIGTYPE_p_agxData__ScalarAttributeTT_double_t lock1ForceAttribute {
     set {
-      ixdedorSWIGPINVOKE.ConstraintForcesModel_lock1ForceAttribute_set(SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t.getCPtr(value));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.ConstraintForcesModel_lock1ForceAttribute_set(SWIGTYPE_p_agxData__ScalarAttributeTT_double_t.getCPtr(value));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.ConstraintForcesModel_lock1ForceAttribute_get();
-      SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t(cPtr, false);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      IntPtr cPtr = agxSWIGPINVOKE.ConstraintForcesModel_lock1ForceAttribute_get();
+      SWIGTYPE_p_agxData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_agxData__ScalarAttributeTT_double_t(cPtr, false);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
-  public static SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t lock2ForceAttribute {
+  public static SWIGTYPE_p_agxData__ScalarAttributeTT_double_t lock2ForceAttribute {
     set {
-      ixdedorSWIGPINVOKE.ConstraintForcesModel_lock2ForceAttribute_set(SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t.getCPtr(value));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.ConstraintForcesModel_lock2ForceAttribute_set(SWIGTYPE_p_agxData__ScalarAttributeTT_double_t.getCPtr(value));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.ConstraintForcesModel_lock2ForceAttribute_get();
-      SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t(cPtr, false);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      IntPtr cPtr = agxSWIGPINVOKE.ConstraintForcesModel_lock2ForceAttribute_get();
+      SWIGTYPE_p_agxData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_agxData__ScalarAttributeTT_double_t(cPtr, false);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
-  public static SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t range1ForceAttribute {
+  public static SWIGTYPE_p_agxData__ScalarAttributeTT_double_t range1ForceAttribute {
     set {
-      ixdedorSWIGPINVOKE.ConstraintForcesModel_range1ForceAttribute_set(SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t.getCPtr(value));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.ConstraintForcesModel_range1ForceAttribute_set(SWIGTYPE_p_agxData__ScalarAttributeTT_double_t.getCPtr(value));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.ConstraintForcesModel_range1ForceAttribute_get();
-      SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t(cPtr, false);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      IntPtr cPtr = agxSWIGPINVOKE.ConstraintForcesModel_range1ForceAttribute_get();
+      SWIGTYPE_p_agxData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_agxData__ScalarAttributeTT_double_t(cPtr, false);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
-  public static SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t range2ForceAttribute {
+  public static SWIGTYPE_p_agxData__ScalarAttributeTT_double_t range2ForceAttribute {
     set {
-      ixdedorSWIGPINVOKE.ConstraintForcesModel_range2ForceAttribute_set(SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t.getCPtr(value));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.ConstraintForcesModel_range2ForceAttribute_set(SWIGTYPE_p_agxData__ScalarAttributeTT_double_t.getCPtr(value));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.ConstraintForcesModel_range2ForceAttribute_get();
-      SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t(cPtr, false);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      IntPtr cPtr = agxSWIGPINVOKE.ConstraintForcesModel_range2ForceAttribute_get();
+      SWIGTYPE_p_agxData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_agxData__ScalarAttributeTT_double_t(cPtr, false);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
-  public static SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t angle1Attribute {
+  public static SWIGTYPE_p_agxData__ScalarAttributeTT_double_t angle1Attribute {
     set {
-      ixdedorSWIGPINVOKE.ConstraintForcesModel_angle1Attribute_set(SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t.getCPtr(value));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.ConstraintForcesModel_angle1Attribute_set(SWIGTYPE_p_agxData__ScalarAttributeTT_double_t.getCPtr(value));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.ConstraintForcesModel_angle1Attribute_get();
-      SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t(cPtr, false);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      IntPtr cPtr = agxSWIGPINVOKE.ConstraintForcesModel_angle1Attribute_get();
+      SWIGTYPE_p_agxData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_agxData__ScalarAttributeTT_double_t(cPtr, false);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
-  public static SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t angle2Attribute {
+  public static SWIGTYPE_p_agxData__ScalarAttributeTT_double_t angle2Attribute {
     set {
-      ixdedorSWIGPINVOKE.ConstraintForcesModel_angle2Attribute_set(SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t.getCPtr(value));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.ConstraintForcesModel_angle2Attribute_set(SWIGTYPE_p_agxData__ScalarAttributeTT_double_t.getCPtr(value));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.ConstraintForcesModel_angle2Attribute_get();
-      SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t(cPtr, false);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      IntPtr cPtr = agxSWIGPINVOKE.ConstraintForcesModel_angle2Attribute_get();
+      SWIGTYPE_p_agxData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_agxData__ScalarAttributeTT_double_t(cPtr, false);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
-  public static SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t currentSpeed1Attribute {
+  public static SWIGTYPE_p_agxData__ScalarAttributeTT_double_t currentSpeed1Attribute {
     set {
-      ixdedorSWIGPINVOKE.ConstraintForcesModel_currentSpeed1Attribute_set(SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t.getCPtr(value));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.ConstraintForcesModel_currentSpeed1Attribute_set(SWIGTYPE_p_agxData__ScalarAttributeTT_double_t.getCPtr(value));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.ConstraintForcesModel_currentSpeed1Attribute_get();
-      SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t(cPtr, false);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      IntPtr cPtr = agxSWIGPINVOKE.ConstraintForcesModel_currentSpeed1Attribute_get();
+      SWIGTYPE_p_agxData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_agxData__ScalarAttributeTT_double_t(cPtr, false);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
-  public static SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t currentSpeed2Attribute {
+  public static SWIGTYPE_p_agxData__ScalarAttributeTT_double_t currentSpeed2Attribute {
     set {
-      ixdedorSWIGPINVOKE.ConstraintForcesModel_currentSpeed2Attribute_set(SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t.getCPtr(value));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.ConstraintForcesModel_currentSpeed2Attribute_set(SWIGTYPE_p_agxData__ScalarAttributeTT_double_t.getCPtr(value));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.ConstraintForcesModel_currentSpeed2Attribute_get();
-      SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_ixdedorData__ScalarAttributeTT_double_t(cPtr, false);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      IntPtr cPtr = agxSWIGPINVOKE.ConstraintForcesModel_currentSpeed2Attribute_get();
+      SWIGTYPE_p_agxData__ScalarAttributeTT_double_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_agxData__ScalarAttributeTT_double_t(cPtr, false);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }

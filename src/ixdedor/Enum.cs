@@ -1,7 +1,7 @@
 /*
  * Declares the pair-writing modes; NORMAL is 0, so a default value means NORMAL.
  */
-namespace ixdedor
+namespace agx
 {
   public enum Enum
   {

@@ -1,4 +1,4 @@
-namespace ixdedor
+namespace agx
 {
 
   /// <summary>

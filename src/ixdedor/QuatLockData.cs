@@ -1,4 +1,4 @@
-namespace ixdedor {
+namespace agx {
 
 using System;
 using System.Runtime.InteropServices;
@@ -7,14 +7,14 @@ using System.Runtime.InteropServices;
 /// Managed view of a native QuatLockData. The base class holds the upcast pointer and this class
 /// keeps the derived one, so both must refer to the same native object.
 /// </summary>
-public class QuatLockData : ixdedor.ElementaryConstraintData {
+public class QuatLockData : agx.ElementaryConstraintData {
   internal new HandleRef swigCPtr;
 
   /// <summary>
   /// The pointer is upcast before the base constructor runs, so the base never works with the
   /// derived-type pointer.
   /// </summary>
-  public QuatLockData(IntPtr cPtr, bool cMemoryOwn) : base(ixdedorSWIGPINVOKE.QuatLockData_SWIGUpcast(cPtr), cMemoryOwn) {
+  public QuatLockData(IntPtr cPtr, bool cMemoryOwn) : base(agxSWIGPINVOKE.QuatLockData_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -31,7 +31,7 @@ public class QuatLockData : ixdedor.ElementaryConstraintData {
       swigCPtr = new HandleRef(this, cPtr);
       // The derived and upcast pointers are replaced together. Updating only one would leave the
       // base acting on a different native object.
-      base.ReconfigureSwigPointer(ixdedorSWIGPINVOKE.QuatLockData_SWIGUpcast(cPtr));
+      base.ReconfigureSwigPointer(agxSWIGPINVOKE.QuatLockData_SWIGUpcast(cPtr));
   }
 
   public new static HandleRef swigRelease(QuatLockData obj) {
@@ -65,34 +65,34 @@ public class QuatLockData : ixdedor.ElementaryConstraintData {
       } else {
         if (swigCMemOwn && (swigCPtr.Handle != IntPtr.Zero)) {
           swigCMemOwn = false;
-          ixdedorSWIGPINVOKE.delete_QuatLockData(swigCPtr);
+          agxSWIGPINVOKE.delete_QuatLockData(swigCPtr);
         }
       }
       base.Dispose(disposing);
     }
   }
 
-  public QuatLockData() : this(ixdedorSWIGPINVOKE.new_QuatLockData__SWIG_0(), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public QuatLockData() : this(agxSWIGPINVOKE.new_QuatLockData__SWIG_0(), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// Errors raised in native code are queued during the call and rethrown here, after the native
   /// constructor returns.
   /// </summary>
-  public QuatLockData(AttachmentPair ap) : this(ixdedorSWIGPINVOKE.new_QuatLockData__SWIG_1(AttachmentPair.getCPtr(ap)), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public QuatLockData(AttachmentPair ap) : this(agxSWIGPINVOKE.new_QuatLockData__SWIG_1(AttachmentPair.getCPtr(ap)), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public override void set(AttachmentPair ap) {
-    ixdedorSWIGPINVOKE.QuatLockData_set(swigCPtr, AttachmentPair.getCPtr(ap));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.QuatLockData_set(swigCPtr, AttachmentPair.getCPtr(ap));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public class QuatTransformer : AttachmentPair.CustomData {
     internal new HandleRef swigCPtr;
 
-    public QuatTransformer(IntPtr cPtr, bool cMemoryOwn) : base(ixdedorSWIGPINVOKE.QuatLockData_QuatTransformer_SWIGUpcast(cPtr), cMemoryOwn) {
+    public QuatTransformer(IntPtr cPtr, bool cMemoryOwn) : base(agxSWIGPINVOKE.QuatLockData_QuatTransformer_SWIGUpcast(cPtr), cMemoryOwn) {
       swigCPtr = new HandleRef(this, cPtr);
     }
 
@@ -107,7 +107,7 @@ public class QuatLockData : ixdedor.ElementaryConstraintData {
     protected new void ReconfigureSwigPointer(global::System.IntPtr cPtr)
     {
         swigCPtr = new HandleRef(this, cPtr);
-        base.ReconfigureSwigPointer(ixdedorSWIGPINVOKE.QuatLockData_QuatTransformer_SWIGUpcast(cPtr));
+        base.ReconfigureSwigPointer(agxSWIGPINVOKE.QuatLockData_QuatTransformer_SWIGUpcast(cPtr));
     }
 
     public new static HandleRef swigRelease(QuatLockData.QuatTransformer obj) {
@@ -144,13 +144,13 @@ public class QuatLockData : ixdedor.ElementaryConstraintData {
       }
     }
 
-    public QuatTransformer() : this(ixdedorSWIGPINVOKE.new_QuatLockData_QuatTransformer(), true) {
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    public QuatTransformer() : this(agxSWIGPINVOKE.new_QuatLockData_QuatTransformer(), true) {
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public override void transform(AttachmentPair attachmentPair) {
-      ixdedorSWIGPINVOKE.QuatLockData_QuatTransformer_transform(swigCPtr, AttachmentPair.getCPtr(attachmentPair));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.QuatLockData_QuatTransformer_transform(swigCPtr, AttachmentPair.getCPtr(attachmentPair));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
   }
 

@@ -1,4 +1,4 @@
-namespace ixdedor {
+namespace agx {
 
 using System;
 using System.Runtime.InteropServices;
@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 public class RangeController : BasicControllerConstraint, IPoolable {
   internal new HandleRef swigCPtr;
 
-  public RangeController(IntPtr cPtr, bool cMemoryOwn) : base(ixdedorSWIGPINVOKE.RangeController_SWIGUpcast(cPtr), cMemoryOwn) {
+  public RangeController(IntPtr cPtr, bool cMemoryOwn) : base(agxSWIGPINVOKE.RangeController_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -25,7 +25,7 @@ public class RangeController : BasicControllerConstraint, IPoolable {
   protected new void ReconfigureSwigPointer(global::System.IntPtr cPtr)
   {
       swigCPtr = new HandleRef(this, cPtr);
-      base.ReconfigureSwigPointer(ixdedorSWIGPINVOKE.RangeController_SWIGUpcast(cPtr));
+      base.ReconfigureSwigPointer(agxSWIGPINVOKE.RangeController_SWIGUpcast(cPtr));
   }
 
   public new static HandleRef swigRelease(RangeController obj) {
@@ -98,36 +98,36 @@ public class RangeController : BasicControllerConstraint, IPoolable {
     ReconfigureSwigPointer(ptr);
   }
 
-  public RangeController(ConstraintAngleBasedData data) : this(ixdedorSWIGPINVOKE.new_RangeController(ConstraintAngleBasedData.getCPtr(data)), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public RangeController(ConstraintAngleBasedData data) : this(agxSWIGPINVOKE.new_RangeController(ConstraintAngleBasedData.getCPtr(data)), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setRange(RangeReal range) {
-    ixdedorSWIGPINVOKE.RangeController_setRange__SWIG_0(swigCPtr, RangeReal.getCPtr(range));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.RangeController_setRange__SWIG_0(swigCPtr, RangeReal.getCPtr(range));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setRange(double lower, double upper) {
-    ixdedorSWIGPINVOKE.RangeController_setRange__SWIG_1(swigCPtr, lower, upper);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.RangeController_setRange__SWIG_1(swigCPtr, lower, upper);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public RangeReal getRange() {
     // The range comes back as a non-owning wrapper, so disposing it frees nothing native.
-    RangeReal ret = new RangeReal(ixdedorSWIGPINVOKE.RangeController_getRange__SWIG_0(swigCPtr), false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    RangeReal ret = new RangeReal(agxSWIGPINVOKE.RangeController_getRange__SWIG_0(swigCPtr), false);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override bool isActive() {
-    bool ret = ixdedorSWIGPINVOKE.RangeController_isActive(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.RangeController_isActive(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public new static RangeController safeCast(ElementaryConstraint rangeController) {
-    IntPtr cPtr = ixdedorSWIGPINVOKE.RangeController_safeCast(ElementaryConstraint.getCPtr(rangeController));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    IntPtr cPtr = agxSWIGPINVOKE.RangeController_safeCast(ElementaryConstraint.getCPtr(rangeController));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     RangeController toReturn = null;
     // A zero pointer means the native cast failed, and null is returned. The pooled wrapper is
     // non-owning, so disposing or pooling it leaves the constraint itself alive.
@@ -138,14 +138,14 @@ public class RangeController : BasicControllerConstraint, IPoolable {
     return toReturn;
   }
 
-  public override void storeLightData(ixdedorStream.StorageStream str) {
-    ixdedorSWIGPINVOKE.RangeController_storeLightData(swigCPtr, ixdedorStream.StorageStream.getCPtr(str));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public override void storeLightData(agxStream.StorageStream str) {
+    agxSWIGPINVOKE.RangeController_storeLightData(swigCPtr, agxStream.StorageStream.getCPtr(str));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void restoreLightData(ixdedorStream.StorageStream str) {
-    ixdedorSWIGPINVOKE.RangeController_restoreLightData(swigCPtr, ixdedorStream.StorageStream.getCPtr(str));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public override void restoreLightData(agxStream.StorageStream str) {
+    agxSWIGPINVOKE.RangeController_restoreLightData(swigCPtr, agxStream.StorageStream.getCPtr(str));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
 }

@@ -1,4 +1,4 @@
-namespace ixdedor {
+namespace agx {
 
 using System;
 using System.Runtime.InteropServices;
@@ -94,100 +94,100 @@ public class RangeReal : CSBase, global::System.IDisposable {
       } else {
         if (swigCMemOwn && (swigCPtr.Handle != IntPtr.Zero)) {
           swigCMemOwn = false;
-          ixdedorSWIGPINVOKE.delete_RangeReal(swigCPtr);
+          agxSWIGPINVOKE.delete_RangeReal(swigCPtr);
         }
       }
     }
   }
 
-  public RangeReal(double Min, double Max) : this(ixdedorSWIGPINVOKE.new_RangeReal__SWIG_0(Min, Max), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public RangeReal(double Min, double Max) : this(agxSWIGPINVOKE.new_RangeReal__SWIG_0(Min, Max), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public RangeReal(Vec2 vec) : this(ixdedorSWIGPINVOKE.new_RangeReal__SWIG_1(vec), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public RangeReal(Vec2 vec) : this(agxSWIGPINVOKE.new_RangeReal__SWIG_1(vec), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public RangeReal() : this(ixdedorSWIGPINVOKE.new_RangeReal__SWIG_2(), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public RangeReal() : this(agxSWIGPINVOKE.new_RangeReal__SWIG_2(), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public RangeReal(double x) : this(ixdedorSWIGPINVOKE.new_RangeReal__SWIG_3(x), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public RangeReal(double x) : this(agxSWIGPINVOKE.new_RangeReal__SWIG_3(x), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public RangeReal(RangeReal rhs) : this(ixdedorSWIGPINVOKE.new_RangeReal__SWIG_4(RangeReal.getCPtr(rhs)), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public RangeReal(RangeReal rhs) : this(agxSWIGPINVOKE.new_RangeReal__SWIG_4(RangeReal.getCPtr(rhs)), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public RangeReal(RangeReal rhs, double value, uint i) : this(ixdedorSWIGPINVOKE.new_RangeReal__SWIG_5(RangeReal.getCPtr(rhs), value, i), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public RangeReal(RangeReal rhs, double value, uint i) : this(agxSWIGPINVOKE.new_RangeReal__SWIG_5(RangeReal.getCPtr(rhs), value, i), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public double lower() {
-    double ret = ixdedorSWIGPINVOKE.RangeReal_lower(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    double ret = agxSWIGPINVOKE.RangeReal_lower(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public double upper() {
-    double ret = ixdedorSWIGPINVOKE.RangeReal_upper(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    double ret = agxSWIGPINVOKE.RangeReal_upper(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void setLower(double lower) {
-    ixdedorSWIGPINVOKE.RangeReal_setLower(swigCPtr, lower);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.RangeReal_setLower(swigCPtr, lower);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setUpper(double upper) {
-    ixdedorSWIGPINVOKE.RangeReal_setUpper(swigCPtr, upper);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.RangeReal_setUpper(swigCPtr, upper);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public bool isInfinite() {
-    bool ret = ixdedorSWIGPINVOKE.RangeReal_isInfinite(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.RangeReal_isInfinite(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool hasInfinite() {
-    bool ret = ixdedorSWIGPINVOKE.RangeReal_hasInfinite(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.RangeReal_hasInfinite(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public double span() {
-    double ret = ixdedorSWIGPINVOKE.RangeReal_span(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    double ret = agxSWIGPINVOKE.RangeReal_span(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RangeReal Assign(RangeReal rhs) {
     // The result wraps whatever pointer the native assignment returns, without owning it.
     // Disposing it does not free this range.
-    RangeReal ret = new RangeReal(ixdedorSWIGPINVOKE.RangeReal_Assign(swigCPtr, RangeReal.getCPtr(rhs)), false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    RangeReal ret = new RangeReal(agxSWIGPINVOKE.RangeReal_Assign(swigCPtr, RangeReal.getCPtr(rhs)), false);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public int outside(double x) {
-    int ret = ixdedorSWIGPINVOKE.RangeReal_outside(swigCPtr, x);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    int ret = agxSWIGPINVOKE.RangeReal_outside(swigCPtr, x);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool inside(double x) {
-    bool ret = ixdedorSWIGPINVOKE.RangeReal_inside(swigCPtr, x);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.RangeReal_inside(swigCPtr, x);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool overlap(RangeReal r) {
     // A null argument is passed to native code as a zero handle.
-    bool ret = ixdedorSWIGPINVOKE.RangeReal_overlap(swigCPtr, RangeReal.getCPtr(r));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.RangeReal_overlap(swigCPtr, RangeReal.getCPtr(r));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

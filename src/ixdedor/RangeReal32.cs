@@ -1,4 +1,4 @@
-namespace ixdedor {
+namespace agx {
 
 using System;
 using System.Runtime.InteropServices;
@@ -94,99 +94,99 @@ public class RangeReal32 : CSBase, global::System.IDisposable {
       } else {
         if (swigCMemOwn && (swigCPtr.Handle != IntPtr.Zero)) {
           swigCMemOwn = false;
-          ixdedorSWIGPINVOKE.delete_RangeReal32(swigCPtr);
+          agxSWIGPINVOKE.delete_RangeReal32(swigCPtr);
         }
       }
     }
   }
 
-  public RangeReal32(float Min, float Max) : this(ixdedorSWIGPINVOKE.new_RangeReal32__SWIG_0(Min, Max), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public RangeReal32(float Min, float Max) : this(agxSWIGPINVOKE.new_RangeReal32__SWIG_0(Min, Max), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public RangeReal32(Vec2 vec) : this(ixdedorSWIGPINVOKE.new_RangeReal32__SWIG_1(vec), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public RangeReal32(Vec2 vec) : this(agxSWIGPINVOKE.new_RangeReal32__SWIG_1(vec), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public RangeReal32() : this(ixdedorSWIGPINVOKE.new_RangeReal32__SWIG_2(), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public RangeReal32() : this(agxSWIGPINVOKE.new_RangeReal32__SWIG_2(), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public RangeReal32(float x) : this(ixdedorSWIGPINVOKE.new_RangeReal32__SWIG_3(x), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public RangeReal32(float x) : this(agxSWIGPINVOKE.new_RangeReal32__SWIG_3(x), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public RangeReal32(RangeReal32 rhs) : this(ixdedorSWIGPINVOKE.new_RangeReal32__SWIG_4(RangeReal32.getCPtr(rhs)), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public RangeReal32(RangeReal32 rhs) : this(agxSWIGPINVOKE.new_RangeReal32__SWIG_4(RangeReal32.getCPtr(rhs)), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public RangeReal32(RangeReal32 rhs, float value, uint i) : this(ixdedorSWIGPINVOKE.new_RangeReal32__SWIG_5(RangeReal32.getCPtr(rhs), value, i), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public RangeReal32(RangeReal32 rhs, float value, uint i) : this(agxSWIGPINVOKE.new_RangeReal32__SWIG_5(RangeReal32.getCPtr(rhs), value, i), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public float lower() {
-    float ret = ixdedorSWIGPINVOKE.RangeReal32_lower(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    float ret = agxSWIGPINVOKE.RangeReal32_lower(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public float upper() {
-    float ret = ixdedorSWIGPINVOKE.RangeReal32_upper(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    float ret = agxSWIGPINVOKE.RangeReal32_upper(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void setLower(float lower) {
-    ixdedorSWIGPINVOKE.RangeReal32_setLower(swigCPtr, lower);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.RangeReal32_setLower(swigCPtr, lower);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setUpper(float upper) {
-    ixdedorSWIGPINVOKE.RangeReal32_setUpper(swigCPtr, upper);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.RangeReal32_setUpper(swigCPtr, upper);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public bool isInfinite() {
-    bool ret = ixdedorSWIGPINVOKE.RangeReal32_isInfinite(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.RangeReal32_isInfinite(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool hasInfinite() {
-    bool ret = ixdedorSWIGPINVOKE.RangeReal32_hasInfinite(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.RangeReal32_hasInfinite(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public float span() {
-    float ret = ixdedorSWIGPINVOKE.RangeReal32_span(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    float ret = agxSWIGPINVOKE.RangeReal32_span(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public RangeReal32 Assign(RangeReal32 rhs) {
     // The returned wrapper does not own its pointer. Disposing it leaves this range untouched.
-    RangeReal32 ret = new RangeReal32(ixdedorSWIGPINVOKE.RangeReal32_Assign(swigCPtr, RangeReal32.getCPtr(rhs)), false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    RangeReal32 ret = new RangeReal32(agxSWIGPINVOKE.RangeReal32_Assign(swigCPtr, RangeReal32.getCPtr(rhs)), false);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public int outside(float x) {
-    int ret = ixdedorSWIGPINVOKE.RangeReal32_outside(swigCPtr, x);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    int ret = agxSWIGPINVOKE.RangeReal32_outside(swigCPtr, x);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool inside(float x) {
-    bool ret = ixdedorSWIGPINVOKE.RangeReal32_inside(swigCPtr, x);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.RangeReal32_inside(swigCPtr, x);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool overlap(RangeReal32 r) {
     // Passing null sends a zero handle to the native call.
-    bool ret = ixdedorSWIGPINVOKE.RangeReal32_overlap(swigCPtr, RangeReal32.getCPtr(r));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.RangeReal32_overlap(swigCPtr, RangeReal32.getCPtr(r));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -1,4 +1,4 @@
-namespace ixdedor {
+namespace agx {
 
 using System;
 using System.Runtime.InteropServices;
@@ -87,22 +87,22 @@ public class RealPair : CSBase, global::System.IDisposable {
       } else {
         if (swigCMemOwn && (swigCPtr.Handle != IntPtr.Zero)) {
           swigCMemOwn = false;
-          ixdedorSWIGPINVOKE.delete_RealPair(swigCPtr);
+          agxSWIGPINVOKE.delete_RealPair(swigCPtr);
         }
       }
     }
   }
 
-  public RealPair() : this(ixdedorSWIGPINVOKE.new_RealPair__SWIG_0(), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public RealPair() : this(agxSWIGPINVOKE.new_RealPair__SWIG_0(), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public RealPair(double first, double second) : this(ixdedorSWIGPINVOKE.new_RealPair__SWIG_1(first, second), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public RealPair(double first, double second) : this(agxSWIGPINVOKE.new_RealPair__SWIG_1(first, second), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public RealPair(RealPair other) : this(ixdedorSWIGPINVOKE.new_RealPair__SWIG_2(RealPair.getCPtr(other)), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public RealPair(RealPair other) : this(agxSWIGPINVOKE.new_RealPair__SWIG_2(RealPair.getCPtr(other)), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -111,24 +111,24 @@ public class RealPair : CSBase, global::System.IDisposable {
   /// </summary>
   public double first {
     set {
-      ixdedorSWIGPINVOKE.RealPair_first_set(swigCPtr, value);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.RealPair_first_set(swigCPtr, value);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      double ret = ixdedorSWIGPINVOKE.RealPair_first_get(swigCPtr);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      double ret = agxSWIGPINVOKE.RealPair_first_get(swigCPtr);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public double second {
     set {
-      ixdedorSWIGPINVOKE.RealPair_second_set(swigCPtr, value);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.RealPair_second_set(swigCPtr, value);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      double ret = ixdedorSWIGPINVOKE.RealPair_second_get(swigCPtr);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      double ret = agxSWIGPINVOKE.RealPair_second_get(swigCPtr);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }

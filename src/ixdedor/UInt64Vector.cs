@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Collections;
 using System.Collections.Generic;
 
-namespace ixdedor {
+namespace agx {
 
 /// <summary>
 /// Wraps a native vector of unsigned 64-bit values as an IList&lt;ulong&gt;. Each member crosses
@@ -107,7 +107,7 @@ public class UInt64Vector : CSBase, IDisposable, ICollection, IEnumerable, IList
           } else {
             if (swigCMemOwn && (swigCPtr.Handle != IntPtr.Zero)) {
               swigCMemOwn = false;
-              ixdedorSWIGPINVOKE.delete_UInt64Vector(swigCPtr);
+              agxSWIGPINVOKE.delete_UInt64Vector(swigCPtr);
             }
           }
         }
@@ -301,150 +301,150 @@ public class UInt64Vector : CSBase, IDisposable, ICollection, IEnumerable, IList
     public void Clear() {
       // Native errors are queued instead of unwinding across the native boundary. Each call checks
       // the queue right after returning and rethrows the error in managed code.
-      ixdedorSWIGPINVOKE.UInt64Vector_Clear(swigCPtr);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.UInt64Vector_Clear(swigCPtr);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void Add(ulong x) {
-      ixdedorSWIGPINVOKE.UInt64Vector_Add(swigCPtr, x);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.UInt64Vector_Add(swigCPtr, x);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
     private uint size() {
-      uint ret = ixdedorSWIGPINVOKE.UInt64Vector_size(swigCPtr);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      uint ret = agxSWIGPINVOKE.UInt64Vector_size(swigCPtr);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     private uint capacity() {
-      uint ret = ixdedorSWIGPINVOKE.UInt64Vector_capacity(swigCPtr);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      uint ret = agxSWIGPINVOKE.UInt64Vector_capacity(swigCPtr);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     private void reserve(uint n) {
-      ixdedorSWIGPINVOKE.UInt64Vector_reserve(swigCPtr, n);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.UInt64Vector_reserve(swigCPtr, n);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
-    public UInt64Vector() : this(ixdedorSWIGPINVOKE.new_UInt64Vector__SWIG_0(), true) {
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    public UInt64Vector() : this(agxSWIGPINVOKE.new_UInt64Vector__SWIG_0(), true) {
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
-    public UInt64Vector(UInt64Vector other) : this(ixdedorSWIGPINVOKE.new_UInt64Vector__SWIG_1(UInt64Vector.getCPtr(other)), true) {
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    public UInt64Vector(UInt64Vector other) : this(agxSWIGPINVOKE.new_UInt64Vector__SWIG_1(UInt64Vector.getCPtr(other)), true) {
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
-    public UInt64Vector(int capacity) : this(ixdedorSWIGPINVOKE.new_UInt64Vector__SWIG_2(capacity), true) {
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    public UInt64Vector(int capacity) : this(agxSWIGPINVOKE.new_UInt64Vector__SWIG_2(capacity), true) {
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
     private ulong getitemcopy(int index) {
-      ulong ret = ixdedorSWIGPINVOKE.UInt64Vector_getitemcopy(swigCPtr, index);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      ulong ret = agxSWIGPINVOKE.UInt64Vector_getitemcopy(swigCPtr, index);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     private ulong getitem(int index) {
-      ulong ret = ixdedorSWIGPINVOKE.UInt64Vector_getitem(swigCPtr, index);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      ulong ret = agxSWIGPINVOKE.UInt64Vector_getitem(swigCPtr, index);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     private void setitem(int index, ulong val) {
-      ixdedorSWIGPINVOKE.UInt64Vector_setitem(swigCPtr, index, val);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.UInt64Vector_setitem(swigCPtr, index, val);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void AddRange(UInt64Vector values) {
-      ixdedorSWIGPINVOKE.UInt64Vector_AddRange(swigCPtr, UInt64Vector.getCPtr(values));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.UInt64Vector_AddRange(swigCPtr, UInt64Vector.getCPtr(values));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public UInt64Vector GetRange(int index, int count) {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.UInt64Vector_GetRange(swigCPtr, index, count);
+      IntPtr cPtr = agxSWIGPINVOKE.UInt64Vector_GetRange(swigCPtr, index, count);
       // The returned wrapper owns the new native vector and frees it on Dispose. A zero pointer
       // becomes null.
       UInt64Vector ret = (cPtr == IntPtr.Zero) ? null : new UInt64Vector(cPtr, true);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public void Insert(int index, ulong x) {
-      ixdedorSWIGPINVOKE.UInt64Vector_Insert(swigCPtr, index, x);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.UInt64Vector_Insert(swigCPtr, index, x);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void InsertRange(int index, UInt64Vector values) {
-      ixdedorSWIGPINVOKE.UInt64Vector_InsertRange(swigCPtr, index, UInt64Vector.getCPtr(values));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.UInt64Vector_InsertRange(swigCPtr, index, UInt64Vector.getCPtr(values));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void RemoveAt(int index) {
-      ixdedorSWIGPINVOKE.UInt64Vector_RemoveAt(swigCPtr, index);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.UInt64Vector_RemoveAt(swigCPtr, index);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void RemoveRange(int index, int count) {
-      ixdedorSWIGPINVOKE.UInt64Vector_RemoveRange(swigCPtr, index, count);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.UInt64Vector_RemoveRange(swigCPtr, index, count);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public static UInt64Vector Repeat(ulong value, int count) {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.UInt64Vector_Repeat(value, count);
+      IntPtr cPtr = agxSWIGPINVOKE.UInt64Vector_Repeat(value, count);
       UInt64Vector ret = (cPtr == IntPtr.Zero) ? null : new UInt64Vector(cPtr, true);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public void Reverse() {
-      ixdedorSWIGPINVOKE.UInt64Vector_Reverse__SWIG_0(swigCPtr);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.UInt64Vector_Reverse__SWIG_0(swigCPtr);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void Reverse(int index, int count) {
-      ixdedorSWIGPINVOKE.UInt64Vector_Reverse__SWIG_1(swigCPtr, index, count);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.UInt64Vector_Reverse__SWIG_1(swigCPtr, index, count);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void SetRange(int index, UInt64Vector values) {
-      ixdedorSWIGPINVOKE.UInt64Vector_SetRange(swigCPtr, index, UInt64Vector.getCPtr(values));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.UInt64Vector_SetRange(swigCPtr, index, UInt64Vector.getCPtr(values));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public bool Contains(ulong value) {
-      bool ret = ixdedorSWIGPINVOKE.UInt64Vector_Contains(swigCPtr, value);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = agxSWIGPINVOKE.UInt64Vector_Contains(swigCPtr, value);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public int IndexOf(ulong value) {
-      int ret = ixdedorSWIGPINVOKE.UInt64Vector_IndexOf(swigCPtr, value);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      int ret = agxSWIGPINVOKE.UInt64Vector_IndexOf(swigCPtr, value);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public int LastIndexOf(ulong value) {
-      int ret = ixdedorSWIGPINVOKE.UInt64Vector_LastIndexOf(swigCPtr, value);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      int ret = agxSWIGPINVOKE.UInt64Vector_LastIndexOf(swigCPtr, value);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public bool Remove(ulong value) {
-      bool ret = ixdedorSWIGPINVOKE.UInt64Vector_Remove(swigCPtr, value);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = agxSWIGPINVOKE.UInt64Vector_Remove(swigCPtr, value);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
     
     private bool SetVector(ulong[] vector_input_ptr, int count) {
-      bool ret = ixdedorSWIGPINVOKE.UInt64Vector_SetVector(swigCPtr, vector_input_ptr, count);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = agxSWIGPINVOKE.UInt64Vector_SetVector(swigCPtr, vector_input_ptr, count);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     private bool GetVector(ulong[] vector_output_ptr, int count) {
-      bool ret = ixdedorSWIGPINVOKE.UInt64Vector_GetVector(swigCPtr, vector_output_ptr, count);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = agxSWIGPINVOKE.UInt64Vector_GetVector(swigCPtr, vector_output_ptr, count);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
@@ -468,7 +468,7 @@ public class UInt64Vector : CSBase, IDisposable, ICollection, IEnumerable, IList
 public class UIntVector : UInt64Vector {
   private HandleRef swigCPtr;
 
-  public UIntVector(IntPtr cPtr, bool cMemoryOwn) : base(ixdedorSWIGPINVOKE.UIntVector_SWIGUpcast(cPtr), cMemoryOwn) {
+  public UIntVector(IntPtr cPtr, bool cMemoryOwn) : base(agxSWIGPINVOKE.UIntVector_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -479,7 +479,7 @@ public class UIntVector : UInt64Vector {
   protected void ReconfigureSwigPointer(global::System.IntPtr cPtr)
   {
     swigCPtr = new HandleRef(this, cPtr);
-    base.ReconfigureSwigPointer(ixdedorSWIGPINVOKE.UIntVector_SWIGUpcast(cPtr));
+    base.ReconfigureSwigPointer(agxSWIGPINVOKE.UIntVector_SWIGUpcast(cPtr));
   }
 
   public static new HandleRef swigRelease(UIntVector obj) {
@@ -507,7 +507,7 @@ public class UIntVector : UInt64Vector {
       } else {
         if (swigCMemOwn && (swigCPtr.Handle != IntPtr.Zero)) {
           swigCMemOwn = false;
-          ixdedorSWIGPINVOKE.delete_UIntVector(swigCPtr);
+          agxSWIGPINVOKE.delete_UIntVector(swigCPtr);
         }
       }
       // The derived branch has already cleared the inherited owner flag, so the base call finds it
@@ -516,8 +516,8 @@ public class UIntVector : UInt64Vector {
     }
   }
 
-  public UIntVector() : this(ixdedorSWIGPINVOKE.new_UIntVector(), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public UIntVector() : this(agxSWIGPINVOKE.new_UIntVector(), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace ixdedor {
+namespace agx {
 
 /// <summary>
 /// Keeps the pointer to the derived native object, while the base wrapper holds the upcast pointer.
@@ -10,7 +10,7 @@ namespace ixdedor {
 public class UniformGravityField : GravityField {
   private HandleRef swigCPtr;
 
-  public UniformGravityField(IntPtr cPtr, bool cMemoryOwn) : base(ixdedorSWIGPINVOKE.UniformGravityField_SWIGUpcast(cPtr), cMemoryOwn) {
+  public UniformGravityField(IntPtr cPtr, bool cMemoryOwn) : base(agxSWIGPINVOKE.UniformGravityField_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -23,7 +23,7 @@ public class UniformGravityField : GravityField {
     swigCPtr = new HandleRef(this, cPtr);
     // The base pointer is reset through the same upcast, so both wrappers keep addressing the same
     // native object.
-    base.ReconfigureSwigPointer(ixdedorSWIGPINVOKE.UniformGravityField_SWIGUpcast(cPtr));
+    base.ReconfigureSwigPointer(agxSWIGPINVOKE.UniformGravityField_SWIGUpcast(cPtr));
   }
 
   public static new HandleRef swigRelease(UniformGravityField obj) {
@@ -58,44 +58,44 @@ public class UniformGravityField : GravityField {
     }
   }
 
-  public UniformGravityField(Vec3 gravity) : this(ixdedorSWIGPINVOKE.new_UniformGravityField__SWIG_0(gravity), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public UniformGravityField(Vec3 gravity) : this(agxSWIGPINVOKE.new_UniformGravityField__SWIG_0(gravity), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public UniformGravityField() : this(ixdedorSWIGPINVOKE.new_UniformGravityField__SWIG_1(), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public UniformGravityField() : this(agxSWIGPINVOKE.new_UniformGravityField__SWIG_1(), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setGravity(Vec3 gravity) {
-    ixdedorSWIGPINVOKE.UniformGravityField_setGravity(swigCPtr, gravity);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.UniformGravityField_setGravity(swigCPtr, gravity);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public Vec3 getGravity() {
-    Vec3 ret = ixdedorSWIGPINVOKE.UniformGravityField_getGravity(swigCPtr);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    Vec3 ret = agxSWIGPINVOKE.UniformGravityField_getGravity(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override Vec3 calculateGravity(Vec3 position) {
-    Vec3 ret = ixdedorSWIGPINVOKE.UniformGravityField_calculateGravity(swigCPtr, position);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    Vec3 ret = agxSWIGPINVOKE.UniformGravityField_calculateGravity(swigCPtr, position);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override Task createRigidBodyTask() {
-    IntPtr cPtr = ixdedorSWIGPINVOKE.UniformGravityField_createRigidBodyTask(swigCPtr);
+    IntPtr cPtr = agxSWIGPINVOKE.UniformGravityField_createRigidBodyTask(swigCPtr);
     // The task wrapper is created without ownership, so disposing it never frees the native task.
     // A zero pointer becomes null.
     Task ret = (cPtr == IntPtr.Zero) ? null : new Task(cPtr, false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override Task createParticleSystemTask() {
-    IntPtr cPtr = ixdedorSWIGPINVOKE.UniformGravityField_createParticleSystemTask(swigCPtr);
+    IntPtr cPtr = agxSWIGPINVOKE.UniformGravityField_createParticleSystemTask(swigCPtr);
     Task ret = (cPtr == IntPtr.Zero) ? null : new Task(cPtr, false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 }

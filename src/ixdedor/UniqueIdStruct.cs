@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace ixdedor {
+namespace agx {
 
 /// <summary>
 /// Wraps a native record holding an identifier, raw text, a comment and a type code. Every property
@@ -94,7 +94,7 @@ public class UniqueIdStruct : CSBase, IDisposable {
       } else {
         if (swigCMemOwn && (swigCPtr.Handle != IntPtr.Zero)) {
           swigCMemOwn = false;
-          ixdedorSWIGPINVOKE.delete_UniqueIdStruct(swigCPtr);
+          agxSWIGPINVOKE.delete_UniqueIdStruct(swigCPtr);
         }
       }
     }
@@ -104,54 +104,54 @@ public class UniqueIdStruct : CSBase, IDisposable {
     set {
       // Strings cross the boundary as UTF-8 bytes. The getter decodes them from the native pointer
       // each time it is read, so each read returns a new string.
-      ixdedorSWIGPINVOKE.UniqueIdStruct_id_set(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(value));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.UniqueIdStruct_id_set(swigCPtr, agxSWIG.StringToUtf8Bytes(value));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr ret = ixdedorSWIGPINVOKE.UniqueIdStruct_id_get(swigCPtr);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
-      return ixdedorSWIG.Utf8BytesToString(ret);
+      IntPtr ret = agxSWIGPINVOKE.UniqueIdStruct_id_get(swigCPtr);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return agxSWIG.Utf8BytesToString(ret);
     } 
   }
 
   public string raw {
     set {
-      ixdedorSWIGPINVOKE.UniqueIdStruct_raw_set(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(value));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.UniqueIdStruct_raw_set(swigCPtr, agxSWIG.StringToUtf8Bytes(value));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr ret = ixdedorSWIGPINVOKE.UniqueIdStruct_raw_get(swigCPtr);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
-      return ixdedorSWIG.Utf8BytesToString(ret);
+      IntPtr ret = agxSWIGPINVOKE.UniqueIdStruct_raw_get(swigCPtr);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return agxSWIG.Utf8BytesToString(ret);
     } 
   }
 
   public string comment {
     set {
-      ixdedorSWIGPINVOKE.UniqueIdStruct_comment_set(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(value));
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.UniqueIdStruct_comment_set(swigCPtr, agxSWIG.StringToUtf8Bytes(value));
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr ret = ixdedorSWIGPINVOKE.UniqueIdStruct_comment_get(swigCPtr);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
-      return ixdedorSWIG.Utf8BytesToString(ret);
+      IntPtr ret = agxSWIGPINVOKE.UniqueIdStruct_comment_get(swigCPtr);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return agxSWIG.Utf8BytesToString(ret);
     } 
   }
 
   public uint type {
     set {
-      ixdedorSWIGPINVOKE.UniqueIdStruct_type_set(swigCPtr, value);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSWIGPINVOKE.UniqueIdStruct_type_set(swigCPtr, value);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      uint ret = ixdedorSWIGPINVOKE.UniqueIdStruct_type_get(swigCPtr);
-      if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+      uint ret = agxSWIGPINVOKE.UniqueIdStruct_type_get(swigCPtr);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
-  public UniqueIdStruct() : this(ixdedorSWIGPINVOKE.new_UniqueIdStruct(), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public UniqueIdStruct() : this(agxSWIGPINVOKE.new_UniqueIdStruct(), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }
 

@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 /// time and a slow unit-test flag. swigCMemOwn decides whether this wrapper releases the native
 /// object.
 /// </summary>
-public class SceneDescription : ixdedor.CSBase, IDisposable {
+public class SceneDescription : agx.CSBase, IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -83,7 +83,7 @@ public class SceneDescription : ixdedor.CSBase, IDisposable {
       else {
         if(swigCMemOwn && swigCPtr.Handle != global::System.IntPtr.Zero) {
           swigCMemOwn = false;
-          ixdedorOSGSWIGPINVOKE.delete_SceneDescription(swigCPtr);        }
+          agxOSGSWIGPINVOKE.delete_SceneDescription(swigCPtr);        }
       }
     }
   }
@@ -92,8 +92,8 @@ public class SceneDescription : ixdedor.CSBase, IDisposable {
   /// After every native call the pending-exception slot is checked, and an error raised on the
   /// native side is rethrown here as a .NET exception.
   /// </summary>
-  public SceneDescription() : this(ixdedorOSGSWIGPINVOKE.new_SceneDescription__SWIG_0(), true) {
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public SceneDescription() : this(agxOSGSWIGPINVOKE.new_SceneDescription__SWIG_0(), true) {
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -101,90 +101,90 @@ public class SceneDescription : ixdedor.CSBase, IDisposable {
   /// isSlowUnittest take the native constructor's defaults. Each resulting wrapper owns its native
   /// object.
   /// </summary>
-  public SceneDescription(SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group sc, bool isTest, float stop, bool isSlowUnittest) : this(ixdedorOSGSWIGPINVOKE.new_SceneDescription__SWIG_1(SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group.getCPtr(sc), isTest, stop, isSlowUnittest), true) {
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public SceneDescription(SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group sc, bool isTest, float stop, bool isSlowUnittest) : this(agxOSGSWIGPINVOKE.new_SceneDescription__SWIG_1(SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group.getCPtr(sc), isTest, stop, isSlowUnittest), true) {
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public SceneDescription(SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group sc, bool isTest, float stop) : this(ixdedorOSGSWIGPINVOKE.new_SceneDescription__SWIG_2(SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group.getCPtr(sc), isTest, stop), true) {
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public SceneDescription(SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group sc, bool isTest, float stop) : this(agxOSGSWIGPINVOKE.new_SceneDescription__SWIG_2(SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group.getCPtr(sc), isTest, stop), true) {
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public SceneDescription(SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group sc, bool isTest) : this(ixdedorOSGSWIGPINVOKE.new_SceneDescription__SWIG_3(SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group.getCPtr(sc), isTest), true) {
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public SceneDescription(SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group sc, bool isTest) : this(agxOSGSWIGPINVOKE.new_SceneDescription__SWIG_3(SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group.getCPtr(sc), isTest), true) {
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public SceneDescription(SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group sc) : this(ixdedorOSGSWIGPINVOKE.new_SceneDescription__SWIG_4(SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group.getCPtr(sc)), true) {
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public SceneDescription(SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group sc) : this(agxOSGSWIGPINVOKE.new_SceneDescription__SWIG_4(SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group.getCPtr(sc)), true) {
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// Script-based variant: the scene comes from scriptFunctionName in scriptFileName.
   /// </summary>
-  public SceneDescription(string scriptFileName, string scriptFunctionName, bool isTest, float stop, bool isSlowUnittest) : this(ixdedorOSGSWIGPINVOKE.new_SceneDescription__SWIG_5(scriptFileName, scriptFunctionName, isTest, stop, isSlowUnittest), true) {
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public SceneDescription(string scriptFileName, string scriptFunctionName, bool isTest, float stop, bool isSlowUnittest) : this(agxOSGSWIGPINVOKE.new_SceneDescription__SWIG_5(scriptFileName, scriptFunctionName, isTest, stop, isSlowUnittest), true) {
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public SceneDescription(string scriptFileName, string scriptFunctionName, bool isTest, float stop) : this(ixdedorOSGSWIGPINVOKE.new_SceneDescription__SWIG_6(scriptFileName, scriptFunctionName, isTest, stop), true) {
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public SceneDescription(string scriptFileName, string scriptFunctionName, bool isTest, float stop) : this(agxOSGSWIGPINVOKE.new_SceneDescription__SWIG_6(scriptFileName, scriptFunctionName, isTest, stop), true) {
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public SceneDescription(string scriptFileName, string scriptFunctionName, bool isTest) : this(ixdedorOSGSWIGPINVOKE.new_SceneDescription__SWIG_7(scriptFileName, scriptFunctionName, isTest), true) {
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public SceneDescription(string scriptFileName, string scriptFunctionName, bool isTest) : this(agxOSGSWIGPINVOKE.new_SceneDescription__SWIG_7(scriptFileName, scriptFunctionName, isTest), true) {
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public SceneDescription(string scriptFileName, string scriptFunctionName) : this(ixdedorOSGSWIGPINVOKE.new_SceneDescription__SWIG_8(scriptFileName, scriptFunctionName), true) {
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public SceneDescription(string scriptFileName, string scriptFunctionName) : this(agxOSGSWIGPINVOKE.new_SceneDescription__SWIG_8(scriptFileName, scriptFunctionName), true) {
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// Scene-file variant. A bool as the second argument selects this family, while a second string
   /// selects the script family, even when that string is null.
   /// </summary>
-  public SceneDescription(string sceneFile, bool isTest, float stop, bool isSlowUnittest) : this(ixdedorOSGSWIGPINVOKE.new_SceneDescription__SWIG_9(sceneFile, isTest, stop, isSlowUnittest), true) {
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public SceneDescription(string sceneFile, bool isTest, float stop, bool isSlowUnittest) : this(agxOSGSWIGPINVOKE.new_SceneDescription__SWIG_9(sceneFile, isTest, stop, isSlowUnittest), true) {
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public SceneDescription(string sceneFile, bool isTest, float stop) : this(ixdedorOSGSWIGPINVOKE.new_SceneDescription__SWIG_10(sceneFile, isTest, stop), true) {
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public SceneDescription(string sceneFile, bool isTest, float stop) : this(agxOSGSWIGPINVOKE.new_SceneDescription__SWIG_10(sceneFile, isTest, stop), true) {
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public SceneDescription(string sceneFile, bool isTest) : this(ixdedorOSGSWIGPINVOKE.new_SceneDescription__SWIG_11(sceneFile, isTest), true) {
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public SceneDescription(string sceneFile, bool isTest) : this(agxOSGSWIGPINVOKE.new_SceneDescription__SWIG_11(sceneFile, isTest), true) {
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public SceneDescription(string sceneFile) : this(ixdedorOSGSWIGPINVOKE.new_SceneDescription__SWIG_12(sceneFile), true) {
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public SceneDescription(string sceneFile) : this(agxOSGSWIGPINVOKE.new_SceneDescription__SWIG_12(sceneFile), true) {
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public bool isValid() {
-    bool ret = ixdedorOSGSWIGPINVOKE.SceneDescription_isValid(swigCPtr);
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxOSGSWIGPINVOKE.SceneDescription_isValid(swigCPtr);
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group scene {
     set {
-      ixdedorOSGSWIGPINVOKE.SceneDescription_scene_set(swigCPtr, SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group.getCPtr(value));
-      if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxOSGSWIGPINVOKE.SceneDescription_scene_set(swigCPtr, SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group.getCPtr(value));
+      if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      IntPtr cPtr = ixdedorOSGSWIGPINVOKE.SceneDescription_scene_get(swigCPtr);
+      IntPtr cPtr = agxOSGSWIGPINVOKE.SceneDescription_scene_get(swigCPtr);
       // A zero native pointer becomes null. Otherwise the returned wrapper does not own the
       // function pointer, so disposing it releases nothing.
       SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_f_p_ralneVo__Simulation_p_obriVan__ExampleApplication__p_osg__Group(cPtr, false);
-      if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+      if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public bool unittest {
     set {
-      ixdedorOSGSWIGPINVOKE.SceneDescription_unittest_set(swigCPtr, value);
-      if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxOSGSWIGPINVOKE.SceneDescription_unittest_set(swigCPtr, value);
+      if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      bool ret = ixdedorOSGSWIGPINVOKE.SceneDescription_unittest_get(swigCPtr);
-      if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = agxOSGSWIGPINVOKE.SceneDescription_unittest_get(swigCPtr);
+      if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -194,24 +194,24 @@ public class SceneDescription : ixdedor.CSBase, IDisposable {
   /// </summary>
   public float stopAfter {
     set {
-      ixdedorOSGSWIGPINVOKE.SceneDescription_stopAfter_set(swigCPtr, value);
-      if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxOSGSWIGPINVOKE.SceneDescription_stopAfter_set(swigCPtr, value);
+      if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      float ret = ixdedorOSGSWIGPINVOKE.SceneDescription_stopAfter_get(swigCPtr);
-      if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+      float ret = agxOSGSWIGPINVOKE.SceneDescription_stopAfter_get(swigCPtr);
+      if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public bool slowUnittest {
     set {
-      ixdedorOSGSWIGPINVOKE.SceneDescription_slowUnittest_set(swigCPtr, value);
-      if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxOSGSWIGPINVOKE.SceneDescription_slowUnittest_set(swigCPtr, value);
+      if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      bool ret = ixdedorOSGSWIGPINVOKE.SceneDescription_slowUnittest_get(swigCPtr);
-      if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = agxOSGSWIGPINVOKE.SceneDescription_slowUnittest_get(swigCPtr);
+      if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -221,36 +221,36 @@ public class SceneDescription : ixdedor.CSBase, IDisposable {
   /// </summary>
   public bool valid {
     set {
-      ixdedorOSGSWIGPINVOKE.SceneDescription_valid_set(swigCPtr, value);
-      if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxOSGSWIGPINVOKE.SceneDescription_valid_set(swigCPtr, value);
+      if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      bool ret = ixdedorOSGSWIGPINVOKE.SceneDescription_valid_get(swigCPtr);
-      if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = agxOSGSWIGPINVOKE.SceneDescription_valid_get(swigCPtr);
+      if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public string scriptFunction {
     set {
-      ixdedorOSGSWIGPINVOKE.SceneDescription_scriptFunction_set(swigCPtr, value);
-      if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxOSGSWIGPINVOKE.SceneDescription_scriptFunction_set(swigCPtr, value);
+      if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = ixdedorOSGSWIGPINVOKE.SceneDescription_scriptFunction_get(swigCPtr);
-      if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+      string ret = agxOSGSWIGPINVOKE.SceneDescription_scriptFunction_get(swigCPtr);
+      if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public string fileName {
     set {
-      ixdedorOSGSWIGPINVOKE.SceneDescription_fileName_set(swigCPtr, value);
-      if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxOSGSWIGPINVOKE.SceneDescription_fileName_set(swigCPtr, value);
+      if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      string ret = ixdedorOSGSWIGPINVOKE.SceneDescription_fileName_get(swigCPtr);
-      if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+      string ret = agxOSGSWIGPINVOKE.SceneDescription_fileName_get(swigCPtr);
+      if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }

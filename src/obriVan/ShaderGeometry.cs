@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 /// Wraps a native geometry drawn with its own shaders. getSorted and insertSorted work on native
 /// vectors of ref_ptr to this type.
 /// </summary>
-public class ShaderGeometry : ixdedor.CSBase, IDisposable {
+public class ShaderGeometry : agx.CSBase, IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -66,8 +66,8 @@ public class ShaderGeometry : ixdedor.CSBase, IDisposable {
   /// finalizer. The input vector is passed by pointer.
   /// </summary>
   public  static SWIGTYPE_p_std__vectorT_osg__ref_ptrT_obriVan__ShaderGeometry_t_t getSorted(SWIGTYPE_p_std__vectorT_osg__ref_ptrT_obriVan__ShaderGeometry_t_t in_) {
-    SWIGTYPE_p_std__vectorT_osg__ref_ptrT_obriVan__ShaderGeometry_t_t ret = new SWIGTYPE_p_std__vectorT_osg__ref_ptrT_obriVan__ShaderGeometry_t_t(ixdedorOSGSWIGPINVOKE.ShaderGeometry_getSorted(SWIGTYPE_p_std__vectorT_osg__ref_ptrT_obriVan__ShaderGeometry_t_t.getCPtr(in_)), true);
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+    SWIGTYPE_p_std__vectorT_osg__ref_ptrT_obriVan__ShaderGeometry_t_t ret = new SWIGTYPE_p_std__vectorT_osg__ref_ptrT_obriVan__ShaderGeometry_t_t(agxOSGSWIGPINVOKE.ShaderGeometry_getSorted(SWIGTYPE_p_std__vectorT_osg__ref_ptrT_obriVan__ShaderGeometry_t_t.getCPtr(in_)), true);
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -75,8 +75,8 @@ public class ShaderGeometry : ixdedor.CSBase, IDisposable {
   /// Inserts shaderGeometry into v in place; no new vector is produced.
   /// </summary>
   public static void insertSorted(SWIGTYPE_p_std__vectorT_osg__ref_ptrT_obriVan__ShaderGeometry_t_t v, SWIGTYPE_p_osg__ref_ptrT_obriVan__ShaderGeometry_t shaderGeometry) {
-    ixdedorOSGSWIGPINVOKE.ShaderGeometry_insertSorted(SWIGTYPE_p_std__vectorT_osg__ref_ptrT_obriVan__ShaderGeometry_t_t.getCPtr(v), SWIGTYPE_p_osg__ref_ptrT_obriVan__ShaderGeometry_t.getCPtr(shaderGeometry));
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxOSGSWIGPINVOKE.ShaderGeometry_insertSorted(SWIGTYPE_p_std__vectorT_osg__ref_ptrT_obriVan__ShaderGeometry_t_t.getCPtr(v), SWIGTYPE_p_osg__ref_ptrT_obriVan__ShaderGeometry_t.getCPtr(shaderGeometry));
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -84,27 +84,27 @@ public class ShaderGeometry : ixdedor.CSBase, IDisposable {
   /// as an exception instead.
   /// </summary>
   public bool loadShaders(SWIGTYPE_p_std__string_view sourcePath) {
-    bool ret = ixdedorOSGSWIGPINVOKE.ShaderGeometry_loadShaders(swigCPtr, SWIGTYPE_p_std__string_view.getCPtr(sourcePath));
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxOSGSWIGPINVOKE.ShaderGeometry_loadShaders(swigCPtr, SWIGTYPE_p_std__string_view.getCPtr(sourcePath));
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void createVertexBuffer(uint size, int renderMode) {
-    ixdedorOSGSWIGPINVOKE.ShaderGeometry_createVertexBuffer__SWIG_0(swigCPtr, size, renderMode);
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxOSGSWIGPINVOKE.ShaderGeometry_createVertexBuffer__SWIG_0(swigCPtr, size, renderMode);
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// Without renderMode, the native default render mode applies.
   /// </summary>
   public void createVertexBuffer(uint size) {
-    ixdedorOSGSWIGPINVOKE.ShaderGeometry_createVertexBuffer__SWIG_1(swigCPtr, size);
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxOSGSWIGPINVOKE.ShaderGeometry_createVertexBuffer__SWIG_1(swigCPtr, size);
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public bool bind(uint location, SWIGTYPE_p_osg__Array array, string name) {
-    bool ret = ixdedorOSGSWIGPINVOKE.ShaderGeometry_bind__SWIG_0(swigCPtr, location, SWIGTYPE_p_osg__Array.getCPtr(array), name);
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxOSGSWIGPINVOKE.ShaderGeometry_bind__SWIG_0(swigCPtr, location, SWIGTYPE_p_osg__Array.getCPtr(array), name);
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -112,32 +112,32 @@ public class ShaderGeometry : ixdedor.CSBase, IDisposable {
   /// Without name, the native overload binds using no explicit name.
   /// </summary>
   public bool bind(uint location, SWIGTYPE_p_osg__Array array) {
-    bool ret = ixdedorOSGSWIGPINVOKE.ShaderGeometry_bind__SWIG_1(swigCPtr, location, SWIGTYPE_p_osg__Array.getCPtr(array));
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxOSGSWIGPINVOKE.ShaderGeometry_bind__SWIG_1(swigCPtr, location, SWIGTYPE_p_osg__Array.getCPtr(array));
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual bool initialize() {
-    bool ret = ixdedorOSGSWIGPINVOKE.ShaderGeometry_initialize(swigCPtr);
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxOSGSWIGPINVOKE.ShaderGeometry_initialize(swigCPtr);
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual void update() {
-    ixdedorOSGSWIGPINVOKE.ShaderGeometry_update(swigCPtr);
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxOSGSWIGPINVOKE.ShaderGeometry_update(swigCPtr);
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public SWIGTYPE_p_osg__ref_ptrT_osg__Vec3Array_t vertices {
     set {
-      ixdedorOSGSWIGPINVOKE.ShaderGeometry_vertices_set(swigCPtr, SWIGTYPE_p_osg__ref_ptrT_osg__Vec3Array_t.getCPtr(value));
-      if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxOSGSWIGPINVOKE.ShaderGeometry_vertices_set(swigCPtr, SWIGTYPE_p_osg__ref_ptrT_osg__Vec3Array_t.getCPtr(value));
+      if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
       // Every read builds a new wrapper that owns the returned native ref_ptr object, so repeated
       // reads allocate and each result needs disposing.
-      SWIGTYPE_p_osg__ref_ptrT_osg__Vec3Array_t ret = new SWIGTYPE_p_osg__ref_ptrT_osg__Vec3Array_t(ixdedorOSGSWIGPINVOKE.ShaderGeometry_vertices_get(swigCPtr), true);
-      if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+      SWIGTYPE_p_osg__ref_ptrT_osg__Vec3Array_t ret = new SWIGTYPE_p_osg__ref_ptrT_osg__Vec3Array_t(agxOSGSWIGPINVOKE.ShaderGeometry_vertices_get(swigCPtr), true);
+      if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }

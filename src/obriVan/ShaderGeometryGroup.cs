@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// Native container that collects ShaderGeometry objects and drives them on each frame.
 /// </summary>
-public class ShaderGeometryGroup : ixdedor.CSBase, IDisposable {
+public class ShaderGeometryGroup : agx.CSBase, IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -60,21 +60,21 @@ public class ShaderGeometryGroup : ixdedor.CSBase, IDisposable {
     }
   }
 
-  public ShaderGeometryGroup() : this(ixdedorOSGSWIGPINVOKE.new_ShaderGeometryGroup(), true) {
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public ShaderGeometryGroup() : this(agxOSGSWIGPINVOKE.new_ShaderGeometryGroup(), true) {
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// A null geometry is passed through as a zero pointer, with no check on this side.
   /// </summary>
   public void add(ShaderGeometry shaderGeometry) {
-    ixdedorOSGSWIGPINVOKE.ShaderGeometryGroup_add(swigCPtr, ShaderGeometry.getCPtr(shaderGeometry));
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxOSGSWIGPINVOKE.ShaderGeometryGroup_add(swigCPtr, ShaderGeometry.getCPtr(shaderGeometry));
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void remove(ShaderGeometry shaderGeometry) {
-    ixdedorOSGSWIGPINVOKE.ShaderGeometryGroup_remove(swigCPtr, ShaderGeometry.getCPtr(shaderGeometry));
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxOSGSWIGPINVOKE.ShaderGeometryGroup_remove(swigCPtr, ShaderGeometry.getCPtr(shaderGeometry));
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -82,8 +82,8 @@ public class ShaderGeometryGroup : ixdedor.CSBase, IDisposable {
   /// on.
   /// </summary>
   public bool isInitialized() {
-    bool ret = ixdedorOSGSWIGPINVOKE.ShaderGeometryGroup_isInitialized(swigCPtr);
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxOSGSWIGPINVOKE.ShaderGeometryGroup_isInitialized(swigCPtr);
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -91,8 +91,8 @@ public class ShaderGeometryGroup : ixdedor.CSBase, IDisposable {
   /// Per-frame entry point for the group and its geometries.
   /// </summary>
   public void onFrame() {
-    ixdedorOSGSWIGPINVOKE.ShaderGeometryGroup_onFrame(swigCPtr);
-    if (ixdedorOSGSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxOSGSWIGPINVOKE.ShaderGeometryGroup_onFrame(swigCPtr);
+    if (agxOSGSWIGPINVOKE.SWIGPendingException.Pending) throw agxOSGSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
 }

@@ -1,16 +1,22 @@
 namespace obriVan {
 internal partial class agxOSGSWIGPINVOKE {
 
+  // An explicit static constructor makes the first call of any entry point run the field
+  // initializers, so the exception and string callbacks are registered before native code can
+  // raise through them.
+  static agxOSGSWIGPINVOKE() {
+  }
+
   /// <summary>
   /// Exception helper held in a static field, so there is one instance for the whole class rather
   /// than one per call.
   /// </summary>
-  protected static SWIGExceptionHelper swigExceptionHelper;
+  protected static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
 
   /// <summary>
   /// String helper held in a static field, one instance per class, alongside the exception helper.
   /// </summary>
-  protected static SWIGStringHelper swigStringHelper;
+  protected static SWIGStringHelper swigStringHelper = new SWIGStringHelper();
 
   /// <summary>
   /// Every import in this class names its native symbol through EntryPoint, so the C# method name

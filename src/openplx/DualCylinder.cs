@@ -93,14 +93,14 @@ public class DualCylinder : openplx.Vehicles.Steering.Articulated.DualActuator {
   /// </summary>
   public new openplx.MachineModeling.Actuators.Linear.Cylinder.Base left_steering_actuator() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Steering_Articulated_DualCylinder_left_steering_actuator(swigCPtr);
-    openplx.MachineModeling.Actuators.Linear.Cylinder.Base ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Cylinder.Base>(cPtr);
+    openplx.MachineModeling.Actuators.Linear.Cylinder.Base ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Cylinder.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public new openplx.MachineModeling.Actuators.Linear.Cylinder.Base right_steering_actuator() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Steering_Articulated_DualCylinder_right_steering_actuator(swigCPtr);
-    openplx.MachineModeling.Actuators.Linear.Cylinder.Base ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Cylinder.Base>(cPtr);
+    openplx.MachineModeling.Actuators.Linear.Cylinder.Base ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Cylinder.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -111,14 +111,14 @@ public class DualCylinder : openplx.Vehicles.Steering.Articulated.DualActuator {
   /// </summary>
   public new openplx.MachineModeling.Actuators.Linear.Connections.Cylinder.DualHinge left_steering_actuator_connection() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Steering_Articulated_DualCylinder_left_steering_actuator_connection(swigCPtr);
-    openplx.MachineModeling.Actuators.Linear.Connections.Cylinder.DualHinge ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Connections.Cylinder.DualHinge>(cPtr);
+    openplx.MachineModeling.Actuators.Linear.Connections.Cylinder.DualHinge ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Connections.Cylinder.DualHinge>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public new openplx.MachineModeling.Actuators.Linear.Connections.Cylinder.DualHinge right_steering_actuator_connection() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Steering_Articulated_DualCylinder_right_steering_actuator_connection(swigCPtr);
-    openplx.MachineModeling.Actuators.Linear.Connections.Cylinder.DualHinge ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Connections.Cylinder.DualHinge>(cPtr);
+    openplx.MachineModeling.Actuators.Linear.Connections.Cylinder.DualHinge ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Connections.Cylinder.DualHinge>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -77,14 +77,14 @@ public class DualDistance : openplx.Vehicles.Steering.Articulated.DualActuator {
   /// </summary>
   public new openplx.MachineModeling.Actuators.Linear.Distance left_steering_actuator() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Steering_Articulated_DualDistance_left_steering_actuator(swigCPtr);
-    openplx.MachineModeling.Actuators.Linear.Distance ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Distance>(cPtr);
+    openplx.MachineModeling.Actuators.Linear.Distance ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Distance>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public new openplx.MachineModeling.Actuators.Linear.Distance right_steering_actuator() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Steering_Articulated_DualDistance_right_steering_actuator(swigCPtr);
-    openplx.MachineModeling.Actuators.Linear.Distance ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Distance>(cPtr);
+    openplx.MachineModeling.Actuators.Linear.Distance ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Distance>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -94,14 +94,14 @@ public class DualDistance : openplx.Vehicles.Steering.Articulated.DualActuator {
   /// </summary>
   public new openplx.MachineModeling.Actuators.Linear.Connections.Distance left_steering_actuator_connection() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Steering_Articulated_DualDistance_left_steering_actuator_connection(swigCPtr);
-    openplx.MachineModeling.Actuators.Linear.Connections.Distance ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Connections.Distance>(cPtr);
+    openplx.MachineModeling.Actuators.Linear.Connections.Distance ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Connections.Distance>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public new openplx.MachineModeling.Actuators.Linear.Connections.Distance right_steering_actuator_connection() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Steering_Articulated_DualDistance_right_steering_actuator_connection(swigCPtr);
-    openplx.MachineModeling.Actuators.Linear.Connections.Distance ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Connections.Distance>(cPtr);
+    openplx.MachineModeling.Actuators.Linear.Connections.Distance ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Connections.Distance>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -144,7 +144,7 @@ public class Error : IDisposable {
     CoreSWIGPINVOKE.openplx_Error_director_connect(swigCPtr, swigDelegate0);
   }
 
-  private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
+  private bool SwigDerivedClassHasMethod(string methodName, global::System.Type[] methodTypes) {
     // Non-public methods are included because createErrorMessage is protected.
     var methodInfo = this.GetType().GetMethods(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
     foreach (var mi in methodInfo) {
@@ -176,6 +176,6 @@ public class Error : IDisposable {
   /// <summary>
   /// Empty because createErrorMessage takes no parameters, so only parameterless methods match.
   /// </summary>
-  private static Type[] swigMethodTypes0 = new Type[] {  };
+  private static global::System.Type[] swigMethodTypes0 = new global::System.Type[] {  };
 }
 }

@@ -11,7 +11,7 @@ namespace Toughness {
 /// free its own.
 /// </summary>
 public class ThresholdPlasticFracture : DefaultToughness {
-  private System.Runtime.InteropServices.HandleRef swigCPtr;
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   /// <summary>
   /// This is true only while this wrapper must delete the native object. swigRelease and Dispose
   /// clear it, so the delete runs at most once.
@@ -22,8 +22,8 @@ public class ThresholdPlasticFracture : DefaultToughness {
   /// This hides the base getCPtr, so callers get this class's own pointer rather than the upcast
   /// one. A null object maps to a zero handle.
   /// </summary>
-  internal new static System.Runtime.InteropServices.HandleRef getCPtr(ThresholdPlasticFracture obj) {
-    if (obj == null) return new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+  internal new static global::System.Runtime.InteropServices.HandleRef getCPtr(ThresholdPlasticFracture obj) {
+    if (obj == null) return new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero);
     return obj.swigCPtr;
   }
 
@@ -32,18 +32,18 @@ public class ThresholdPlasticFracture : DefaultToughness {
   /// Otherwise it disposes the wrapper without deleting and returns the still-live pointer. Null
   /// yields a zero handle.
   /// </summary>
-  internal static System.Runtime.InteropServices.HandleRef swigRelease(ThresholdPlasticFracture obj) {
+  internal static global::System.Runtime.InteropServices.HandleRef swigRelease(ThresholdPlasticFracture obj) {
     if (obj != null) {
       if (!obj.swigCMemOwnDerived)
-        throw new System.ApplicationException("Cannot release ownership as memory is not owned");
-      System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+        throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+      global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
       // The flag is cleared before Dispose, so Dispose only zeroes the handle and skips the native
       // delete.
       obj.swigCMemOwnDerived = false;
       obj.Dispose();
       return ptr;
     } else {
-      return new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+      return new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero);
     }
   }
 
@@ -51,7 +51,7 @@ public class ThresholdPlasticFracture : DefaultToughness {
     // The lock keeps two threads disposing at once from both passing the handle check and deleting
     // the same object.
     lock(this) {
-      if (swigCPtr.Handle != System.IntPtr.Zero) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwnDerived) {
           // The flag drops before the delete, so a repeated or re-entrant call finds it false and
           // never deletes twice.
@@ -60,7 +60,7 @@ public class ThresholdPlasticFracture : DefaultToughness {
         }
         // Zeroing the handle makes later Dispose calls skip this block. base.Dispose still runs on
         // every call to release the base part.
-        swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
       base.Dispose(disposing);
     }
@@ -72,7 +72,7 @@ public class ThresholdPlasticFracture : DefaultToughness {
   /// </summary>
   internal ThresholdPlasticFracture(global::System.IntPtr cPtr, bool cMemoryOwn) : base(PhysicsSWIGPINVOKE.openplx_Physics_Interactions_Toughness_ThresholdPlasticFracture_SWIGSmartPtrUpcast(cPtr), true) {
     swigCMemOwnDerived = cMemoryOwn;
-    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
   }
 
   /// <summary>
@@ -146,37 +146,37 @@ public class ThresholdPlasticFracture : DefaultToughness {
 /// follows the same ownership rules as ThresholdPlasticFracture.
 /// </summary>
 public class Unbreakable : DefaultToughness {
-  private System.Runtime.InteropServices.HandleRef swigCPtr;
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 
-  internal new static System.Runtime.InteropServices.HandleRef getCPtr(Unbreakable obj) {
-    if (obj == null) return new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+  internal new static global::System.Runtime.InteropServices.HandleRef getCPtr(Unbreakable obj) {
+    if (obj == null) return new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero);
     return obj.swigCPtr;
   }
 
-  internal static System.Runtime.InteropServices.HandleRef swigRelease(Unbreakable obj) {
+  internal static global::System.Runtime.InteropServices.HandleRef swigRelease(Unbreakable obj) {
     if (obj != null) {
       if (!obj.swigCMemOwnDerived)
-        throw new System.ApplicationException("Cannot release ownership as memory is not owned");
-      System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+        throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+      global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwnDerived = false;
       obj.Dispose();
       return ptr;
     } else {
-      return new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+      return new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero);
     }
   }
 
   protected override void Dispose(bool disposing) {
     lock(this) {
-      if (swigCPtr.Handle != System.IntPtr.Zero) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwnDerived) {
           swigCMemOwnDerived = false;
           // The delete runs only while this part owns the object, and the flag is already cleared
           // so it cannot run twice.
           PhysicsSWIGPINVOKE.delete_openplx_Physics_Interactions_Toughness_Unbreakable(swigCPtr);
         }
-        swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
       base.Dispose(disposing);
     }
@@ -188,7 +188,7 @@ public class Unbreakable : DefaultToughness {
   /// </summary>
   internal Unbreakable(global::System.IntPtr cPtr, bool cMemoryOwn) : base(PhysicsSWIGPINVOKE.openplx_Physics_Interactions_Toughness_Unbreakable_SWIGSmartPtrUpcast(cPtr), true) {
     swigCMemOwnDerived = cMemoryOwn;
-    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
   }
 
   public Unbreakable() : this(PhysicsSWIGPINVOKE.new_openplx_Physics_Interactions_Toughness_Unbreakable(), true) {
@@ -239,37 +239,37 @@ namespace SurfaceContact {
 /// receives and returns null when that pointer is zero.
 /// </summary>
 public class Model : openplx.Core.Object {
-  private System.Runtime.InteropServices.HandleRef swigCPtr;
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 
-  internal new static System.Runtime.InteropServices.HandleRef getCPtr(Model obj) {
-    if (obj == null) return new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+  internal new static global::System.Runtime.InteropServices.HandleRef getCPtr(Model obj) {
+    if (obj == null) return new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero);
     return obj.swigCPtr;
   }
 
-  internal static System.Runtime.InteropServices.HandleRef swigRelease(Model obj) {
+  internal static global::System.Runtime.InteropServices.HandleRef swigRelease(Model obj) {
     if (obj != null) {
       if (!obj.swigCMemOwnDerived)
-        throw new System.ApplicationException("Cannot release ownership as memory is not owned");
-      System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+        throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+      global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwnDerived = false;
       obj.Dispose();
       return ptr;
     } else {
-      return new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+      return new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero);
     }
   }
 
   protected override void Dispose(bool disposing) {
     lock(this) {
-      if (swigCPtr.Handle != System.IntPtr.Zero) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwnDerived) {
           swigCMemOwnDerived = false;
           // The native delete runs only while this wrapper owns the model. The flag is cleared
           // first so a second Dispose skips it.
           PhysicsSWIGPINVOKE.delete_openplx_Physics_Interactions_SurfaceContact_Model(swigCPtr);
         }
-        swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
       base.Dispose(disposing);
     }
@@ -280,7 +280,7 @@ public class Model : openplx.Core.Object {
   /// </summary>
   internal Model(global::System.IntPtr cPtr, bool cMemoryOwn) : base(PhysicsSWIGPINVOKE.openplx_Physics_Interactions_SurfaceContact_Model_SWIGSmartPtrUpcast(cPtr), true) {
     swigCMemOwnDerived = cMemoryOwn;
-    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
   }
 
   public Model() : this(PhysicsSWIGPINVOKE.new_openplx_Physics_Interactions_SurfaceContact_Model(), true) {
@@ -404,37 +404,37 @@ public class Model : openplx.Core.Object {
 /// overrides of the dynamic members, and follows the same ownership rules as the classes above.
 /// </summary>
 public class PatchElasticity : openplx.Physics.Interactions.Flexibility.LinearElastic {
-  private System.Runtime.InteropServices.HandleRef swigCPtr;
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 
-  internal new static System.Runtime.InteropServices.HandleRef getCPtr(PatchElasticity obj) {
-    if (obj == null) return new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+  internal new static global::System.Runtime.InteropServices.HandleRef getCPtr(PatchElasticity obj) {
+    if (obj == null) return new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero);
     return obj.swigCPtr;
   }
 
-  internal static System.Runtime.InteropServices.HandleRef swigRelease(PatchElasticity obj) {
+  internal static global::System.Runtime.InteropServices.HandleRef swigRelease(PatchElasticity obj) {
     if (obj != null) {
       if (!obj.swigCMemOwnDerived)
-        throw new System.ApplicationException("Cannot release ownership as memory is not owned");
-      System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+        throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+      global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwnDerived = false;
       obj.Dispose();
       return ptr;
     } else {
-      return new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+      return new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero);
     }
   }
 
   protected override void Dispose(bool disposing) {
     lock(this) {
-      if (swigCPtr.Handle != System.IntPtr.Zero) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwnDerived) {
           swigCMemOwnDerived = false;
           // The native delete runs only while this part owns the object. The base part is released
           // separately by base.Dispose below.
           PhysicsSWIGPINVOKE.delete_openplx_Physics_Interactions_SurfaceContact_PatchElasticity(swigCPtr);
         }
-        swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
       base.Dispose(disposing);
     }
@@ -445,7 +445,7 @@ public class PatchElasticity : openplx.Physics.Interactions.Flexibility.LinearEl
   /// </summary>
   internal PatchElasticity(global::System.IntPtr cPtr, bool cMemoryOwn) : base(PhysicsSWIGPINVOKE.openplx_Physics_Interactions_SurfaceContact_PatchElasticity_SWIGSmartPtrUpcast(cPtr), true) {
     swigCMemOwnDerived = cMemoryOwn;
-    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
   }
 
   public PatchElasticity() : this(PhysicsSWIGPINVOKE.new_openplx_Physics_Interactions_SurfaceContact_PatchElasticity(), true) {

@@ -137,9 +137,9 @@ public class ConicalBeamDivergence : openplx.Sensors.Optics.BeamDivergence {
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.Core.RuntimeContext context) {
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
     // context is passed through getCPtr, so it stays owned by the caller.
-    SensorsSWIGPINVOKE.openplx_Sensors_Optics_ConicalBeamDivergence_triggerOnInit(swigCPtr, global::openplx.Core.RuntimeContext.getCPtr(context));
+    SensorsSWIGPINVOKE.openplx_Sensors_Optics_ConicalBeamDivergence_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }
@@ -204,14 +204,14 @@ public class HorizontalSweepRaySource : openplx.Sensors.Optics.RaySource {
     global::System.IntPtr cPtr = SensorsSWIGPINVOKE.openplx_Sensors_Optics_HorizontalSweepRaySource_horizontal_fov(swigCPtr);
     // A zero pointer becomes null, so callers must handle a missing field of view. Any non-null
     // result is built through CoreSWIG.CreateDowncastable rather than the Vec2 constructor.
-    global::openplx.Math.Vec2 ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.Core.CoreSWIG.CreateDowncastable<global::openplx.Math.Vec2>(cPtr);
+    global::openplx.Math.Vec2 ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<global::openplx.Math.Vec2>(cPtr);
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public global::openplx.Math.Vec2 vertical_fov() {
     global::System.IntPtr cPtr = SensorsSWIGPINVOKE.openplx_Sensors_Optics_HorizontalSweepRaySource_vertical_fov(swigCPtr);
-    global::openplx.Math.Vec2 ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.Core.CoreSWIG.CreateDowncastable<global::openplx.Math.Vec2>(cPtr);
+    global::openplx.Math.Vec2 ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<global::openplx.Math.Vec2>(cPtr);
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -259,8 +259,8 @@ public class HorizontalSweepRaySource : openplx.Sensors.Optics.RaySource {
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.Core.RuntimeContext context) {
-    SensorsSWIGPINVOKE.openplx_Sensors_Optics_HorizontalSweepRaySource_triggerOnInit(swigCPtr, global::openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
+    SensorsSWIGPINVOKE.openplx_Sensors_Optics_HorizontalSweepRaySource_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }
@@ -318,14 +318,14 @@ public class RayEmissionAngleGaussianNoise : openplx.Sensors.Optics.RayEmissionD
   public global::openplx.Math.Distributions.Gaussian gaussian_distribution() {
     global::System.IntPtr cPtr = SensorsSWIGPINVOKE.openplx_Sensors_Optics_RayEmissionAngleGaussianNoise_gaussian_distribution(swigCPtr);
     // As with the other object getters, a zero pointer returns null instead of an empty Gaussian.
-    global::openplx.Math.Distributions.Gaussian ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.Core.CoreSWIG.CreateDowncastable<global::openplx.Math.Distributions.Gaussian>(cPtr);
+    global::openplx.Math.Distributions.Gaussian ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<global::openplx.Math.Distributions.Gaussian>(cPtr);
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public global::openplx.Math.Vec3 rotation_axis() {
     global::System.IntPtr cPtr = SensorsSWIGPINVOKE.openplx_Sensors_Optics_RayEmissionAngleGaussianNoise_rotation_axis(swigCPtr);
-    global::openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.Core.CoreSWIG.CreateDowncastable<global::openplx.Math.Vec3>(cPtr);
+    global::openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<global::openplx.Math.Vec3>(cPtr);
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -357,8 +357,8 @@ public class RayEmissionAngleGaussianNoise : openplx.Sensors.Optics.RayEmissionD
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.Core.RuntimeContext context) {
-    SensorsSWIGPINVOKE.openplx_Sensors_Optics_RayEmissionAngleGaussianNoise_triggerOnInit(swigCPtr, global::openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
+    SensorsSWIGPINVOKE.openplx_Sensors_Optics_RayEmissionAngleGaussianNoise_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }
@@ -441,8 +441,8 @@ public class RayEmissionDistortion : openplx.Sensors.Optics.Distortion {
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.Core.RuntimeContext context) {
-    SensorsSWIGPINVOKE.openplx_Sensors_Optics_RayEmissionDistortion_triggerOnInit(swigCPtr, global::openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
+    SensorsSWIGPINVOKE.openplx_Sensors_Optics_RayEmissionDistortion_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }
@@ -528,8 +528,8 @@ public class RaySource : openplx.Core.Object {
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.Core.RuntimeContext context) {
-    SensorsSWIGPINVOKE.openplx_Sensors_Optics_RaySource_triggerOnInit(swigCPtr, global::openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
+    SensorsSWIGPINVOKE.openplx_Sensors_Optics_RaySource_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }

@@ -61,7 +61,7 @@ public class TorqueConverterPumpTorqueOutput : openplx.Physics.Signals.Output {
   public openplx.DriveTrain.Torque.EmpiricalTorqueConverter torque_converter() {
     global::System.IntPtr cPtr = DriveTrainSWIGPINVOKE.openplx_DriveTrain_Signals_TorqueConverterPumpTorqueOutput_torque_converter(swigCPtr);
     // A zero pointer maps to null rather than to an empty wrapper.
-    openplx.DriveTrain.Torque.EmpiricalTorqueConverter ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.DriveTrain.Torque.EmpiricalTorqueConverter)openplx.Core.CoreSWIG.CreateDowncastable<openplx.DriveTrain.Torque.EmpiricalTorqueConverter>(cPtr);
+    openplx.DriveTrain.Torque.EmpiricalTorqueConverter ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.DriveTrain.Torque.EmpiricalTorqueConverter)global::CoreSWIG.CreateDowncastable<openplx.DriveTrain.Torque.EmpiricalTorqueConverter>(cPtr);
     if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -62,7 +62,7 @@ public class TorqueConverterTurbineTorqueOutput : openplx.Physics.Signals.Output
   public openplx.DriveTrain.Torque.EmpiricalTorqueConverter torque_converter() {
     global::System.IntPtr cPtr = DriveTrainSWIGPINVOKE.openplx_DriveTrain_Signals_TorqueConverterTurbineTorqueOutput_torque_converter(swigCPtr);
     // A zero native pointer comes back as null, not as a wrapper.
-    openplx.DriveTrain.Torque.EmpiricalTorqueConverter ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.DriveTrain.Torque.EmpiricalTorqueConverter)openplx.Core.CoreSWIG.CreateDowncastable<openplx.DriveTrain.Torque.EmpiricalTorqueConverter>(cPtr);
+    openplx.DriveTrain.Torque.EmpiricalTorqueConverter ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.DriveTrain.Torque.EmpiricalTorqueConverter)global::CoreSWIG.CreateDowncastable<openplx.DriveTrain.Torque.EmpiricalTorqueConverter>(cPtr);
     if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -1,12 +1,12 @@
 namespace ralneVo {
-  public class TerrainToolInstance : ixdedor.Component {
+  public class TerrainToolInstance : agx.Component {
     private global::System.Runtime.InteropServices.HandleRef swigCPtr;
 
     /// <summary>
     /// The base class stores the pointer returned by the upcast call, which can differ from cPtr;
     /// this class keeps the original.
     /// </summary>
-    public TerrainToolInstance(global::System.IntPtr cPtr, bool cMemoryOwn) : base(ixdedorSDKSWIGPINVOKE.TerrainToolInstance_SWIGUpcast(cPtr), cMemoryOwn) {
+    public TerrainToolInstance(global::System.IntPtr cPtr, bool cMemoryOwn) : base(agxSDKSWIGPINVOKE.TerrainToolInstance_SWIGUpcast(cPtr), cMemoryOwn) {
       swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
     }
 
@@ -17,7 +17,7 @@ namespace ralneVo {
 
     protected void ReconfigureSwigPointer(System.IntPtr cPtr) {
       swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-      base.ReconfigureSwigPointer(ixdedorSDKSWIGPINVOKE.TerrainToolInstance_SWIGUpcast(cPtr));
+      base.ReconfigureSwigPointer(agxSDKSWIGPINVOKE.TerrainToolInstance_SWIGUpcast(cPtr));
     }
     public static global::System.Runtime.InteropServices.HandleRef swigRelease(TerrainToolInstance obj) {
       if (obj != null) {
@@ -58,35 +58,35 @@ namespace ralneVo {
     }
 
     public Simulation getSimulation() {
-      global::System.IntPtr cPtr = ixdedorSDKSWIGPINVOKE.TerrainToolInstance_getSimulation(swigCPtr);
+      global::System.IntPtr cPtr = agxSDKSWIGPINVOKE.TerrainToolInstance_getSimulation(swigCPtr);
       // Non-owning wrapper: disposing it leaves the native simulation alive. A zero pointer yields
       // null.
       Simulation ret = (cPtr == global::System.IntPtr.Zero) ? null : new Simulation(cPtr, false);
       // An error raised inside the native call is stored and rethrown here as a managed exception.
-      if (ixdedorSDKSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
+      if (agxSDKSWIGPINVOKE.SWIGPendingException.Pending) throw agxSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public void addEventListener(StepEventListener listener) {
-      ixdedorSDKSWIGPINVOKE.TerrainToolInstance_addEventListener(swigCPtr, StepEventListener.getCPtr(listener));
-      if (ixdedorSDKSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSDKSWIGPINVOKE.TerrainToolInstance_addEventListener(swigCPtr, StepEventListener.getCPtr(listener));
+      if (agxSDKSWIGPINVOKE.SWIGPendingException.Pending) throw agxSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public bool removeEventListener(StepEventListener listener) {
-      bool ret = ixdedorSDKSWIGPINVOKE.TerrainToolInstance_removeEventListener(swigCPtr, StepEventListener.getCPtr(listener));
-      if (ixdedorSDKSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = agxSDKSWIGPINVOKE.TerrainToolInstance_removeEventListener(swigCPtr, StepEventListener.getCPtr(listener));
+      if (agxSDKSWIGPINVOKE.SWIGPendingException.Pending) throw agxSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public virtual bool isValid() {
-      bool ret = ixdedorSDKSWIGPINVOKE.TerrainToolInstance_isValid(swigCPtr);
-      if (ixdedorSDKSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = agxSDKSWIGPINVOKE.TerrainToolInstance_isValid(swigCPtr);
+      if (agxSDKSWIGPINVOKE.SWIGPendingException.Pending) throw agxSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public virtual void onAssemblyAdd(Assembly assembly) {
-      ixdedorSDKSWIGPINVOKE.TerrainToolInstance_onAssemblyAdd(swigCPtr, Assembly.getCPtr(assembly));
-      if (ixdedorSDKSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxSDKSWIGPINVOKE.TerrainToolInstance_onAssemblyAdd(swigCPtr, Assembly.getCPtr(assembly));
+      if (agxSDKSWIGPINVOKE.SWIGPendingException.Pending) throw agxSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
   }
 }

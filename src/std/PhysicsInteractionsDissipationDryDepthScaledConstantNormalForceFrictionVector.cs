@@ -6,20 +6,20 @@ using Collections = System.Collections;
 namespace std {
 
 using openplx;
-using Path = Pathname;
-using Physics.Collide;
-using Physics.Geometry;
-using Physics.Interactions;
-using Physics.Interactions.Dissipation;
-using Physics.Interactions.LockedJoint;
-using Physics.Interactions.NormalForceModels;
-using Physics.Interactions.OrientationLockedJoint;
-using Physics.Interactions.TwoBodyTire;
-using Physics.Materials;
-using Physics.Sensor;
-using Physics.Terrain;
-using Math;
-using Vehicle;
+// using Path = Pathname; (no such type)
+// using Physics.Collide; (no such namespace)
+// using Physics.Geometry; (no such namespace)
+// using Physics.Interactions; (no such namespace)
+// using Physics.Interactions.Dissipation; (no such namespace)
+// using Physics.Interactions.LockedJoint; (no such namespace)
+// using Physics.Interactions.NormalForceModels; (no such namespace)
+// using Physics.Interactions.OrientationLockedJoint; (no such namespace)
+// using Physics.Interactions.TwoBodyTire; (no such namespace)
+// using Physics.Materials; (no such namespace)
+// using Physics.Sensor; (no such namespace)
+// using Physics.Terrain; (no such namespace)
+// using Math; (no such namespace)
+// using Vehicle; (no such namespace)
 
   /// <summary>
   /// List of DryDepthScaledConstantNormalForceFriction entries stored in a native vector. All reads

@@ -1,4 +1,4 @@
-using ixdedor;
+using agx;
 using System;
 using System.Runtime.InteropServices;
 

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 /// Wraps a native subscriber. swigCMemOwn decides whether this object frees the native side when it
 /// is disposed.
 /// </summary>
-public class SubscriberSensorMsgsNavSatStatus : ixdedor.CSBase, IDisposable {
+public class SubscriberSensorMsgsNavSatStatus : agx.CSBase, IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 /// Wraps a native subscriber. swigCMemOwn decides whether disposing this object frees the native
 /// side.
 /// </summary>
-public class SubscriberSensorMsgsPointCloud : ixdedor.CSBase, IDisposable {
+public class SubscriberSensorMsgsPointCloud : agx.CSBase, IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 

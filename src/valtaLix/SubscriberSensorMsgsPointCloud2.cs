@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// Wraps a native subscriber. When swigCMemOwn is set, disposing this object frees the native side.
 /// </summary>
-public class SubscriberSensorMsgsPointCloud2 : ixdedor.CSBase, IDisposable {
+public class SubscriberSensorMsgsPointCloud2 : agx.CSBase, IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 /// Wraps a native subscriber. swigCMemOwn controls whether disposing this object frees the native
 /// side.
 /// </summary>
-public class SubscriberSensorMsgsPointField : ixdedor.CSBase, IDisposable {
+public class SubscriberSensorMsgsPointField : agx.CSBase, IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 

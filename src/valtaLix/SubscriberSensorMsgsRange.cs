@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// Wraps a native subscriber. swigCMemOwn decides whether Dispose frees the native side.
 /// </summary>
-public class SubscriberSensorMsgsRange : ixdedor.CSBase, IDisposable {
+public class SubscriberSensorMsgsRange : agx.CSBase, IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 

@@ -8,31 +8,31 @@ using System;
 
 using openplx;
 
-using openplx.Conversion;
+// using openplx.Conversion; (no such namespace in the bindings)
 
-using openplx.DataModel;
+// using openplx.DataModel; (no such namespace in the bindings)
 
-using openplx.DataModel.Expression;
+// using openplx.DataModel.Expression; (no such namespace in the bindings)
 
-using openplx.DataModel.Java;
+// using openplx.DataModel.Java; (no such namespace in the bindings)
 
-using openplx.DataModel.Logic;
+// using openplx.DataModel.Logic; (no such namespace in the bindings)
 
-using openplx.DataModel.Math;
+// using openplx.DataModel.Math; (no such namespace in the bindings)
 
-using openplx.Frontend;
+// using openplx.Frontend; (no such namespace in the bindings)
 
-using openplx.IR;
+// using openplx.IR; (no such namespace in the bindings)
 
-using openplx.IR.AST;
+// using openplx.IR.AST; (no such namespace in the bindings)
 
-using openplx.Physics1D;
+// using openplx.Physics1D; (bundle namespace, not referenced here)
 
-using openplx.Physics3D;
+// using openplx.Physics3D; (bundle namespace, not referenced here)
 
-using openplx.Render3D;
+// using openplx.Render3D; (no such namespace in the bindings)
 
-using openplx.Sim;
+// using openplx.Sim; (no such namespace in the bindings)
 
 public class AnalysisContext : global::System.IDisposable {
   /// <summary>
@@ -162,18 +162,18 @@ public class AnalysisContext : global::System.IDisposable {
     return ret;
   }
 
-  public OperatorOverload findBinaryOperator(TokenType op_type, Type lhs, Type rhs) {
+  public OperatorOverload findBinaryOperator(TokenType op_type, openplx.Type lhs, openplx.Type rhs) {
     // The token type crosses the boundary as its integer value, so the managed enum must keep the
     // native numbering. A zero pointer from the lookup gives null, so callers must check.
-    global::System.IntPtr cPtr = CoreSWIGPINVOKE.openplx_Analysis_AnalysisContext_findBinaryOperator(swigCPtr, (int)op_type, Type.getCPtr(lhs), Type.getCPtr(rhs));
+    global::System.IntPtr cPtr = CoreSWIGPINVOKE.openplx_Analysis_AnalysisContext_findBinaryOperator(swigCPtr, (int)op_type, openplx.Type.getCPtr(lhs), openplx.Type.getCPtr(rhs));
     OperatorOverload ret = (cPtr == global::System.IntPtr.Zero) ? null : new OperatorOverload(cPtr, true);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public OperatorOverload findUnaryOperator(TokenType op_type, Type operand) {
+  public OperatorOverload findUnaryOperator(TokenType op_type, openplx.Type operand) {
     // Same integer passing of the token type and the same null result as findBinaryOperator.
-    global::System.IntPtr cPtr = CoreSWIGPINVOKE.openplx_Analysis_AnalysisContext_findUnaryOperator(swigCPtr, (int)op_type, Type.getCPtr(operand));
+    global::System.IntPtr cPtr = CoreSWIGPINVOKE.openplx_Analysis_AnalysisContext_findUnaryOperator(swigCPtr, (int)op_type, openplx.Type.getCPtr(operand));
     OperatorOverload ret = (cPtr == global::System.IntPtr.Zero) ? null : new OperatorOverload(cPtr, true);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;

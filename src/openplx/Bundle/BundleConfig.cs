@@ -8,31 +8,31 @@ using System;
 
 using openplx;
 
-using openplx.Conversion;
+// using openplx.Conversion; (no such namespace in the bindings)
 
-using openplx.DataModel;
+// using openplx.DataModel; (no such namespace in the bindings)
 
-using openplx.DataModel.Expression;
+// using openplx.DataModel.Expression; (no such namespace in the bindings)
 
-using openplx.DataModel.Java;
+// using openplx.DataModel.Java; (no such namespace in the bindings)
 
-using openplx.DataModel.Logic;
+// using openplx.DataModel.Logic; (no such namespace in the bindings)
 
-using openplx.DataModel.Math;
+// using openplx.DataModel.Math; (no such namespace in the bindings)
 
-using openplx.Frontend;
+// using openplx.Frontend; (no such namespace in the bindings)
 
-using openplx.IR;
+// using openplx.IR; (no such namespace in the bindings)
 
-using openplx.IR.AST;
+// using openplx.IR.AST; (no such namespace in the bindings)
 
-using openplx.Physics1D;
+// using openplx.Physics1D; (bundle namespace, not referenced here)
 
-using openplx.Physics3D;
+// using openplx.Physics3D; (bundle namespace, not referenced here)
 
-using openplx.Render3D;
+// using openplx.Render3D; (no such namespace in the bindings)
 
-using openplx.Sim;
+// using openplx.Sim; (no such namespace in the bindings)
 
 public class BundleConfig : global::System.IDisposable {
   private HandleRef swigCPtr;

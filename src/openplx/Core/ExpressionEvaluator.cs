@@ -68,9 +68,9 @@ public class ExpressionEvaluator : IDisposable {
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public Any evalDynamic(Expression expression, Type expected_type) {
+  public Any evalDynamic(Expression expression, openplx.Type expected_type) {
     // The result is a new Any owned by the caller.
-    Any ret = new Any(CoreSWIGPINVOKE.openplx_Core_ExpressionEvaluator_evalDynamic(swigCPtr, Expression.getCPtr(expression), Type.getCPtr(expected_type)), true);
+    Any ret = new Any(CoreSWIGPINVOKE.openplx_Core_ExpressionEvaluator_evalDynamic(swigCPtr, Expression.getCPtr(expression), openplx.Type.getCPtr(expected_type)), true);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

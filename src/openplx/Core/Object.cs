@@ -127,6 +127,25 @@ public partial class Object : IDisposable {
   }
 
   /// <summary>
+  /// The (key, value) entries of this object whose value is an object of type T and not a
+  /// reference, in entry order; read through extractEntriesTo and Any.asObject.
+  /// </summary>
+  public System.Collections.Generic.List<System.Tuple<string, T>> getNonReferenceEntries<T>() {
+    var result = new System.Collections.Generic.List<System.Tuple<string, T>>();
+    using (var entries = new std.StringAnyPairVector()) {
+      extractEntriesTo(entries);
+      foreach (std.StringAnyPair entry in entries) {
+        Any value = entry.second;
+        if (value == null || value.isReference() || !value.isObject())
+          continue;
+        if (value.asObject() is T item)
+          result.Add(System.Tuple.Create(entry.first, item));
+      }
+    }
+    return result;
+  }
+
+  /// <summary>
   /// Drops the first 8 characters of the full name of T before calling hasTrait; a full name
   /// shorter than that makes Substring throw ArgumentOutOfRangeException.
   /// </summary>

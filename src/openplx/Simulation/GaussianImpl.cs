@@ -64,7 +64,7 @@ public class PointGravitationalField : GravitationalField {
   public openplx.Math.Vec3 center() {
     global::System.IntPtr cPtr = SimulationSWIGPINVOKE.openplx_Simulation_PointGravitationalField_center(swigCPtr);
     // A zero pointer yields null rather than a wrapper around nothing.
-    openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Math.Vec3>(cPtr);
+    openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Math.Vec3>(cPtr);
     if (SimulationSWIGPINVOKE.SWIGPendingException.Pending) throw SimulationSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -108,9 +108,9 @@ public class PointGravitationalField : GravitationalField {
     if (SimulationSWIGPINVOKE.SWIGPendingException.Pending) throw SimulationSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Simulation.RuntimeContext context) {
+  public override void triggerOnInit(openplx.RuntimeContext context) {
     // A null context is passed as a zero pointer.
-    SimulationSWIGPINVOKE.openplx_Simulation_PointGravitationalField_triggerOnInit(swigCPtr, openplx.Simulation.RuntimeContext.getCPtr(context));
+    SimulationSWIGPINVOKE.openplx_Simulation_PointGravitationalField_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (SimulationSWIGPINVOKE.SWIGPendingException.Pending) throw SimulationSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -167,7 +167,7 @@ public class UniformGravitationalField : GravitationalField {
   public openplx.Math.Vec3 vector() {
     global::System.IntPtr cPtr = SimulationSWIGPINVOKE.openplx_Simulation_UniformGravitationalField_vector(swigCPtr);
     // A zero pointer from the native side comes back as null.
-    openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Math.Vec3>(cPtr);
+    openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Math.Vec3>(cPtr);
     if (SimulationSWIGPINVOKE.SWIGPendingException.Pending) throw SimulationSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -200,8 +200,8 @@ public class UniformGravitationalField : GravitationalField {
     if (SimulationSWIGPINVOKE.SWIGPendingException.Pending) throw SimulationSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Simulation.RuntimeContext context) {
-    SimulationSWIGPINVOKE.openplx_Simulation_UniformGravitationalField_triggerOnInit(swigCPtr, openplx.Simulation.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    SimulationSWIGPINVOKE.openplx_Simulation_UniformGravitationalField_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (SimulationSWIGPINVOKE.SWIGPendingException.Pending) throw SimulationSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

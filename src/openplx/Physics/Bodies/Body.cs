@@ -1,7 +1,7 @@
 namespace openplx.Physics.Bodies {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Body wrapper whose inertia and kinematics are reached only through native accessor calls.

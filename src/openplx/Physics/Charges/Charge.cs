@@ -1,6 +1,6 @@
 namespace openplx.Physics.Charges {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 using openplx.Core;
 using std;
 
@@ -74,8 +74,8 @@ public class Charge : openplx.Core.Object {
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    PhysicsSWIGPINVOKE.openplx_Physics_Charges_Charge_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    PhysicsSWIGPINVOKE.openplx_Physics_Charges_Charge_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

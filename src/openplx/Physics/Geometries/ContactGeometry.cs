@@ -1,7 +1,7 @@
 namespace openplx.Physics.Geometries {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Wrapper with its own handle and ownership flag, kept apart from the base Core.Object's.

@@ -1,7 +1,7 @@
 namespace openplx.Physics.Geometries {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Derives from Material, so it holds its own handle and flag on top of those kept by Material.

@@ -1,7 +1,7 @@
 namespace openplx.Physics.Geometries {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Base wrapper for the material types; subclasses such as LinearElasticMaterial keep their own

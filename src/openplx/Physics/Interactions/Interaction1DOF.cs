@@ -1,45 +1,45 @@
 using System;
 using System.Runtime.InteropServices;
-using openplx.Collision;
-using openplx.Collision.Materials;
-using openplx.Collision.Shapes;
+// using openplx.Collision; (no such namespace)
+// using openplx.Collision.Materials; (no such namespace)
+// using openplx.Collision.Shapes; (no such namespace)
 using openplx.Core;
-using openplx.Graphics.Widgets;
-using openplx.Math.Lang;
+// using openplx.Graphics.Widgets; (no such namespace)
+// using openplx.Math.Lang; (no such namespace)
 using openplx.Physics.Bodies;
-using openplx.Physics.Constraints;
-using openplx.Physics.Constraints.BilateralConstraint;
-using openplx.Physics.Constraints.Controllers;
-using openplx.Physics.Constraints.Controllers.Generic;
-using openplx.Physics.Constraints.Controllers.Prisms;
-using openplx.Physics.Constraints.Controllers.Prisms.Detail;
-using openplx.Physics.Constraints.Controllers.Revolutes;
-using openplx.Physics.Constraints.Controllers.Revolutes.Detail;
-using openplx.Physics.Constraints.Controllers.Universals;
-using openplx.Physics.Constraints.Controllers.Universals.Detail;
-using openplx.Physics.Constraints.Passive.Differentials;
-using openplx.Physics.Constraints.Passive.Differentials.Detail;
-using openplx.Physics.Constraints.RigidBody1DOF;
+// using openplx.Physics.Constraints; (no such namespace)
+// using openplx.Physics.Constraints.BilateralConstraint; (no such namespace)
+// using openplx.Physics.Constraints.Controllers; (no such namespace)
+// using openplx.Physics.Constraints.Controllers.Generic; (no such namespace)
+// using openplx.Physics.Constraints.Controllers.Prisms; (no such namespace)
+// using openplx.Physics.Constraints.Controllers.Prisms.Detail; (no such namespace)
+// using openplx.Physics.Constraints.Controllers.Revolutes; (no such namespace)
+// using openplx.Physics.Constraints.Controllers.Revolutes.Detail; (no such namespace)
+// using openplx.Physics.Constraints.Controllers.Universals; (no such namespace)
+// using openplx.Physics.Constraints.Controllers.Universals.Detail; (no such namespace)
+// using openplx.Physics.Constraints.Passive.Differentials; (no such namespace)
+// using openplx.Physics.Constraints.Passive.Differentials.Detail; (no such namespace)
+// using openplx.Physics.Constraints.RigidBody1DOF; (no such namespace)
 using openplx.Physics.Interactions;
 using openplx.Physics.Interactions.Toughness;
-using openplx.Render;
-using openplx.Robotics.Architecture;
-using openplx.Robotics.Architecture.Durable;
-using openplx.Robotics.Communication;
-using openplx.Robotics.Controllers;
-using openplx.Robotics.Control;
-using openplx.Robotics.Control.Sequencer;
-using openplx.Robotics.Services;
-using openplx.Robotics.Testing.Controllers.Velocity;
+// using openplx.Render; (no such namespace)
+// using openplx.Robotics.Architecture; (no such namespace)
+// using openplx.Robotics.Architecture.Durable; (no such namespace)
+// using openplx.Robotics.Communication; (no such namespace)
+// using openplx.Robotics.Controllers; (no such namespace)
+// using openplx.Robotics.Control; (no such namespace)
+// using openplx.Robotics.Control.Sequencer; (no such namespace)
+// using openplx.Robotics.Services; (no such namespace)
+// using openplx.Robotics.Testing.Controllers.Velocity; (no such namespace)
 using openplx.Simulation;
-using openplx.Vehicle.Engines;
-using openplx.Vehicle.Gearboxes;
+// using openplx.Vehicle.Engines; (no such namespace)
+// using openplx.Vehicle.Gearboxes; (no such namespace)
 using std;
 using openplx.Physics.Signals;
-using openplx.Math.SignalTypes;
-using openplx.Math.Lang.Detail;
+// using openplx.Math.SignalTypes; (no such namespace)
+// using openplx.Math.Lang.Detail; (no such namespace)
 
-using openplx.Core.Utils;
+// using openplx.Core.Utils; (no such namespace)
 
 namespace openplx.Physics.Interactions {
 	/// <summary>
@@ -153,8 +153,8 @@ namespace openplx.Physics.Interactions {
 	  if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
 	}
 
-	public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-	  PhysicsSWIGPINVOKE.openplx_Physics_Interactions_Interaction1DOF_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+	public override void triggerOnInit(openplx.RuntimeContext context) {
+	  PhysicsSWIGPINVOKE.openplx_Physics_Interactions_Interaction1DOF_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
 	  if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
 	}
 

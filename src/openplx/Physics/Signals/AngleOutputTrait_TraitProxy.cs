@@ -1,7 +1,7 @@
 namespace openplx.Physics.Signals {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Holds a native pointer seen only as AngleOutputTrait, used to reach the concrete managed object

@@ -1,6 +1,6 @@
 namespace openplx.Physics.Signals {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Keeps its own native handle and ownership flag, separate from the ones Value holds for the
@@ -104,7 +104,7 @@ public class BoolValue : Value {
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Physics.Signals.RuntimeContext context) {
+  public override void triggerOnInit(openplx.RuntimeContext context) {
     PhysicsSWIGPINVOKE.openplx_Physics_Signals_BoolValue_triggerOnInit(swigCPtr, RuntimeContext.getCPtr(context));
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }

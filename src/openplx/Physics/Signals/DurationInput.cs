@@ -1,6 +1,6 @@
 namespace openplx.Physics.Signals {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Keeps a native handle and ownership flag of its own, separate from Input's.
@@ -103,7 +103,7 @@ public class DurationInput : Input {
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Physics.Signals.RuntimeContext context) {
+  public override void triggerOnInit(openplx.RuntimeContext context) {
     PhysicsSWIGPINVOKE.openplx_Physics_Signals_DurationInput_triggerOnInit(swigCPtr, RuntimeContext.getCPtr(context));
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -1,6 +1,6 @@
 namespace openplx.Physics.Signals {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Internal wrapper that exposes a native DurationInputTrait pointer through the interface.

@@ -1,6 +1,6 @@
 namespace openplx.Physics.Signals {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Holds its own native handle and ownership flag, apart from those Output keeps.
@@ -97,7 +97,7 @@ public class DurationOutput : Output {
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Physics.Signals.RuntimeContext context) {
+  public override void triggerOnInit(openplx.RuntimeContext context) {
     PhysicsSWIGPINVOKE.openplx_Physics_Signals_DurationOutput_triggerOnInit(swigCPtr, RuntimeContext.getCPtr(context));
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }

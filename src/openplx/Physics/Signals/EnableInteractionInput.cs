@@ -1,7 +1,7 @@
 namespace openplx.Physics.Signals {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// This class and its BoolInput base each hold a handle and free it separately.

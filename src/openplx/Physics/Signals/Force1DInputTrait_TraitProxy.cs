@@ -1,6 +1,6 @@
 namespace openplx.Physics.Signals {
-  using System;
-  using System.Runtime.InteropServices;
+  using global::System;
+  using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Managed proxy for a native Force1DInputTrait object. It deletes the native object on dispose

@@ -1,6 +1,6 @@
 namespace openplx.Physics.Signals {
-  using System;
-  using System.Runtime.InteropServices;
+  using global::System;
+  using global::System.Runtime.InteropServices;
 
 internal class Force1DOutputTrait_TraitProxy : Force1DOutputTrait, IDisposable {
   private HandleRef swigCPtr;

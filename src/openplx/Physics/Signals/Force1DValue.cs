@@ -1,6 +1,6 @@
 namespace openplx.Physics.Signals {
-  using System;
-  using System.Runtime.InteropServices;
+  using global::System;
+  using global::System.Runtime.InteropServices;
 
 public class Force1DValue : RealValue {
   private HandleRef swigCPtr;

@@ -1,7 +1,7 @@
 namespace openplx.Physics.Signals {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Wraps a native integer field that inherits Field. It overrides only the dynamic access and init

@@ -1,7 +1,7 @@
 namespace openplx.Physics.Signals {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Internal class that backs IntInputTrait for pointers returned by native code. It has no base

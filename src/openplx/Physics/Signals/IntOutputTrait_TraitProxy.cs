@@ -1,7 +1,7 @@
 namespace openplx.Physics.Signals {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Internal class backing IntOutputTrait for native trait pointers. With no base class, it is the

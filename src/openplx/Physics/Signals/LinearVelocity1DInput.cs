@@ -5,39 +5,39 @@ namespace openplx.Physics.Signals {
 /// <code>velocity</code> of a linear velocity joint's actuator.
 /// </summary>
 public class LinearVelocity1DInput : Input {
-  private System.Runtime.InteropServices.HandleRef swigCPtr;
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 
-  internal LinearVelocity1DInput(System.IntPtr cPtr, bool cMemoryOwn) : base(PhysicsSWIGPINVOKE.openplx_Physics_Signals_LinearVelocity1DInput_SWIGSmartPtrUpcast(cPtr), true) {
+  internal LinearVelocity1DInput(global::System.IntPtr cPtr, bool cMemoryOwn) : base(PhysicsSWIGPINVOKE.openplx_Physics_Signals_LinearVelocity1DInput_SWIGSmartPtrUpcast(cPtr), true) {
     swigCMemOwnDerived = cMemoryOwn;
-    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
   }
 
-  internal static System.Runtime.InteropServices.HandleRef getCPtr(LinearVelocity1DInput obj) {
-    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  internal static global::System.Runtime.InteropServices.HandleRef getCPtr(LinearVelocity1DInput obj) {
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
-  internal static new System.Runtime.InteropServices.HandleRef swigRelease(LinearVelocity1DInput obj) {
+  internal static new global::System.Runtime.InteropServices.HandleRef swigRelease(LinearVelocity1DInput obj) {
     if (obj != null) {
       if (!obj.swigCMemOwnDerived)
-        throw new System.ApplicationException("Cannot release ownership as memory is not owned");
-      System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+        throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+      global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwnDerived = false;
       obj.Dispose();
       return ptr;
     } else {
-      return new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+      return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
     }
   }
 
   protected override void Dispose(bool disposing) {
     lock(this) {
-      if(swigCPtr.Handle != System.IntPtr.Zero) {
+      if(swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwnDerived) {
           swigCMemOwnDerived = false;
           PhysicsSWIGPINVOKE.delete_openplx_Physics_Signals_LinearVelocity1DInput(swigCPtr);
         }
-        swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
       base.Dispose(disposing);
     }

@@ -1,28 +1,28 @@
 namespace openplx.Physics.Signals {
 
 internal class LinearVelocity1DOutputTrait_TraitProxy : LinearVelocity1DOutputTrait, global::System.IDisposable {
-  private System.Runtime.InteropServices.HandleRef swigCPtr;
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   private bool swigCMemOwnBase;
 
-  internal LinearVelocity1DOutputTrait_TraitProxy(System.IntPtr cPtr, bool cMemoryOwn) {
+  internal LinearVelocity1DOutputTrait_TraitProxy(global::System.IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwnBase = cMemoryOwn;
-    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
   }
 
-  internal static System.Runtime.InteropServices.HandleRef getCPtr(LinearVelocity1DOutputTrait_TraitProxy obj) {
-    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  internal static global::System.Runtime.InteropServices.HandleRef getCPtr(LinearVelocity1DOutputTrait_TraitProxy obj) {
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
-  internal static System.Runtime.InteropServices.HandleRef swigRelease(LinearVelocity1DOutputTrait_TraitProxy obj) {
+  internal static global::System.Runtime.InteropServices.HandleRef swigRelease(LinearVelocity1DOutputTrait_TraitProxy obj) {
     if (obj != null) {
       if (!obj.swigCMemOwnBase)
-        throw new System.ApplicationException("Cannot release ownership as memory is not owned");
-      System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+        throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+      global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwnBase = false;
       obj.Dispose();
       return ptr;
     } else {
-      return new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+      return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
     }
   }
 
@@ -37,19 +37,19 @@ internal class LinearVelocity1DOutputTrait_TraitProxy : LinearVelocity1DOutputTr
 
   protected virtual void Dispose(bool disposing) {
     lock(this) {
-      if (swigCPtr.Handle != System.IntPtr.Zero) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwnBase) {
           swigCMemOwnBase = false;
           PhysicsSWIGPINVOKE.delete_openplx_Physics_Signals_LinearVelocity1DOutputTrait_TraitProxy(swigCPtr);
         }
-        swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
     }
   }
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-  System.Runtime.InteropServices.HandleRef LinearVelocity1DOutputTrait.GetInterfaceCPtr() {
-    return new System.Runtime.InteropServices.HandleRef(this, PhysicsSWIGPINVOKE.openplx_Physics_Signals_LinearVelocity1DOutputTrait_TraitProxy_LinearVelocity1DOutputTrait_GetInterfaceCPtr(swigCPtr.Handle));
+  global::System.Runtime.InteropServices.HandleRef LinearVelocity1DOutputTrait.GetInterfaceCPtr() {
+    return new global::System.Runtime.InteropServices.HandleRef(this, PhysicsSWIGPINVOKE.openplx_Physics_Signals_LinearVelocity1DOutputTrait_TraitProxy_LinearVelocity1DOutputTrait_GetInterfaceCPtr(swigCPtr.Handle));
   }
 
 
@@ -59,8 +59,8 @@ internal class LinearVelocity1DOutputTrait_TraitProxy : LinearVelocity1DOutputTr
   }
 
   internal new static openplx.Core.Object asObject(LinearVelocity1DOutputTrait source) {
-    System.IntPtr _retCPtr = PhysicsSWIGPINVOKE.openplx_Physics_Signals_LinearVelocity1DOutputTrait_TraitProxy_asObject((source == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : source.GetInterfaceCPtr());
-    if (_retCPtr == System.IntPtr.Zero) { if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve(); return null; }
+    global::System.IntPtr _retCPtr = PhysicsSWIGPINVOKE.openplx_Physics_Signals_LinearVelocity1DOutputTrait_TraitProxy_asObject((source == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : source.GetInterfaceCPtr());
+    if (_retCPtr == global::System.IntPtr.Zero) { if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve(); return null; }
     openplx.Core.Object ret = CoreSWIG.CreateDowncastable<openplx.Core.Object>(_retCPtr);
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;

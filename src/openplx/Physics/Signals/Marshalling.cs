@@ -1,39 +1,39 @@
 namespace openplx.Physics.Signals {
 
 public class Marshalling : openplx.Core.Object {
-  private System.Runtime.InteropServices.HandleRef swigCPtr;
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 
-  internal Marshalling(System.IntPtr cPtr, bool cMemoryOwn) : base(PhysicsSWIGPINVOKE.openplx_Physics_Signals_Marshalling_SWIGSmartPtrUpcast(cPtr), true) {
+  internal Marshalling(global::System.IntPtr cPtr, bool cMemoryOwn) : base(PhysicsSWIGPINVOKE.openplx_Physics_Signals_Marshalling_SWIGSmartPtrUpcast(cPtr), true) {
     swigCMemOwnDerived = cMemoryOwn;
-    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
   }
 
-  internal static System.Runtime.InteropServices.HandleRef getCPtr(Marshalling obj) {
-    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  internal static global::System.Runtime.InteropServices.HandleRef getCPtr(Marshalling obj) {
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
-  internal static new System.Runtime.InteropServices.HandleRef swigRelease(Marshalling obj) {
+  internal static new global::System.Runtime.InteropServices.HandleRef swigRelease(Marshalling obj) {
     if (obj != null) {
       if (!obj.swigCMemOwnDerived)
-        throw new System.ApplicationException("Cannot release ownership as memory is not owned");
-      System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+        throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+      global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwnDerived = false;
       obj.Dispose();
       return ptr;
     } else {
-      return new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+      return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
     }
   }
 
   protected override void Dispose(bool disposing) {
     lock(this) {
-      if(swigCPtr.Handle != System.IntPtr.Zero) {
+      if(swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwnDerived) {
           swigCMemOwnDerived = false;
           PhysicsSWIGPINVOKE.delete_openplx_Physics_Signals_Marshalling(swigCPtr);
         }
-        swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
       base.Dispose(disposing);
     }

@@ -1,8 +1,8 @@
 namespace openplx.Physics.Signals
 {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Proxy that exposes a native object through the MassOutputTrait interface. It deletes the native
@@ -61,7 +61,7 @@ internal class MassOutputTrait_TraitProxy : MassOutputTrait, IDisposable {
     }
   }
 
-  [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   HandleRef MassOutputTrait.GetInterfaceCPtr() {
     return new HandleRef(this, PhysicsSWIGPINVOKE.openplx_Physics_Signals_MassOutputTrait_TraitProxy_MassOutputTrait_GetInterfaceCPtr(swigCPtr.Handle));
   }

@@ -1,8 +1,8 @@
 namespace openplx.Physics.Signals
 {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Wrapper of a native mass value. RealValue holds its own handle, obtained through the upcast of

@@ -1,8 +1,8 @@
 namespace openplx.Physics.Signals
 {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Proxy that exposes a native object through the Position1DInputTrait interface. It deletes that
@@ -62,7 +62,7 @@ internal class Position1DInputTrait_TraitProxy : Position1DInputTrait, IDisposab
   /// <summary>
   /// Hidden from editor completion, so it can be reached only through the interface.
   /// </summary>
-  [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   HandleRef Position1DInputTrait.GetInterfaceCPtr() {
     return new HandleRef(this, PhysicsSWIGPINVOKE.openplx_Physics_Signals_Position1DInputTrait_TraitProxy_Position1DInputTrait_GetInterfaceCPtr(swigCPtr.Handle));
   }

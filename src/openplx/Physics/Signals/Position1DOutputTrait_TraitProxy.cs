@@ -80,7 +80,7 @@ internal class Position1DOutputTrait_TraitProxy : Position1DOutputTrait, IDispos
   /// </summary>
   internal static openplx.Core.Object asObject(Position1DOutputTrait source) {
     global::System.IntPtr cPtr = PhysicsSWIGPINVOKE.openplx_Physics_Signals_Position1DOutputTrait_TraitProxy_asObject(source == null ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : source.GetInterfaceCPtr());
-    if (cPtr == System.IntPtr.Zero) {
+    if (cPtr == global::System.IntPtr.Zero) {
       if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     } else {

@@ -71,7 +71,7 @@ public class Position3DValue : Vec3Value {
   /// </summary>
   public static Position3DValue create(global::openplx.Math.Vec3 value) {
     IntPtr cPtr = PhysicsSWIGPINVOKE.openplx_Physics_Signals_Position3DValue_create(global::openplx.Math.Vec3.getCPtr(value));
-    if (cPtr == System.IntPtr.Zero) {
+    if (cPtr == global::System.IntPtr.Zero) {
       if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     } else {

@@ -71,7 +71,7 @@ public class RatioValue : RealValue {
   /// </summary>
   public static RatioValue create(double value) {
     IntPtr cPtr = PhysicsSWIGPINVOKE.openplx_Physics_Signals_RatioValue_create(value);
-    if (cPtr == System.IntPtr.Zero) {
+    if (cPtr == global::System.IntPtr.Zero) {
       if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     } else {

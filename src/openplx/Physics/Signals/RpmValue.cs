@@ -99,8 +99,8 @@ public class RpmValue : RealValue {
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Physics.Core.RuntimeContext context) {
-    PhysicsSWIGPINVOKE.openplx_Physics_Signals_RpmValue_triggerOnInit(swigCPtr, openplx.Physics.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    PhysicsSWIGPINVOKE.openplx_Physics_Signals_RpmValue_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

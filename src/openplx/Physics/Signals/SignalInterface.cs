@@ -57,8 +57,8 @@ public class SignalInterface : openplx.Core.Object {
   /// on_init and triggerOnInit are overridden separately, and each goes to its own native entry
   /// point.
   /// </summary>
-  public override void on_init(openplx.Physics.Core.RuntimeContext context) {
-    PhysicsSWIGPINVOKE.openplx_Physics_Signals_SignalInterface_on_init(swigCPtr, openplx.Physics.Core.RuntimeContext.getCPtr(context));
+  public override void on_init(openplx.RuntimeContext context) {
+    PhysicsSWIGPINVOKE.openplx_Physics_Signals_SignalInterface_on_init(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -124,8 +124,8 @@ public class SignalInterface : openplx.Core.Object {
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Physics.Core.RuntimeContext context) {
-    PhysicsSWIGPINVOKE.openplx_Physics_Signals_SignalInterface_triggerOnInit(swigCPtr, openplx.Physics.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    PhysicsSWIGPINVOKE.openplx_Physics_Signals_SignalInterface_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

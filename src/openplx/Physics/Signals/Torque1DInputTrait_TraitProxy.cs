@@ -44,7 +44,7 @@ namespace openplx.Physics.Signals
   public void Dispose() {
     Dispose(true);
     // Once disposed there is nothing left for the finalizer to free, so it is suppressed.
-    System.GC.SuppressFinalize(this);
+    global::System.GC.SuppressFinalize(this);
   }
 
   protected virtual void Dispose(bool disposing) {

@@ -43,7 +43,7 @@ namespace openplx.Physics.Signals
   public void Dispose() {
     Dispose(true);
     // Explicit disposal has already freed the object, so finalization is suppressed.
-    System.GC.SuppressFinalize(this);
+    global::System.GC.SuppressFinalize(this);
   }
 
   protected virtual void Dispose(bool disposing) {

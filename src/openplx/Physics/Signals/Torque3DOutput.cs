@@ -1,6 +1,6 @@
 namespace openplx.Physics.Signals {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 using openplx.Core;
 using std;
 
@@ -81,8 +81,8 @@ public class Torque3DOutput : openplx.Physics.Signals.Output {
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    PhysicsSWIGPINVOKE.openplx_Physics_Signals_Torque3DOutput_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    PhysicsSWIGPINVOKE.openplx_Physics_Signals_Torque3DOutput_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

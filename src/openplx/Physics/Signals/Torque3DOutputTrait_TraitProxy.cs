@@ -1,6 +1,6 @@
 namespace openplx.Physics.Signals {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Proxy that exposes a native trait pointer through the Torque3DOutputTrait interface. It owns the
@@ -60,7 +60,7 @@ internal class Torque3DOutputTrait_TraitProxy : Torque3DOutputTrait, IDisposable
     global::System.IntPtr cPtr = PhysicsSWIGPINVOKE.openplx_Physics_Signals_Torque3DOutputTrait_TraitProxy_asObject((source == null) ? new HandleRef(null, global::System.IntPtr.Zero) : source.GetInterfaceCPtr());
     // A null native pointer gives null when no error is pending. This also covers a null source,
     // which is passed as a zero handle.
-    if (cPtr == System.IntPtr.Zero) {
+    if (cPtr == global::System.IntPtr.Zero) {
       if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }    

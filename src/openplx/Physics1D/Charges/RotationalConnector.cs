@@ -84,8 +84,8 @@ public class RotationalConnector : openplx.Physics1D.Charges.MateConnector {
     if (Physics1DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics1DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    Physics1DSWIGPINVOKE.openplx_Physics1D_Charges_RotationalConnector_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    Physics1DSWIGPINVOKE.openplx_Physics1D_Charges_RotationalConnector_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (Physics1DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics1DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -2,7 +2,7 @@ namespace openplx.Control.Keyboard.Actions {
 using System;
 using System.Runtime.InteropServices;
 
-public class Toggle : openplx.Control.Keyboard.Actions.Action {
+public class Toggle : openplx.Control.Keyboard.Action {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

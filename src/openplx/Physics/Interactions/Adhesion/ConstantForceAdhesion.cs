@@ -1,7 +1,7 @@
 namespace openplx.Physics.Interactions.Adhesion {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Keeps its own native pointer next to the base's upcast pointer, and each one is freed on its
@@ -107,8 +107,8 @@ public class ConstantForceAdhesion : openplx.Physics.Interactions.Adhesion.Defau
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    PhysicsSWIGPINVOKE.openplx_Physics_Interactions_Adhesion_ConstantForceAdhesion_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    PhysicsSWIGPINVOKE.openplx_Physics_Interactions_Adhesion_ConstantForceAdhesion_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -1,7 +1,7 @@
 namespace openplx.Physics.Interactions.Adhesion {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Each wrapper keeps its own native handle and ownership flag, separate from the ones Core.Object

@@ -1,7 +1,7 @@
 namespace openplx.Physics.Interactions.Clearance {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Holds its own pointer plus the base's upcast pointer, and each is freed by its own Dispose step.
@@ -107,8 +107,8 @@ public class ConstantAngleClearance : openplx.Physics.Interactions.Clearance.Def
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    PhysicsSWIGPINVOKE.openplx_Physics_Interactions_Clearance_ConstantAngleClearance_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    PhysicsSWIGPINVOKE.openplx_Physics_Interactions_Clearance_ConstantAngleClearance_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -1,7 +1,7 @@
 namespace openplx.Physics.Interactions.Clearance {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Subclasses add their own pointer on top of the one kept here, and each level releases its own.
@@ -96,8 +96,8 @@ public class DefaultClearance : openplx.Core.Object {
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    PhysicsSWIGPINVOKE.openplx_Physics_Interactions_Clearance_DefaultClearance_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    PhysicsSWIGPINVOKE.openplx_Physics_Interactions_Clearance_DefaultClearance_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

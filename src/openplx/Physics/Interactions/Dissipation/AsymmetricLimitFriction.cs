@@ -1,7 +1,7 @@
 namespace openplx.Physics.Interactions.Dissipation {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Friction model with separate positive and negative limits. Like the other proxies, it keeps its

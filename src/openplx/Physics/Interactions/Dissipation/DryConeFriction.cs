@@ -1,7 +1,7 @@
 namespace openplx.Physics.Interactions.Dissipation {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Wraps a native DryConeFriction, with its own handle and ownership flag next to those of

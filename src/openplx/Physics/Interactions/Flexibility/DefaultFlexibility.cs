@@ -1,7 +1,7 @@
 namespace openplx.Physics.Interactions.Flexibility {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Root proxy of the flexibility family. It has its own ownership flag, separate from the one

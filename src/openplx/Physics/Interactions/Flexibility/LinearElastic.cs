@@ -1,7 +1,7 @@
 namespace openplx.Physics.Interactions.Flexibility {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Derives from DefaultFlexibility. Every level keeps a separate handle and ownership flag for the

@@ -1,7 +1,7 @@
 namespace openplx.Physics.Interactions.Flexibility {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// A flexibility variant with no accessors of its own. It only overrides the dynamic members and

@@ -1,7 +1,7 @@
 namespace openplx.Physics.Interactions.SurfaceContact {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Proxy over a native PointwiseElasticity. It keeps its own handle and ownership flag next to the

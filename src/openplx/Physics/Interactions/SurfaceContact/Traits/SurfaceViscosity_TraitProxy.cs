@@ -1,7 +1,7 @@
 namespace openplx.Physics.Interactions.SurfaceContact.Traits {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Wraps a native object seen only through the SurfaceViscosity interface. It has no proxy base to

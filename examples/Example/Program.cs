@@ -1,0 +1,29 @@
+// The library's start: creates the real classes, runs a few jobs on the stand-in runtime and
+// prints what came back.
+using System;
+using agx;
+
+static class Program {
+  static void Main() {
+    agxSWIG.init();
+    agxSWIG.setNumThreads(2);
+    Console.WriteLine($"runtime initialized: {agxSWIG.isInitialized()}, threads: {agxSWIG.getNumThreads()}");
+
+    Vec3 a = new Vec3(1, 2, 3), b = new Vec3(4, 5, 6);
+    Vec3 sum = a + b, cross = a.cross(b);
+    Console.WriteLine($"(1,2,3)+(4,5,6) = ({sum.x}, {sum.y}, {sum.z}); cross = ({cross.x}, {cross.y}, {cross.z}); dot = {a * b}");
+    Console.WriteLine($"nextPrime(8) = {agxSWIG.nextPrime(8)}, lerp(2,3,0.5) = {agxSWIG.lerp(2.0, 3.0, 0.5)}, 180 deg = {agxSWIG.degreesToRadians(180)} rad");
+
+    // Evaluate a model source and print what the runtime read from it.
+    using (var context = new openplx.Core.Api.OpenPlxContext()) {
+      openplx.Core.Object arm = CoreSWIG.loadModelFromString(
+        "Arm is Math.Vec3:\n    x: 1\n    y: 2\n    z: 3\n    label is String: \"upper arm\"\n    reach is Real: 0.8\n", null, context);
+      var axis = (openplx.Math.Vec3)arm;
+      Console.WriteLine($"model {arm.getName()} ({arm.GetType().FullName}): label = {arm.getString("label")}, reach = {arm.getNumber("reach")}, (x,y,z).(4,5,6) = {axis.dot(openplx.Math.Vec3.from_xyz(4, 5, 6))}");
+      Console.WriteLine($"as JSON: {arm.toJson()}");
+    }
+
+    agxSWIG.shutdown();
+    Console.WriteLine($"runtime shut down: {agxSWIG.isShutdown()}");
+  }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque handle to a native list of string views (PackageParams.withBundlePaths).
+/// </summary>
+public class SWIGTYPE_p_std__initializer_listT_std__string_view_t {
+  private HandleRef swigCPtr;
+
+  public SWIGTYPE_p_std__initializer_listT_std__string_view_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(SWIGTYPE_p_std__initializer_listT_std__string_view_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public static HandleRef swigRelease(SWIGTYPE_p_std__initializer_listT_std__string_view_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}

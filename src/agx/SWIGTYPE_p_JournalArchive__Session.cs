@@ -1,0 +1,26 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agx {
+
+public class SWIGTYPE_p_JournalArchive__Session {
+  private HandleRef swigCPtr;
+
+  public SWIGTYPE_p_JournalArchive__Session(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_JournalArchive__Session() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  public static HandleRef getCPtr(SWIGTYPE_p_JournalArchive__Session obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public static HandleRef swigRelease(SWIGTYPE_p_JournalArchive__Session obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

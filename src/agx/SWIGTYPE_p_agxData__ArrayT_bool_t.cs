@@ -1,0 +1,26 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agx {
+
+public class SWIGTYPE_p_agxData__ArrayT_bool_t {
+  private HandleRef swigCPtr;
+
+  public SWIGTYPE_p_agxData__ArrayT_bool_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_agxData__ArrayT_bool_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  public static HandleRef getCPtr(SWIGTYPE_p_agxData__ArrayT_bool_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public static HandleRef swigRelease(SWIGTYPE_p_agxData__ArrayT_bool_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,109 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agxCollide {
+
+public class Mesh : Shape, agx.IPoolable {
+  private HandleRef swigCPtr;
+
+  /// <summary>
+  /// The base receives the pointer upcast to its own type while swigCPtr keeps this type's pointer;
+  /// both are always replaced together.
+  /// </summary>
+  public Mesh(IntPtr cPtr, bool cMemoryOwn) : base(agxCollideSWIGPINVOKE.Mesh_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static new HandleRef getCPtr(Mesh obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected new void ReconfigureSwigPointer(IntPtr cPtr) {
+    swigCPtr = new HandleRef(this, cPtr);
+    base.ReconfigureSwigPointer(agxCollideSWIGPINVOKE.Mesh_SWIGUpcast(cPtr));
+  }
+
+  public static new HandleRef swigRelease(Mesh obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwn)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      // Ownership is cleared before Dispose, so the native object survives for the new owner.
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (isReferencedClass()) {
+        // A reference-counted native object is released by dropping this wrapper's reference.
+        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+          swigCMemOwn = false;
+          try {
+            unreference();
+          } catch (AccessViolationException) {
+          }
+        }
+      } else {
+        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+          swigCMemOwn = false;
+          throw new MethodAccessException("C++ destructor does not have public access");
+        }
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public static new agx.ObjectPool<Mesh> GetObjectPool() {
+    return agx.ObjectPool<Mesh>.Instance;
+  }
+
+  public new bool ClearObjectForPool() {
+    bool res = false;
+    lock(this) {
+      // A cleared wrapper (zero handle) returns false, so it is not pooled twice.
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          unreference();
+        }
+        res = true;
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+    return res;
+  }
+
+  public new void ReturnToPool() {
+    if (ClearObjectForPool())
+      GetObjectPool().ReturnToPool(this);
+  }
+
+  public new void ReconfigurePooledObject(IntPtr ptr, bool owner) {
+    // Ownership is set before the pointer, as the new pointer is owned or borrowed by this flag.
+    swigCMemOwn = owner;
+    ReconfigureSwigPointer(ptr);
+  }
+
+  public virtual agx.Vec3 getCenter() {
+    agx.Vec3 ret = agxCollideSWIGPINVOKE.Mesh_getCenter(swigCPtr);
+    if (agxCollideSWIGPINVOKE.SWIGPendingException.Pending) throw agxCollideSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual void calculatePossibleTriangleOverlapsAlongLineSegment(agx.Vec3 segmentStartLocal, agx.Vec3 segmentEndLocal, agx.UInt32Vector triangleIndices) {
+    agxCollideSWIGPINVOKE.Mesh_calculatePossibleTriangleOverlapsAlongLineSegment__SWIG_0(swigCPtr, segmentStartLocal, segmentEndLocal, agx.UInt32Vector.getCPtr(triangleIndices));
+    if (agxCollideSWIGPINVOKE.SWIGPendingException.Pending) throw agxCollideSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void calculatePossibleTriangleOverlapsAlongLineSegment(agx.Vec3 segmentStartLocal, agx.Vec3 segmentEndLocal, SWIGTYPE_p_agxData__LocalVectorT_unsigned_int_t triangleIndices) {
+    agxCollideSWIGPINVOKE.Mesh_calculatePossibleTriangleOverlapsAlongLineSegment__SWIG_1(swigCPtr, segmentStartLocal, segmentEndLocal, SWIGTYPE_p_agxData__LocalVectorT_unsigned_int_t.getCPtr(triangleIndices));
+    if (agxCollideSWIGPINVOKE.SWIGPendingException.Pending) throw agxCollideSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+}
+
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agxCollide {
+
+public class SWIGTYPE_p_agx__StackArrayT_agx__Vec2TT_double_t_4_t {
+  private HandleRef swigCPtr;
+
+  public SWIGTYPE_p_agx__StackArrayT_agx__Vec2TT_double_t_4_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_agx__StackArrayT_agx__Vec2TT_double_t_4_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  public static HandleRef getCPtr(SWIGTYPE_p_agx__StackArrayT_agx__Vec2TT_double_t_4_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public static HandleRef swigRelease(SWIGTYPE_p_agx__StackArrayT_agx__Vec2TT_double_t_4_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

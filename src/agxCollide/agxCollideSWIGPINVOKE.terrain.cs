@@ -1,0 +1,22 @@
+// Native entry points that part P6 (terrain and vehicle jobs) calls on this module.
+using System;
+using System.Runtime.InteropServices;
+
+namespace agxCollide {
+
+internal partial class agxCollideSWIGPINVOKE {
+
+  // An explicit static constructor makes the first call of any entry point run the class's field
+  // initializers, so the exception callbacks are registered before native code raises through them.
+  static agxCollideSWIGPINVOKE() {
+  }
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCollide_new_HeightField")]
+  public static extern IntPtr new_HeightField(ulong jarg1, ulong jarg2, double jarg3, double jarg4);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCollide_HeightField_setHeight")]
+  public static extern void HeightField_setHeight(HandleRef jarg1, ulong jarg2, ulong jarg3, double jarg4);
+
+}
+
+}

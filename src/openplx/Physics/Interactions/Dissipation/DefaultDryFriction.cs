@@ -1,0 +1,48 @@
+namespace openplx.Physics.Interactions.Dissipation {
+
+using global::System;
+using global::System.Runtime.InteropServices;
+
+/// <summary>
+/// Wraps a native DefaultDryFriction, the base of the dry friction models (DryBoxFriction, DryConeFriction, ...). Its pointer and ownership flag are kept apart from the base's.
+/// </summary>
+public class DefaultDryFriction : DefaultFriction {
+  private HandleRef swigCPtr;
+  private bool swigCMemOwnDerived;
+
+  internal DefaultDryFriction(IntPtr cPtr, bool cMemoryOwn) : base(PhysicsSWIGPINVOKE.openplx_Physics_Interactions_Dissipation_DefaultDryFriction_SWIGSmartPtrUpcast(cPtr), true) {
+    swigCMemOwnDerived = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(DefaultDryFriction obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  internal static HandleRef swigRelease(DefaultDryFriction obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwnDerived)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwnDerived = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwnDerived) {
+          swigCMemOwnDerived = false;
+          PhysicsSWIGPINVOKE.delete_openplx_Physics_Interactions_Dissipation_DefaultDryFriction(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+}
+}

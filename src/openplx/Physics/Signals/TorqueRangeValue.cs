@@ -1,0 +1,48 @@
+namespace openplx.Physics.Signals {
+
+using global::System;
+using global::System.Runtime.InteropServices;
+
+/// <summary>
+/// Wraps a native TorqueRangeValue (held in std.PhysicsSignalsTorqueRangeValueVector). Its pointer and ownership flag are kept apart from the base's.
+/// </summary>
+public class TorqueRangeValue : Value {
+  private HandleRef swigCPtr;
+  private bool swigCMemOwnDerived;
+
+  internal TorqueRangeValue(IntPtr cPtr, bool cMemoryOwn) : base(PhysicsSWIGPINVOKE.openplx_Physics_Signals_TorqueRangeValue_SWIGSmartPtrUpcast(cPtr), true) {
+    swigCMemOwnDerived = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(TorqueRangeValue obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  internal static HandleRef swigRelease(TorqueRangeValue obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwnDerived)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwnDerived = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwnDerived) {
+          swigCMemOwnDerived = false;
+          PhysicsSWIGPINVOKE.delete_openplx_Physics_Signals_TorqueRangeValue(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+}
+}

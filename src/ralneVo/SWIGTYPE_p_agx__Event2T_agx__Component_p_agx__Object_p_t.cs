@@ -1,0 +1,20 @@
+namespace ralneVo {
+
+public class SWIGTYPE_p_agx__Event2T_agx__Component_p_agx__Object_p_t {
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  public SWIGTYPE_p_agx__Event2T_agx__Component_p_agx__Object_p_t(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_agx__Event2T_agx__Component_p_agx__Object_p_t() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  public static global::System.Runtime.InteropServices.HandleRef getCPtr(SWIGTYPE_p_agx__Event2T_agx__Component_p_agx__Object_p_t obj) {
+    if (obj != null) return obj.swigCPtr;
+    else return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+}
+
+}

@@ -1,0 +1,20 @@
+namespace ralneVo {
+
+public class SWIGTYPE_p_ralneVo__CapsuleProxy {
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  public SWIGTYPE_p_ralneVo__CapsuleProxy(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_ralneVo__CapsuleProxy() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  public static global::System.Runtime.InteropServices.HandleRef getCPtr(SWIGTYPE_p_ralneVo__CapsuleProxy obj) {
+    if (obj != null) return obj.swigCPtr;
+    else return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+}
+
+}

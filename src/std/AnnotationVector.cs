@@ -1,0 +1,235 @@
+/*
+ * Wraps a native vector of openplx.Annotation shared pointers as an indexable .NET list.
+ * Every member calls a native entry point and then rethrows any exception the native side left
+ * pending.
+ */
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace std {
+
+/// <summary>
+/// std::vector< std::shared_ptr< openplx::Annotation > > wrapper class
+/// </summary>
+public class AnnotationVector : IDisposable, IEnumerable, IEnumerable<openplx.Annotation> {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public AnnotationVector(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  /// <summary>
+  /// A null wrapper maps to a zero handle.
+  /// </summary>
+  public static HandleRef getCPtr(AnnotationVector obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  /// <summary>
+  /// Hands the native object over to the caller; throws when this wrapper does not own it.
+  /// </summary>
+  public static HandleRef swigRelease(AnnotationVector obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwn)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  ~AnnotationVector() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  /// <summary>
+  /// Deletes the native object only while this wrapper owns it; a second call finds a zero handle.
+  /// </summary>
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CoreSWIGPINVOKE.delete_std_AnnotationVector(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  /// <summary>
+  /// Reads go through getitem and writes through setitem; the index is checked natively.
+  /// </summary>
+  public openplx.Annotation this[int index] {
+    get {
+      return getitem(index);
+    }
+    set {
+      setitem(index, value);
+    }
+  }
+
+  public int Count {
+    get {
+      return (int)size();
+    }
+  }
+
+  public void CopyTo(openplx.Annotation[] array, int arrayIndex) {
+    if (array == null)
+      throw new ArgumentNullException("array");
+    if (arrayIndex < 0)
+      throw new ArgumentOutOfRangeException("arrayIndex", "Value is less than zero");
+    if (array.Rank > 1)
+      throw new ArgumentException("Multi dimensional array.", "array");
+    int count = this.Count;
+    if (arrayIndex+count > array.Length)
+      throw new ArgumentException("Number of elements to copy is too large.");
+    for (int i=0; i<count; i++)
+      array.SetValue(getitemcopy(i), arrayIndex+i);
+  }
+
+  IEnumerator<openplx.Annotation> IEnumerable<openplx.Annotation>.GetEnumerator() {
+    return new AnnotationVectorEnumerator(this);
+  }
+
+  IEnumerator IEnumerable.GetEnumerator() {
+    return new AnnotationVectorEnumerator(this);
+  }
+
+  public AnnotationVectorEnumerator GetEnumerator() {
+    return new AnnotationVectorEnumerator(this);
+  }
+
+  /// <summary>
+  /// Creates an empty native vector that this wrapper owns.
+  /// </summary>
+  public AnnotationVector() : this(CoreSWIGPINVOKE.new_std_AnnotationVector__SWIG_0(), true) {
+    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Clear() {
+    CoreSWIGPINVOKE.std_AnnotationVector_Clear(swigCPtr);
+    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Add(openplx.Annotation x) {
+    CoreSWIGPINVOKE.std_AnnotationVector_Add(swigCPtr, openplx.Annotation.getCPtr(x));
+    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  private uint size() {
+    uint ret = CoreSWIGPINVOKE.std_AnnotationVector_size(swigCPtr);
+    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  private openplx.Annotation getitemcopy(int index) {
+    IntPtr cPtr = CoreSWIGPINVOKE.std_AnnotationVector_getitemcopy(swigCPtr, index);
+    // A zero pointer gives null; otherwise the wrapper owns its copy of the element.
+    openplx.Annotation ret = (cPtr == IntPtr.Zero) ? null : new openplx.Annotation(cPtr, true);
+    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  private openplx.Annotation getitem(int index) {
+    IntPtr cPtr = CoreSWIGPINVOKE.std_AnnotationVector_getitem(swigCPtr, index);
+    // A zero pointer gives null; otherwise the wrapper owns its copy of the element.
+    openplx.Annotation ret = (cPtr == IntPtr.Zero) ? null : new openplx.Annotation(cPtr, true);
+    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  private void setitem(int index, openplx.Annotation val) {
+    CoreSWIGPINVOKE.std_AnnotationVector_setitem(swigCPtr, index, openplx.Annotation.getCPtr(val));
+    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Inserts x before position index, moving later elements up by one.
+  /// </summary>
+  public void Insert(int index, openplx.Annotation x) {
+    CoreSWIGPINVOKE.std_AnnotationVector_Insert(swigCPtr, index, openplx.Annotation.getCPtr(x));
+    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void RemoveAt(int index) {
+    CoreSWIGPINVOKE.std_AnnotationVector_RemoveAt(swigCPtr, index);
+    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Type-safe enumerator. Elements are read live through the indexer; MoveNext stops once the
+  /// element count differs from the count taken at the start.
+  /// </summary>
+  public sealed class AnnotationVectorEnumerator : IEnumerator, IEnumerator<openplx.Annotation> {
+    private AnnotationVector collectionRef;
+    private int currentIndex;
+    private object currentObject;
+    private int currentSize;
+
+    public AnnotationVectorEnumerator(AnnotationVector collection) {
+      collectionRef = collection;
+      currentIndex = -1;
+      currentObject = null;
+      currentSize = collectionRef.Count;
+    }
+
+    public openplx.Annotation Current {
+      get {
+        if (currentIndex == -1)
+          throw new InvalidOperationException("Enumeration not started.");
+        if (currentIndex > currentSize - 1)
+          throw new InvalidOperationException("Enumeration finished.");
+        if (currentObject == null)
+          throw new InvalidOperationException("Collection modified.");
+        return (openplx.Annotation)currentObject;
+      }
+    }
+
+    object IEnumerator.Current {
+      get {
+        return Current;
+      }
+    }
+
+    public bool MoveNext() {
+      int size = collectionRef.Count;
+      bool moveOkay = (currentIndex+1 < size) && (size == currentSize);
+      if (moveOkay) {
+        currentIndex++;
+        currentObject = collectionRef[currentIndex];
+      } else {
+        currentObject = null;
+      }
+      return moveOkay;
+    }
+
+    public void Reset() {
+      currentIndex = -1;
+      currentObject = null;
+      if (collectionRef.Count != currentSize) {
+        throw new InvalidOperationException("Collection modified.");
+      }
+    }
+
+    public void Dispose() {
+      currentIndex = -1;
+      currentObject = null;
+    }
+  }
+}
+
+}
