@@ -4601,6 +4601,18 @@ internal partial class agxTerrainSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxTerrain_delete_SoilParticleAggregatePtrVector")]
   public static extern void delete_SoilParticleAggregatePtrVector(HandleRef jarg1);
 
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxTerrain_TerrainPager_SWIGUpcast")]
+  public static extern IntPtr TerrainPager_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxTerrain_delete_TerrainPager")]
+  public static extern void delete_TerrainPager(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxTerrain_delete_TerrainPagerRef")]
+  public static extern void delete_TerrainPagerRef(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxTerrain_delete_TerrainRef")]
+  public static extern void delete_TerrainRef(HandleRef jarg1);
+
 }
 
 }
