@@ -1241,6 +1241,24 @@ internal partial class agxDriveTrainSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxDriveTrain_new_deprecatedCombustionEngine")]
   public static extern IntPtr new_deprecatedCombustionEngine(double jarg1);
 
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxDriveTrain_Shaft_SWIGUpcast")]
+  public static extern IntPtr Shaft_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxDriveTrain_delete_Shaft")]
+  public static extern void delete_Shaft(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxDriveTrain_SlipGear_SWIGUpcast")]
+  public static extern IntPtr SlipGear_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxDriveTrain_delete_SlipGear")]
+  public static extern void delete_SlipGear(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxDriveTrain_PidControlledEngine_SWIGUpcast")]
+  public static extern IntPtr PidControlledEngine_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxDriveTrain_delete_PidControlledEngine")]
+  public static extern void delete_PidControlledEngine(HandleRef jarg1);
+
 }
 
 }

@@ -626,6 +626,18 @@ internal partial class agxHydraulicsSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxHydraulics_new_VariableDisplacementPump")]
   public static extern IntPtr new_VariableDisplacementPump(double jarg1, double jarg2, double jarg3, double jarg4, double jarg5);
 
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxHydraulics_FlowUnit_SWIGUpcast")]
+  public static extern IntPtr FlowUnit_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxHydraulics_delete_FlowUnit")]
+  public static extern void delete_FlowUnit(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxHydraulics_RotationalFlowConnector_SWIGUpcast")]
+  public static extern IntPtr RotationalFlowConnector_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxHydraulics_delete_RotationalFlowConnector")]
+  public static extern void delete_RotationalFlowConnector(HandleRef jarg1);
+
 }
 
 }

@@ -1049,6 +1049,102 @@ internal partial class agxPowerLineSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_new_WireWinchActuator")]
   public static extern IntPtr new_WireWinchActuator(HandleRef jarg1);
 
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_SWIGUpcast")]
+  public static extern IntPtr Unit_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_Unit")]
+  public static extern void delete_Unit(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_RotationalUnit_SWIGUpcast")]
+  public static extern IntPtr RotationalUnit_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_RotationalUnit")]
+  public static extern void delete_RotationalUnit(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_TranslationalUnit_SWIGUpcast")]
+  public static extern IntPtr TranslationalUnit_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_TranslationalUnit")]
+  public static extern void delete_TranslationalUnit(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Connector_SWIGUpcast")]
+  public static extern IntPtr Connector_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_Connector")]
+  public static extern void delete_Connector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_RotationalConnector_SWIGUpcast")]
+  public static extern IntPtr RotationalConnector_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_RotationalConnector")]
+  public static extern void delete_RotationalConnector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_ActuatorConnector_SWIGUpcast")]
+  public static extern IntPtr ActuatorConnector_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_ActuatorConnector")]
+  public static extern void delete_ActuatorConnector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Actuator1DOF_SWIGUpcast")]
+  public static extern IntPtr Actuator1DOF_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_Actuator1DOF")]
+  public static extern void delete_Actuator1DOF(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_PhysicalDimension_SWIGUpcast")]
+  public static extern IntPtr PhysicalDimension_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_PhysicalDimension")]
+  public static extern void delete_PhysicalDimension(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_RotationalDimension_SWIGUpcast")]
+  public static extern IntPtr RotationalDimension_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_RotationalDimension")]
+  public static extern void delete_RotationalDimension(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_TranslationalDimension_SWIGUpcast")]
+  public static extern IntPtr TranslationalDimension_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_TranslationalDimension")]
+  public static extern void delete_TranslationalDimension(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_DimensionState_SWIGUpcast")]
+  public static extern IntPtr DimensionState_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_DimensionState")]
+  public static extern void delete_DimensionState(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_PhysicalDimensionMultiBodyConstraintImplementation_SWIGUpcast")]
+  public static extern IntPtr PhysicalDimensionMultiBodyConstraintImplementation_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_PhysicalDimensionMultiBodyConstraintImplementation")]
+  public static extern void delete_PhysicalDimensionMultiBodyConstraintImplementation(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_PowerGenerator_SWIGUpcast")]
+  public static extern IntPtr PowerGenerator_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_PowerGenerator")]
+  public static extern void delete_PowerGenerator(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_PowerLine_SWIGUpcast")]
+  public static extern IntPtr PowerLine_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_PowerLine")]
+  public static extern void delete_PowerLine(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Connection_SWIGUpcast")]
+  public static extern IntPtr Connection_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_Connection")]
+  public static extern void delete_Connection(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_DimensionAndSide")]
+  public static extern void delete_DimensionAndSide(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_DimensionTypeVector")]
+  public static extern void delete_DimensionTypeVector(HandleRef jarg1);
+
 }
 
 }

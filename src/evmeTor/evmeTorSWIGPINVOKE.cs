@@ -293,6 +293,42 @@ internal partial class evmeTorSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_evmeTor_new_WireConnectingNode_StabilityParameters")]
   public static extern IntPtr new_WireConnectingNode_StabilityParameters(double jarg1, double jarg2, bool jarg3);
 
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_evmeTor_AreaDefinition_SWIGUpcast")]
+  public static extern IntPtr AreaDefinition_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_evmeTor_delete_AreaDefinition")]
+  public static extern void delete_AreaDefinition(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_evmeTor_Wire_SWIGUpcast")]
+  public static extern IntPtr Wire_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_evmeTor_delete_Wire")]
+  public static extern void delete_Wire(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_evmeTor_WireNode_SWIGUpcast")]
+  public static extern IntPtr WireNode_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_evmeTor_delete_WireNode")]
+  public static extern void delete_WireNode(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_evmeTor_WireEyeNode_SWIGUpcast")]
+  public static extern IntPtr WireEyeNode_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_evmeTor_delete_WireEyeNode")]
+  public static extern void delete_WireEyeNode(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_evmeTor_WireBodyFixedNode_SWIGUpcast")]
+  public static extern IntPtr WireBodyFixedNode_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_evmeTor_delete_WireBodyFixedNode")]
+  public static extern void delete_WireBodyFixedNode(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_evmeTor_WireWinchController_SWIGUpcast")]
+  public static extern IntPtr WireWinchController_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_evmeTor_delete_WireWinchController")]
+  public static extern void delete_WireWinchController(HandleRef jarg1);
+
 }
 
 }

@@ -39,7 +39,7 @@ public class CameraStereoDepthOutput : ICameraOutput {
   /// Re-points an existing wrapper at another native object; the own handle is replaced first, then
   /// the base is given the upcast form, so both levels keep referring to the same object.
   /// </summary>
-  protected override void ReconfigureSwigPointer(System.IntPtr cPtr) {
+  protected new void ReconfigureSwigPointer(System.IntPtr cPtr) {
     swigCPtr = new HandleRef(this, cPtr);
     base.ReconfigureSwigPointer(garveRiaSWIGPINVOKE.CameraStereoDepthOutput_SWIGUpcast(cPtr));
   }

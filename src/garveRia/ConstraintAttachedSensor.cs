@@ -21,7 +21,7 @@ public class ConstraintAttachedSensor : Sensor {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
-  protected override void ReconfigureSwigPointer(System.IntPtr cPtr) {
+  protected new void ReconfigureSwigPointer(System.IntPtr cPtr) {
     swigCPtr = new HandleRef(this, cPtr);
     base.ReconfigureSwigPointer(garveRiaSWIGPINVOKE.ConstraintAttachedSensor_SWIGUpcast(cPtr));
   }

@@ -85,6 +85,21 @@ public class LensDistortion : agx.Referenced {
   }
 
   /// <summary>
+  /// Vec3 goes in and comes back by value; this wrapper keeps no state of its own.
+  /// </summary>
+  public virtual agx.Vec3 getDistortedDirection(agx.Vec3 direction) {
+    agx.Vec3 ret = garveRiaSWIGPINVOKE.LensDistortion_getDistortedDirection(swigCPtr, direction);
+    if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual agx.Vec3 getUndistortedDirection(agx.Vec3 distortedDirection) {
+    agx.Vec3 ret = garveRiaSWIGPINVOKE.LensDistortion_getUndistortedDirection(swigCPtr, distortedDirection);
+    if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
   /// A null camera, lens or backend reaches native code as a zero handle.
   /// </summary>
   public virtual void synchronizeParameters(Camera camera, CameraLens lens, SWIGTYPE_p_garveRia__CameraBackend backend) {

@@ -164,6 +164,26 @@ public class LensDistortionBrownConrady : LensDistortion {
   }
 
   /// <summary>
+  /// Dispatch reaches this override even through a LensDistortion reference, and the call uses the
+  /// derived pointer rather than the base's upcast one.
+  /// </summary>
+  public override agx.Vec3 getDistortedDirection(agx.Vec3 direction) {
+    agx.Vec3 ret = garveRiaSWIGPINVOKE.LensDistortionBrownConrady_getDistortedDirection(swigCPtr, direction);
+    if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Same dispatch as getDistortedDirection: this model's native code receives the distorted
+  /// direction and returns the result by value.
+  /// </summary>
+  public override agx.Vec3 getUndistortedDirection(agx.Vec3 distortedDirection) {
+    agx.Vec3 ret = garveRiaSWIGPINVOKE.LensDistortionBrownConrady_getUndistortedDirection(swigCPtr, distortedDirection);
+    if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
   /// Null arguments reach native code as zero handles.
   /// </summary>
   public override void synchronizeParameters(Camera camera, CameraLens lens, SWIGTYPE_p_garveRia__CameraBackend backend) {

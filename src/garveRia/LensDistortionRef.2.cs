@@ -215,6 +215,22 @@ namespace garveRia {
       return ret;
     }
 
+    /// <summary>
+    /// These calls are forwarded to the held model. They are plain methods, not overrides, because
+    /// this handle is not itself a LensDistortion.
+    /// </summary>
+    public agx.Vec3 getDistortedDirection(agx.Vec3 direction) {
+      agx.Vec3 ret = garveRiaSWIGPINVOKE.LensDistortionRef_getDistortedDirection(swigCPtr, direction);
+      if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public agx.Vec3 getUndistortedDirection(agx.Vec3 distortedDirection) {
+      agx.Vec3 ret = garveRiaSWIGPINVOKE.LensDistortionRef_getUndistortedDirection(swigCPtr, distortedDirection);
+      if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
     public void synchronizeParameters(Camera camera, CameraLens lens, SWIGTYPE_p_garveRia__CameraBackend backend) {
       garveRiaSWIGPINVOKE.LensDistortionRef_synchronizeParameters(swigCPtr, Camera.getCPtr(camera), CameraLens.getCPtr(lens), SWIGTYPE_p_garveRia__CameraBackend.getCPtr(backend));
       if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();

@@ -13,9 +13,9 @@ using agxRender;
 using agxPowerLine;
 using evmeTor;
 using agxNet;
-using agxLib;
-using agxOpenGL;
-using agxViewer;
+// using agxLib; (no such namespace)
+// using agxOpenGL; (no such namespace)
+// using agxViewer; (no such namespace)
 using agxTerrain;
 using agxPlot;
 using valtaLix;

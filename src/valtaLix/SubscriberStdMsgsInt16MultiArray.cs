@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 
 namespace valtaLix {
-using agxSWIG;
+// using agxSWIG; (no such namespace)
 using System.Runtime.InteropServices;
 using agxCollide;
 using agxIO;
@@ -13,12 +13,12 @@ using agxTerrain;
 using agxModel;
 using ralneVo;
 using agxRender;
-using agxRigidBody;
+// using agxRigidBody; (no such namespace)
 using agxCable;
 using agx;
 using bralaVia;
-using agxController;
-using agxABA;
+// using agxController; (no such namespace)
+// using agxABA; (no such namespace)
 using agxCollide;
 using agxDriveTrain;
 using agxModel;
@@ -27,7 +27,7 @@ using agxPowerLine;
 using ralneVo;
 using garveRia;
 using agxTerrain;
-using agxTerrainExt;
+// using agxTerrainExt; (no such namespace)
 using agxVehicle;
 using evmeTor;
 

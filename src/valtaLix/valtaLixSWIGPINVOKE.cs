@@ -3806,6 +3806,196 @@ internal partial class valtaLixSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_new_SubscriberStdMsgsUInt8__SWIG_2")]
   public static extern IntPtr new_SubscriberStdMsgsUInt8__SWIG_2(string jarg1);
 
+  // Destructors of the wrapper classes written for types the first commit used but did not have.
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_AgxMsgsAnySequence")]
+  public static extern void delete_AgxMsgsAnySequence(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_BuiltinInterfacesDuration")]
+  public static extern void delete_BuiltinInterfacesDuration(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_DoubleStdVector")]
+  public static extern void delete_DoubleStdVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsAccel")]
+  public static extern void delete_GeometryMsgsAccel(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsAccelStamped")]
+  public static extern void delete_GeometryMsgsAccelStamped(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsPoint32")]
+  public static extern void delete_GeometryMsgsPoint32(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsPoint32Vector")]
+  public static extern void delete_GeometryMsgsPoint32Vector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsPointStamped")]
+  public static extern void delete_GeometryMsgsPointStamped(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsPolygon")]
+  public static extern void delete_GeometryMsgsPolygon(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsPolygonStamped")]
+  public static extern void delete_GeometryMsgsPolygonStamped(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsPose")]
+  public static extern void delete_GeometryMsgsPose(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsPose2D")]
+  public static extern void delete_GeometryMsgsPose2D(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsPoseArray")]
+  public static extern void delete_GeometryMsgsPoseArray(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsPoseStamped")]
+  public static extern void delete_GeometryMsgsPoseStamped(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsPoseWithCovariance")]
+  public static extern void delete_GeometryMsgsPoseWithCovariance(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsPoseWithCovarianceStamped")]
+  public static extern void delete_GeometryMsgsPoseWithCovarianceStamped(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsQuaternion")]
+  public static extern void delete_GeometryMsgsQuaternion(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsQuaternionStamped")]
+  public static extern void delete_GeometryMsgsQuaternionStamped(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsTransform")]
+  public static extern void delete_GeometryMsgsTransform(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsTransformStamped")]
+  public static extern void delete_GeometryMsgsTransformStamped(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsTransformVector")]
+  public static extern void delete_GeometryMsgsTransformVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsTwist")]
+  public static extern void delete_GeometryMsgsTwist(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsTwistStamped")]
+  public static extern void delete_GeometryMsgsTwistStamped(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsTwistVector")]
+  public static extern void delete_GeometryMsgsTwistVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsTwistWithCovariance")]
+  public static extern void delete_GeometryMsgsTwistWithCovariance(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsTwistWithCovarianceStamped")]
+  public static extern void delete_GeometryMsgsTwistWithCovarianceStamped(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_GeometryMsgsWrenchVector")]
+  public static extern void delete_GeometryMsgsWrenchVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_Int32StdVector")]
+  public static extern void delete_Int32StdVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_MultiArrayLayout")]
+  public static extern void delete_MultiArrayLayout(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_QOS")]
+  public static extern void delete_QOS(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_RosgraphMsgsClock")]
+  public static extern void delete_RosgraphMsgsClock(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_SensorMsgsBatteryState")]
+  public static extern void delete_SensorMsgsBatteryState(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_SensorMsgsChannelFloat32Vector")]
+  public static extern void delete_SensorMsgsChannelFloat32Vector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_SensorMsgsCompressedImage")]
+  public static extern void delete_SensorMsgsCompressedImage(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_SensorMsgsFluidPressure")]
+  public static extern void delete_SensorMsgsFluidPressure(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_SensorMsgsJoyFeedbackVector")]
+  public static extern void delete_SensorMsgsJoyFeedbackVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_SensorMsgsLaserEcho")]
+  public static extern void delete_SensorMsgsLaserEcho(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_SensorMsgsLaserEchoVector")]
+  public static extern void delete_SensorMsgsLaserEchoVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_SensorMsgsLaserScan")]
+  public static extern void delete_SensorMsgsLaserScan(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_SensorMsgsPointField")]
+  public static extern void delete_SensorMsgsPointField(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_SensorMsgsPointFieldVector")]
+  public static extern void delete_SensorMsgsPointFieldVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_SensorMsgsRange")]
+  public static extern void delete_SensorMsgsRange(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_SensorMsgsRegionOfInterest")]
+  public static extern void delete_SensorMsgsRegionOfInterest(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_SensorMsgsRelativeHumidity")]
+  public static extern void delete_SensorMsgsRelativeHumidity(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_SensorMsgsTemperature")]
+  public static extern void delete_SensorMsgsTemperature(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_SensorMsgsTimeReference")]
+  public static extern void delete_SensorMsgsTimeReference(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_StdMsgsBool")]
+  public static extern void delete_StdMsgsBool(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_StdMsgsByte")]
+  public static extern void delete_StdMsgsByte(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_StdMsgsFloat64MultiArray")]
+  public static extern void delete_StdMsgsFloat64MultiArray(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_StdMsgsHeader")]
+  public static extern void delete_StdMsgsHeader(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_StdMsgsInt16")]
+  public static extern void delete_StdMsgsInt16(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_StdMsgsInt16MultiArray")]
+  public static extern void delete_StdMsgsInt16MultiArray(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_StdMsgsInt32")]
+  public static extern void delete_StdMsgsInt32(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_StdMsgsInt32MultiArray")]
+  public static extern void delete_StdMsgsInt32MultiArray(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_StdMsgsInt64")]
+  public static extern void delete_StdMsgsInt64(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_StdMsgsInt64MultiArray")]
+  public static extern void delete_StdMsgsInt64MultiArray(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_StdMsgsInt8")]
+  public static extern void delete_StdMsgsInt8(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_StdMsgsInt8MultiArray")]
+  public static extern void delete_StdMsgsInt8MultiArray(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_StdMsgsUInt8")]
+  public static extern void delete_StdMsgsUInt8(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_UInt16StdVector")]
+  public static extern void delete_UInt16StdVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_UInt32StdVector")]
+  public static extern void delete_UInt32StdVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_UInt64StdVector")]
+  public static extern void delete_UInt64StdVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_valtaLix_delete_UInt8StdVector")]
+  public static extern void delete_UInt8StdVector(HandleRef jarg1);
+
 }
 
 }

@@ -1,0 +1,56 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agxPowerLine {
+
+public class TranslationalDimension : PhysicalDimension {
+  private HandleRef swigCPtr;
+
+  public TranslationalDimension(IntPtr cPtr, bool cMemoryOwn) : base(agxPowerLineSWIGPINVOKE.TranslationalDimension_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(TranslationalDimension obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected new void ReconfigureSwigPointer(IntPtr cPtr) {
+    swigCPtr = new HandleRef(this, cPtr);
+    base.ReconfigureSwigPointer(agxPowerLineSWIGPINVOKE.TranslationalDimension_SWIGUpcast(cPtr));
+  }
+
+  public static new HandleRef swigRelease(TranslationalDimension obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwn)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (isReferencedClass()) {
+        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+          swigCMemOwn = false;
+          try {
+            unreference();
+          } catch (AccessViolationException) {
+          }
+        }
+      } else {
+        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+          swigCMemOwn = false;
+          agxPowerLineSWIGPINVOKE.delete_TranslationalDimension(swigCPtr);
+        }
+      }
+      base.Dispose(disposing);
+    }
+  }
+}
+
+}
