@@ -23,6 +23,19 @@ static class Program {
       Console.WriteLine($"as JSON: {arm.toJson()}");
     }
 
+    // Step a small scene by hand: a box dropped from 2 m onto a ground box, its height over time.
+    var simulation = new ralneVo.Simulation();
+    simulation.add(new agxCollide.Geometry(new agxCollide.Box(5, 5, 0.5)));
+    var box = new RigidBody();
+    box.add(new agxCollide.Geometry(new agxCollide.Box(0.5, 0.5, 0.5)));
+    box.setPosition(new Vec3(0, 0, 2));
+    simulation.add(box);
+    for (int step = 1; step <= 30; ++step) {
+      simulation.stepForward();
+      if (step % 6 == 0)
+        Console.WriteLine($"t = {simulation.getTimeStamp():F2} s: box height z = {box.getPosition().z:F3} m");
+    }
+
     agxSWIG.shutdown();
     Console.WriteLine($"runtime shut down: {agxSWIG.isShutdown()}");
   }

@@ -51,6 +51,28 @@ public class ConstraintImplementation : Referenced {
       base.Dispose(disposing);
     }
   }
+
+  public virtual void prepare() {
+    agxSWIGPINVOKE.ConstraintImplementation_prepare(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual bool updateValid() {
+    bool ret = agxSWIGPINVOKE.ConstraintImplementation_updateValid(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual void storeLightData(agxStream.StorageStream str) {
+    agxSWIGPINVOKE.ConstraintImplementation_storeLightData(swigCPtr, agxStream.StorageStream.getCPtr(str));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void restoreLightData(agxStream.StorageStream str) {
+    agxSWIGPINVOKE.ConstraintImplementation_restoreLightData(swigCPtr, agxStream.StorageStream.getCPtr(str));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -51,6 +51,44 @@ public class Emitter : Component {
       base.Dispose(disposing);
     }
   }
+
+  public class DistributionTable : Referenced {
+    private HandleRef swigCPtr;
+
+    public DistributionTable(IntPtr cPtr, bool cMemoryOwn) : base(agxSWIGPINVOKE.Emitter_DistributionTable_SWIGUpcast(cPtr), cMemoryOwn) {
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
+    public static HandleRef getCPtr(DistributionTable obj) {
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    protected new void ReconfigureSwigPointer(IntPtr cPtr) {
+      swigCPtr = new HandleRef(this, cPtr);
+      base.ReconfigureSwigPointer(agxSWIGPINVOKE.Emitter_DistributionTable_SWIGUpcast(cPtr));
+    }
+
+    protected override void Dispose(bool disposing) {
+      lock(this) {
+        if (isReferencedClass()) {
+          if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+            swigCMemOwn = false;
+            try {
+              unreference();
+            } catch (AccessViolationException) {
+            }
+          }
+        } else {
+          if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+            swigCMemOwn = false;
+            agxSWIGPINVOKE.delete_Emitter_DistributionTable(swigCPtr);
+          }
+        }
+        base.Dispose(disposing);
+      }
+    }
+  }
+
 }
 
 }

@@ -12,6 +12,15 @@ public class RealVector : CSBase, IDisposable {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
+  public RealVector() : this(agxSWIGPINVOKE.new_RealVector__SWIG_0(), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Add(double x) {
+    agxSWIGPINVOKE.RealVector_Add(swigCPtr, x);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public static HandleRef getCPtr(RealVector obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

@@ -61,6 +61,9 @@ public class RegularizationParameters : CSBase, IDisposable {
     }
   }
 
+  public enum VariableType {
+  }
+
 }
 
 }

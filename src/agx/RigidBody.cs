@@ -6,6 +6,11 @@ namespace agx {
 public class RigidBody : Referenced, IPoolable {
   private HandleRef swigCPtr;
 
+  // How a body is moved (bralaVia.bralaViaSWIG.setMotionControl sends it as its int value); the
+  // callers name no values.
+  public enum MotionControl {
+  }
+
   public RigidBody(IntPtr cPtr, bool cMemoryOwn) : base(agxSWIGPINVOKE.RigidBody_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
@@ -104,6 +109,12 @@ public class RigidBody : Referenced, IPoolable {
 
   public Vec3 getVelocity() {
     Vec3 ret = agxSWIGPINVOKE.RigidBody_getVelocity(swigCPtr);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool add(agxCollide.Geometry geometry) {
+    bool ret = agxSWIGPINVOKE.RigidBody_add(swigCPtr, agxCollide.Geometry.getCPtr(geometry));
     if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

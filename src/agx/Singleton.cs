@@ -30,7 +30,7 @@ public class Singleton : CSBase, System.IDisposable {
     Dispose(false);
   }
 
-  public void Dispose() {
+  public override void Dispose() {
     Dispose(true);
     global::System.GC.SuppressFinalize(this);
   }

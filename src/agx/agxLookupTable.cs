@@ -51,6 +51,13 @@ public class agxLookupTable : Referenced {
       base.Dispose(disposing);
     }
   }
+
+  public virtual double lookup(double x) {
+    double ret = agxSWIGPINVOKE.agxLookupTable_lookup(swigCPtr, x);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

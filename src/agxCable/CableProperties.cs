@@ -70,6 +70,10 @@ public class CableProperties : agx.Referenced {
     }
   }
 
+  public CableProperties() : this(agxCableSWIGPINVOKE.new_CableProperties(), true) {
+    if (agxCableSWIGPINVOKE.SWIGPendingException.Pending) throw agxCableSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   /// <summary>
   /// The direction is sent as its integer value. Each getter and setter below rethrows any pending
   /// native exception after the call.

@@ -1,4 +1,3 @@
-using Pool;
 using System;
 
 namespace agxCable {

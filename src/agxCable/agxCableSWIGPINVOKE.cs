@@ -998,6 +998,60 @@ internal partial class agxCableSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCable_new_SegmentingRoute__SWIG_1")]
   public static extern IntPtr new_SegmentingRoute__SWIG_1(double jarg1, double jarg2, double jarg3, HandleRef jarg4, HandleRef jarg5);
 
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCable_Cable_SWIGUpcast")]
+  public static extern IntPtr Cable_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCable_delete_Cable")]
+  public static extern void delete_Cable(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCable_CableSegment_SWIGUpcast")]
+  public static extern IntPtr CableSegment_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCable_delete_CableSegment")]
+  public static extern void delete_CableSegment(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCable_CableBodyFixedNode_SWIGUpcast")]
+  public static extern IntPtr CableBodyFixedNode_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCable_delete_CableBodyFixedNode")]
+  public static extern void delete_CableBodyFixedNode(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCable_delete_CableIterator")]
+  public static extern void delete_CableIterator(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCable_delete_CableSegmentRefVector")]
+  public static extern void delete_CableSegmentRefVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCable_delete_RoutingNodeRefVector")]
+  public static extern void delete_RoutingNodeRefVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCable_delete_SegmentAttachmentRefVector")]
+  public static extern void delete_SegmentAttachmentRefVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCable_delete_SegmentDamage")]
+  public static extern void delete_SegmentDamage(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCable_SegmentAttachment_SWIGUpcast")]
+  public static extern IntPtr SegmentAttachment_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCable_delete_SegmentAttachment")]
+  public static extern void delete_SegmentAttachment(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCable_SegmentAttachmentBallJoint_SWIGUpcast")]
+  public static extern IntPtr SegmentAttachmentBallJoint_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCable_delete_SegmentAttachmentBallJoint")]
+  public static extern void delete_SegmentAttachmentBallJoint(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCable_SegmentAttachmentLockJoint_SWIGUpcast")]
+  public static extern IntPtr SegmentAttachmentLockJoint_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCable_delete_SegmentAttachmentLockJoint")]
+  public static extern void delete_SegmentAttachmentLockJoint(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCable_new_CableProperties")]
+  public static extern IntPtr new_CableProperties();
+
 }
 
 }

@@ -428,6 +428,12 @@ internal partial class agxControlSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxControl_new_TrackedVehicleSteeringInformation")]
   public static extern IntPtr new_TrackedVehicleSteeringInformation(HandleRef jarg1, HandleRef jarg2, double jarg3);
 
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxControl_Action_SWIGUpcast")]
+  public static extern IntPtr Action_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxControl_delete_EventSensor")]
+  public static extern void delete_EventSensor(HandleRef jarg1);
+
 }
 
 }

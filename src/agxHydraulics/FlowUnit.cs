@@ -51,6 +51,13 @@ public class FlowUnit : agxPowerLine.Unit {
       base.Dispose(disposing);
     }
   }
+
+  public virtual double computeFrictionLoss(double flowRate) {
+    double ret = agxHydraulicsSWIGPINVOKE.FlowUnit_computeFrictionLoss(swigCPtr, flowRate);
+    if (agxHydraulicsSWIGPINVOKE.SWIGPendingException.Pending) throw agxHydraulicsSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

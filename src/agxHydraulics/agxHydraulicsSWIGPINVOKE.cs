@@ -638,6 +638,9 @@ internal partial class agxHydraulicsSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxHydraulics_delete_RotationalFlowConnector")]
   public static extern void delete_RotationalFlowConnector(HandleRef jarg1);
 
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxHydraulics_FlowUnit_computeFrictionLoss")]
+  public static extern double FlowUnit_computeFrictionLoss(HandleRef jarg1, double jarg2);
+
 }
 
 }

@@ -1,18 +1,9 @@
 using agx;
 using agxCollide;
-using agxModel;
 using agxNet;
 using obriVan;
-using agxPSet;
-using agxPowerLine;
 using agxRender;
-using agxSWIG;
-using garveRia;
-using agxSlam;
-using agxTerrain;
 using bralaVia;
-using agxVehicle;
-using evmeTor;
 using System;
 using System.Runtime.InteropServices;
 

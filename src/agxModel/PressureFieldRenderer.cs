@@ -97,6 +97,16 @@ public class PressureFieldRenderer : agx.Referenced {
     }
   }
 
+  public virtual void addTriangle(TriangleData tData, agx.AffineMatrix4x4 worldToShape) {
+    agxModelSWIGPINVOKE.PressureFieldRenderer_addTriangle(swigCPtr, TriangleData.getCPtr(tData), worldToShape);
+    if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void clear() {
+    agxModelSWIGPINVOKE.PressureFieldRenderer_clear(swigCPtr);
+    if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public virtual bool isValid() {
     bool ret = agxModelSWIGPINVOKE.PressureFieldRenderer_isValid(swigCPtr);
     // An exception raised during the native call is stored and rethrown here after the call

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using agx;
 using agxCollide;
 using agxModel;
-using agxPhysics;
 using ralneVo;
 using garveRia;
 using ralneVo;
@@ -12,7 +11,6 @@ using agxPlot;
 using agxRender;
 using evmeTor;
 using obriVan;
-using agxImGui;
 using agxIO;
 using bralaVia;
 

@@ -3132,10 +3132,10 @@ internal partial class agxModelSWIGPINVOKE {
   public static extern void PressureFieldRenderer_Triangle_vertices_set(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_PressureFieldRenderer_addTriangle")]
-  public static extern IntPtr PressureFieldRenderer_addTriangle(IntPtr jarg1);
+  public static extern void PressureFieldRenderer_addTriangle(HandleRef jarg1, HandleRef jarg2, agx.AffineMatrix4x4 jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_PressureFieldRenderer_clear")]
-  public static extern IntPtr PressureFieldRenderer_clear(IntPtr jarg1);
+  public static extern void PressureFieldRenderer_clear(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_PressureFieldRenderer_director_connect")]
   public static extern void PressureFieldRenderer_director_connect(HandleRef jarg1, agxModel.PressureFieldRenderer.SwigDelegatePressureFieldRenderer_0 jarg2, agxModel.PressureFieldRenderer.SwigDelegatePressureFieldRenderer_1 jarg3, agxModel.PressureFieldRenderer.SwigDelegatePressureFieldRenderer_2 jarg4, agxModel.PressureFieldRenderer.SwigDelegatePressureFieldRenderer_3 jarg5, agxModel.PressureFieldRenderer.SwigDelegatePressureFieldRenderer_4 jarg6);
@@ -4238,9 +4238,6 @@ internal partial class agxModelSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WaterFlowGenerator_SWIGUpcast")]
   public static extern IntPtr WindAndWaterController_WaterFlowGenerator_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WaterFlowGenerator_director_connect")]
-  public static extern void WindAndWaterController_WaterFlowGenerator_director_connect(HandleRef jarg1, agxModel.WindAndWaterController.WaterFlowGenerator.SwigDelegateWaterFlowGenerator_0 jarg2);
-
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WindAndWaterData_SWIGUpcast")]
   public static extern IntPtr WindAndWaterController_WindAndWaterData_SWIGUpcast(IntPtr jarg1);
 
@@ -4258,9 +4255,6 @@ internal partial class agxModelSWIGPINVOKE {
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WindGenerator_SWIGUpcast")]
   public static extern IntPtr WindAndWaterController_WindGenerator_SWIGUpcast(IntPtr jarg1);
-
-  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WindGenerator_director_connect")]
-  public static extern void WindAndWaterController_WindGenerator_director_connect(HandleRef jarg1, agxModel.WindAndWaterController.WindGenerator.SwigDelegateWindGenerator_0 jarg2, agxModel.WindAndWaterController.WindGenerator.SwigDelegateWindGenerator_1 jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WindGenerator_prepare")]
   public static extern void WindAndWaterController_WindGenerator_prepare(HandleRef jarg1, HandleRef jarg2);
@@ -5395,6 +5389,132 @@ internal partial class agxModelSWIGPINVOKE {
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_new_WindAndWaterController_WirePair__SWIG_1")]
   public static extern IntPtr new_WindAndWaterController_WirePair__SWIG_1(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_BeamModel_SWIGUpcast")]
+  public static extern IntPtr BeamModel_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_BeamModel")]
+  public static extern void delete_BeamModel(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_BeamModelProperties_SWIGUpcast")]
+  public static extern IntPtr BeamModelProperties_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_BeamModelProperties")]
+  public static extern void delete_BeamModelProperties(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_DEdgeElementStorage")]
+  public static extern void delete_DEdgeElementStorage(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_DFaceElementStorage")]
+  public static extern void delete_DFaceElementStorage(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_DSurfaceFaceElementStorage")]
+  public static extern void delete_DSurfaceFaceElementStorage(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_DTetrahedronElementStorage")]
+  public static extern void delete_DTetrahedronElementStorage(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_DVertexElementStorage")]
+  public static extern void delete_DVertexElementStorage(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_DEdgeElementVertices")]
+  public static extern void delete_DEdgeElementVertices(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_DFaceElementVertices")]
+  public static extern void delete_DFaceElementVertices(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_DSurfaceFaceElementVertices")]
+  public static extern void delete_DSurfaceFaceElementVertices(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_DTetrahedronElementEdges")]
+  public static extern void delete_DTetrahedronElementEdges(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_DTetrahedronElementFaces")]
+  public static extern void delete_DTetrahedronElementFaces(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_DTetrahedronElementVertices")]
+  public static extern void delete_DTetrahedronElementVertices(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_DVertexEntity")]
+  public static extern void delete_DVertexEntity(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_Deformable1DInitializationReport")]
+  public static extern void delete_Deformable1DInitializationReport(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_Deformable1DNodeRef")]
+  public static extern void delete_Deformable1DNodeRef(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_DeformableObjectPtrVector")]
+  public static extern void delete_DeformableObjectPtrVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_OneBodyTireContactInfoVector")]
+  public static extern void delete_OneBodyTireContactInfoVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_Vec3Array4")]
+  public static extern void delete_Vec3Array4(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_WindAndWaterDynamicsResult")]
+  public static extern void delete_WindAndWaterDynamicsResult(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_Deformable1DNode_SWIGUpcast")]
+  public static extern IntPtr Deformable1DNode_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_Deformable1DNode")]
+  public static extern void delete_Deformable1DNode(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_DeformableMineFace_SWIGUpcast")]
+  public static extern IntPtr DeformableMineFace_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_DeformableMineFace")]
+  public static extern void delete_DeformableMineFace(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_FractureAlgorithm_SWIGUpcast")]
+  public static extern IntPtr FractureAlgorithm_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_FractureAlgorithm")]
+  public static extern void delete_FractureAlgorithm(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_HeightMapGenerator_SWIGUpcast")]
+  public static extern IntPtr HeightMapGenerator_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_HeightMapGenerator")]
+  public static extern void delete_HeightMapGenerator(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_HollowRectangularBeam_SWIGUpcast")]
+  public static extern IntPtr HollowRectangularBeam_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_HollowRectangularBeam")]
+  public static extern void delete_HollowRectangularBeam(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_HydrodynamicsParameters_SWIGUpcast")]
+  public static extern IntPtr HydrodynamicsParameters_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_HydrodynamicsParameters")]
+  public static extern void delete_HydrodynamicsParameters(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_VacuumSystem_SWIGUpcast")]
+  public static extern IntPtr VacuumSystem_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_VacuumSystem")]
+  public static extern void delete_VacuumSystem(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_BeamModel_calculateMomentOfInertia")]
+  public static extern agx.Vec3 BeamModel_calculateMomentOfInertia(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_BeamModel_getCrossSectionArea")]
+  public static extern double BeamModel_getCrossSectionArea(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_BeamModel_getMaxHeightWidth")]
+  public static extern agx.Vec2 BeamModel_getMaxHeightWidth(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_BeamModel_getSegmentGeometry")]
+  public static extern IntPtr BeamModel_getSegmentGeometry(HandleRef jarg1, double jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_BeamModel_validate")]
+  public static extern string BeamModel_validate(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_FractureAlgorithm_shouldFracture")]
+  public static extern bool FractureAlgorithm_shouldFracture(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
 
 }
 

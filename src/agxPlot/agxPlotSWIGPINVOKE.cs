@@ -293,6 +293,21 @@ internal partial class agxPlotSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPlot_new_ScalarBufferGalviRelerator")]
   public static extern IntPtr new_ScalarBufferGalviRelerator(byte[] jarg1, HandleRef jarg2);
 
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPlot_delete_GalviRelerator")]
+  public static extern void delete_GalviRelerator(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPlot_GalviRelerator_getValue")]
+  public static extern IntPtr GalviRelerator_getValue(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPlot_delete_GalviRelerator_Result")]
+  public static extern void delete_GalviRelerator_Result(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPlot_Packet_SWIGUpcast")]
+  public static extern IntPtr Packet_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPlot_new_Packet")]
+  public static extern IntPtr new_Packet();
+
 }
 
 }

@@ -51,6 +51,37 @@ public class Actuator1DOF : Unit {
       base.Dispose(disposing);
     }
   }
+
+  public virtual DimensionAndSide getConnectableDimension(int type, Side side) {
+    IntPtr cPtr = agxPowerLineSWIGPINVOKE.Actuator1DOF_getConnectableDimension(swigCPtr, type, (int)side);
+    DimensionAndSide ret = (cPtr == IntPtr.Zero) ? null : new DimensionAndSide(cPtr, false);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual void getConnectableDimensionTypes(DimensionTypeVector types, Side side) {
+    agxPowerLineSWIGPINVOKE.Actuator1DOF_getConnectableDimensionTypes(swigCPtr, DimensionTypeVector.getCPtr(types), (int)side);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual double calculateRelativeGradient() {
+    double ret = agxPowerLineSWIGPINVOKE.Actuator1DOF_calculateRelativeGradient(swigCPtr);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual agx.Vec3 calculateWorldDirection(Side side, int dimensionType) {
+    agx.Vec3 ret = agxPowerLineSWIGPINVOKE.Actuator1DOF_calculateWorldDirection(swigCPtr, (int)side, dimensionType);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual agx.Vec3 calculateLocalDirection(Side side, int dimensionType) {
+    agx.Vec3 ret = agxPowerLineSWIGPINVOKE.Actuator1DOF_calculateLocalDirection(swigCPtr, (int)side, dimensionType);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

@@ -51,6 +51,13 @@ public class ActuatorConnector : Connector {
       base.Dispose(disposing);
     }
   }
+
+  public virtual bool getReverseOrder() {
+    bool ret = agxPowerLineSWIGPINVOKE.ActuatorConnector_getReverseOrder(swigCPtr);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

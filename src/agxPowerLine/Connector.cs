@@ -51,6 +51,37 @@ public class Connector : Unit {
       base.Dispose(disposing);
     }
   }
+
+  public virtual bool connect(PhysicalDimension inputDimension, Side inputSide, Side outputSide, PhysicalDimension outputDimension) {
+    bool ret = agxPowerLineSWIGPINVOKE.Connector_connect(swigCPtr, PhysicalDimension.getCPtr(inputDimension), (int)inputSide, (int)outputSide, PhysicalDimension.getCPtr(outputDimension));
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual agx.RegularizationParameters.VariableType calculateComplianceAndDamping(double timeStep, ref double compliance, ref double damping) {
+    agx.RegularizationParameters.VariableType ret = (agx.RegularizationParameters.VariableType)agxPowerLineSWIGPINVOKE.Connector_calculateComplianceAndDamping(swigCPtr, timeStep, ref compliance, ref damping);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual PhysicalDimensionMultiBodyConstraintImplementation createConstraint() {
+    IntPtr cPtr = agxPowerLineSWIGPINVOKE.Connector_createConstraint(swigCPtr);
+    PhysicalDimensionMultiBodyConstraintImplementation ret = (cPtr == IntPtr.Zero) ? null : new PhysicalDimensionMultiBodyConstraintImplementation(cPtr, false);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual void initConstraint() {
+    agxPowerLineSWIGPINVOKE.Connector_initConstraint(swigCPtr);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual double calculateViolation() {
+    double ret = agxPowerLineSWIGPINVOKE.Connector_calculateViolation(swigCPtr);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

@@ -51,6 +51,37 @@ public class PhysicalDimension : agx.Referenced {
       base.Dispose(disposing);
     }
   }
+
+  public virtual double getInputLoad() {
+    double ret = agxPowerLineSWIGPINVOKE.PhysicalDimension_getInputLoad(swigCPtr);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual double getOutputLoad() {
+    double ret = agxPowerLineSWIGPINVOKE.PhysicalDimension_getOutputLoad(swigCPtr);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual double getPowerIn() {
+    double ret = agxPowerLineSWIGPINVOKE.PhysicalDimension_getPowerIn(swigCPtr);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual double getPowerOut() {
+    double ret = agxPowerLineSWIGPINVOKE.PhysicalDimension_getPowerOut(swigCPtr);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual string getTypeName() {
+    string ret = agxPowerLineSWIGPINVOKE.PhysicalDimension_getTypeName(swigCPtr);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

@@ -51,6 +51,31 @@ public class PowerGenerator : agx.Referenced {
       base.Dispose(disposing);
     }
   }
+
+  public virtual bool store(agxStream.StorageStream str) {
+    bool ret = agxPowerLineSWIGPINVOKE.PowerGenerator_store(swigCPtr, agxStream.StorageStream.getCPtr(str));
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual bool restore(agxStream.StorageStream str) {
+    bool ret = agxPowerLineSWIGPINVOKE.PowerGenerator_restore(swigCPtr, agxStream.StorageStream.getCPtr(str));
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual double variableLookupFunction() {
+    double ret = agxPowerLineSWIGPINVOKE.PowerGenerator_variableLookupFunction(swigCPtr);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual double resultScalerFunction() {
+    double ret = agxPowerLineSWIGPINVOKE.PowerGenerator_resultScalerFunction(swigCPtr);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

@@ -51,6 +51,17 @@ public class PowerLine : ralneVo.Assembly {
       base.Dispose(disposing);
     }
   }
+
+  public PowerLine() : this(agxPowerLineSWIGPINVOKE.new_PowerLine(), true) {
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public bool add(Unit unit) {
+    bool ret = agxPowerLineSWIGPINVOKE.PowerLine_add(swigCPtr, Unit.getCPtr(unit));
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

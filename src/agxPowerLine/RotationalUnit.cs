@@ -51,6 +51,18 @@ public class RotationalUnit : Unit {
       base.Dispose(disposing);
     }
   }
+
+  public virtual double getInertia() {
+    double ret = agxPowerLineSWIGPINVOKE.RotationalUnit_getInertia(swigCPtr);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual void setInertia(double inertia) {
+    agxPowerLineSWIGPINVOKE.RotationalUnit_setInertia(swigCPtr, inertia);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

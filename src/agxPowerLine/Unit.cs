@@ -51,6 +51,95 @@ public class Unit : agx.Referenced {
       base.Dispose(disposing);
     }
   }
+
+  public virtual bool connect(Unit unit) {
+    bool ret = agxPowerLineSWIGPINVOKE.Unit_connect__SWIG_0(swigCPtr, Unit.getCPtr(unit));
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual bool connect(Side mySide, Side unitSide, Unit unit) {
+    bool ret = agxPowerLineSWIGPINVOKE.Unit_connect__SWIG_1(swigCPtr, (int)mySide, (int)unitSide, Unit.getCPtr(unit));
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual bool connect(Connector connector) {
+    bool ret = agxPowerLineSWIGPINVOKE.Unit_connect__SWIG_2(swigCPtr, Connector.getCPtr(connector));
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual bool connect(Side mySide, Side connectorSide, Connector connector) {
+    bool ret = agxPowerLineSWIGPINVOKE.Unit_connect__SWIG_3(swigCPtr, (int)mySide, (int)connectorSide, Connector.getCPtr(connector));
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual bool disconnect() {
+    bool ret = agxPowerLineSWIGPINVOKE.Unit_disconnect__SWIG_0(swigCPtr);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual bool disconnect(Unit unit) {
+    bool ret = agxPowerLineSWIGPINVOKE.Unit_disconnect__SWIG_1(swigCPtr, Unit.getCPtr(unit));
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual bool preUpdate(double timeStep) {
+    bool ret = agxPowerLineSWIGPINVOKE.Unit_preUpdate(swigCPtr, timeStep);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual bool postUpdate(double timeStep) {
+    bool ret = agxPowerLineSWIGPINVOKE.Unit_postUpdate(swigCPtr, timeStep);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual bool addNotification(ralneVo.Simulation simulation) {
+    bool ret = agxPowerLineSWIGPINVOKE.Unit_addNotification(swigCPtr, ralneVo.Simulation.getCPtr(simulation));
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual bool store(agxStream.StorageStream str) {
+    bool ret = agxPowerLineSWIGPINVOKE.Unit_store(swigCPtr, agxStream.StorageStream.getCPtr(str));
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual bool restore(agxStream.StorageStream str) {
+    bool ret = agxPowerLineSWIGPINVOKE.Unit_restore(swigCPtr, agxStream.StorageStream.getCPtr(str));
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual bool postStore(agxStream.StorageStream str) {
+    bool ret = agxPowerLineSWIGPINVOKE.Unit_postStore(swigCPtr, agxStream.StorageStream.getCPtr(str));
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual bool postRestore(agxStream.StorageStream str) {
+    bool ret = agxPowerLineSWIGPINVOKE.Unit_postRestore(swigCPtr, agxStream.StorageStream.getCPtr(str));
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual void prepareForStore() {
+    agxPowerLineSWIGPINVOKE.Unit_prepareForStore(swigCPtr);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void prepareForRestore() {
+    agxPowerLineSWIGPINVOKE.Unit_prepareForRestore(swigCPtr);
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

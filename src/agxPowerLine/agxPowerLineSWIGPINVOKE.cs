@@ -1049,9 +1049,6 @@ internal partial class agxPowerLineSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_new_WireWinchActuator")]
   public static extern IntPtr new_WireWinchActuator(HandleRef jarg1);
 
-  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_SWIGUpcast")]
-  public static extern IntPtr Unit_SWIGUpcast(IntPtr jarg1);
-
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_Unit")]
   public static extern void delete_Unit(HandleRef jarg1);
 
@@ -1144,6 +1141,126 @@ internal partial class agxPowerLineSWIGPINVOKE {
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_DimensionTypeVector")]
   public static extern void delete_DimensionTypeVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Connector_connect")]
+  public static extern bool Connector_connect(HandleRef jarg1, HandleRef jarg2, int jarg3, int jarg4, HandleRef jarg5);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Connector_calculateComplianceAndDamping")]
+  public static extern int Connector_calculateComplianceAndDamping(HandleRef jarg1, double jarg2, ref double jarg3, ref double jarg4);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Connector_createConstraint")]
+  public static extern IntPtr Connector_createConstraint(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Connector_initConstraint")]
+  public static extern void Connector_initConstraint(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Connector_calculateViolation")]
+  public static extern double Connector_calculateViolation(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_ActuatorConnector_getReverseOrder")]
+  public static extern bool ActuatorConnector_getReverseOrder(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_RotationalUnit_getInertia")]
+  public static extern double RotationalUnit_getInertia(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_RotationalUnit_setInertia")]
+  public static extern void RotationalUnit_setInertia(HandleRef jarg1, double jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Actuator1DOF_getConnectableDimension")]
+  public static extern IntPtr Actuator1DOF_getConnectableDimension(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Actuator1DOF_getConnectableDimensionTypes")]
+  public static extern void Actuator1DOF_getConnectableDimensionTypes(HandleRef jarg1, HandleRef jarg2, int jarg3);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Actuator1DOF_calculateRelativeGradient")]
+  public static extern double Actuator1DOF_calculateRelativeGradient(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Actuator1DOF_calculateWorldDirection")]
+  public static extern agx.Vec3 Actuator1DOF_calculateWorldDirection(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Actuator1DOF_calculateLocalDirection")]
+  public static extern agx.Vec3 Actuator1DOF_calculateLocalDirection(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_PhysicalDimension_getInputLoad")]
+  public static extern double PhysicalDimension_getInputLoad(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_PhysicalDimension_getOutputLoad")]
+  public static extern double PhysicalDimension_getOutputLoad(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_PhysicalDimension_getPowerIn")]
+  public static extern double PhysicalDimension_getPowerIn(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_PhysicalDimension_getPowerOut")]
+  public static extern double PhysicalDimension_getPowerOut(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_PhysicalDimension_getTypeName")]
+  public static extern string PhysicalDimension_getTypeName(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_PowerGenerator_store")]
+  public static extern bool PowerGenerator_store(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_PowerGenerator_restore")]
+  public static extern bool PowerGenerator_restore(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_PowerGenerator_variableLookupFunction")]
+  public static extern double PowerGenerator_variableLookupFunction(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_PowerGenerator_resultScalerFunction")]
+  public static extern double PowerGenerator_resultScalerFunction(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_SWIGUpcast")]
+  public static extern IntPtr Unit_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_connect__SWIG_0")]
+  public static extern bool Unit_connect__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_connect__SWIG_1")]
+  public static extern bool Unit_connect__SWIG_1(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_connect__SWIG_2")]
+  public static extern bool Unit_connect__SWIG_2(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_connect__SWIG_3")]
+  public static extern bool Unit_connect__SWIG_3(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_disconnect__SWIG_0")]
+  public static extern bool Unit_disconnect__SWIG_0(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_disconnect__SWIG_1")]
+  public static extern bool Unit_disconnect__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_preUpdate")]
+  public static extern bool Unit_preUpdate(HandleRef jarg1, double jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_postUpdate")]
+  public static extern bool Unit_postUpdate(HandleRef jarg1, double jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_addNotification")]
+  public static extern bool Unit_addNotification(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_store")]
+  public static extern bool Unit_store(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_restore")]
+  public static extern bool Unit_restore(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_postStore")]
+  public static extern bool Unit_postStore(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_postRestore")]
+  public static extern bool Unit_postRestore(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_prepareForStore")]
+  public static extern void Unit_prepareForStore(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_prepareForRestore")]
+  public static extern void Unit_prepareForRestore(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_PowerLine_add")]
+  public static extern bool PowerLine_add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_new_PowerLine")]
+  public static extern IntPtr new_PowerLine();
 
 }
 

@@ -647,6 +647,27 @@ internal partial class agxPythonSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPython_scriptIsAttached")]
   public static extern bool scriptIsAttached();
 
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPython_ScriptIDEData_SWIGUpcast")]
+  public static extern IntPtr ScriptIDEData_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPython_ScriptIDEData_str")]
+  public static extern IntPtr ScriptIDEData_str(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPython_ScriptIDEData_type")]
+  public static extern IntPtr ScriptIDEData_type(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPython_ScriptIDEData_isGood")]
+  public static extern bool ScriptIDEData_isGood(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPython_ScriptIDEDataCollection_SWIGUpcast")]
+  public static extern IntPtr ScriptIDEDataCollection_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPython_ScriptIDEDataCollection_add")]
+  public static extern bool ScriptIDEDataCollection_add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPython_delete_ScriptIDEAutocompleteItemVector")]
+  public static extern void delete_ScriptIDEAutocompleteItemVector(HandleRef jarg1);
+
 }
 
 }

@@ -170,6 +170,9 @@ internal partial class bralaViaSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_bralaVia_new_PrincipalInertiaFrame__SWIG_5")]
   public static extern IntPtr new_PrincipalInertiaFrame__SWIG_5(HandleRef jarg1);
 
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_bralaVia_Spline_Point_point_get")]
+  public static extern agx.Vec3 Spline_Point_point_get(HandleRef jarg1);
+
 }
 
 }

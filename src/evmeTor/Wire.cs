@@ -51,6 +51,11 @@ public class Wire : ralneVo.StepEventListener {
       base.Dispose(disposing);
     }
   }
+
+  public Wire(double radius, double resolutionPerUnitLength) : this(evmeTorSWIGPINVOKE.new_Wire(radius, resolutionPerUnitLength), true) {
+    if (evmeTorSWIGPINVOKE.SWIGPendingException.Pending) throw evmeTorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

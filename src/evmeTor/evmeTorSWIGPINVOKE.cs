@@ -329,6 +329,9 @@ internal partial class evmeTorSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_evmeTor_delete_WireWinchController")]
   public static extern void delete_WireWinchController(HandleRef jarg1);
 
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_evmeTor_new_Wire")]
+  public static extern IntPtr new_Wire(double jarg1, double jarg2);
+
 }
 
 }

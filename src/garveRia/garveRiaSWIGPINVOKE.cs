@@ -2718,13 +2718,13 @@ internal partial class garveRiaSWIGPINVOKE {
   public static extern IntPtr FrameAttachedSensorRef___ref__(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_FrameAttachedSensorRef_addChild")]
-  public static extern IntPtr FrameAttachedSensorRef_addChild(HandleRef jarg1, HandleRef jarg2);
+  public static extern bool FrameAttachedSensorRef_addChild(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_FrameAttachedSensorRef_addNotification")]
   public static extern bool FrameAttachedSensorRef_addNotification(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_FrameAttachedSensorRef_appendChild")]
-  public static extern IntPtr FrameAttachedSensorRef_appendChild(HandleRef jarg1, HandleRef jarg2);
+  public static extern bool FrameAttachedSensorRef_appendChild(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_FrameAttachedSensorRef_cleanup")]
   public static extern void FrameAttachedSensorRef_cleanup(HandleRef jarg1);
@@ -2733,10 +2733,10 @@ internal partial class garveRiaSWIGPINVOKE {
   public static extern void FrameAttachedSensorRef_complete(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_FrameAttachedSensorRef_detachChild")]
-  public static extern IntPtr FrameAttachedSensorRef_detachChild(HandleRef jarg1, HandleRef jarg2);
+  public static extern bool FrameAttachedSensorRef_detachChild(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_FrameAttachedSensorRef_eraseAndConnect")]
-  public static extern IntPtr FrameAttachedSensorRef_eraseAndConnect(HandleRef jarg1);
+  public static extern bool FrameAttachedSensorRef_eraseAndConnect(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_FrameAttachedSensorRef_execute")]
   public static extern void FrameAttachedSensorRef_execute(HandleRef jarg1, HandleRef jarg2);
@@ -2790,13 +2790,13 @@ internal partial class garveRiaSWIGPINVOKE {
   public static extern IntPtr FrameAttachedSensorRef_getUuid(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_FrameAttachedSensorRef_hasChild__SWIG_0")]
-  public static extern IntPtr FrameAttachedSensorRef_hasChild__SWIG_0(HandleRef jarg1, HandleRef jarg2, bool jarg3);
+  public static extern bool FrameAttachedSensorRef_hasChild__SWIG_0(HandleRef jarg1, HandleRef jarg2, bool jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_FrameAttachedSensorRef_hasChild__SWIG_1")]
-  public static extern IntPtr FrameAttachedSensorRef_hasChild__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  public static extern bool FrameAttachedSensorRef_hasChild__SWIG_1(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_FrameAttachedSensorRef_insertParent")]
-  public static extern IntPtr FrameAttachedSensorRef_insertParent(HandleRef jarg1, HandleRef jarg2);
+  public static extern bool FrameAttachedSensorRef_insertParent(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_FrameAttachedSensorRef_isFinished")]
   public static extern bool FrameAttachedSensorRef_isFinished(HandleRef jarg1);
@@ -2826,7 +2826,7 @@ internal partial class garveRiaSWIGPINVOKE {
   public static extern IntPtr FrameAttachedSensorRef_release(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_FrameAttachedSensorRef_removeChild")]
-  public static extern IntPtr FrameAttachedSensorRef_removeChild(HandleRef jarg1, HandleRef jarg2);
+  public static extern bool FrameAttachedSensorRef_removeChild(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_FrameAttachedSensorRef_removeNotification")]
   public static extern void FrameAttachedSensorRef_removeNotification(HandleRef jarg1);
@@ -4482,7 +4482,7 @@ internal partial class garveRiaSWIGPINVOKE {
   public static extern IntPtr LensDistortionBrownConrady_SWIGUpcast(IntPtr jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_LensDistortionBrownConrady_getDistortedDirection")]
-  public static extern IntPtr LensDistortionBrownConrady_getDistortedDirection(IntPtr jarg1);
+  public static extern agx.Vec3 LensDistortionBrownConrady_getDistortedDirection(HandleRef jarg1, agx.Vec3 jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_LensDistortionBrownConrady_getDistortedPoint")]
   public static extern agx.Vec2 LensDistortionBrownConrady_getDistortedPoint(HandleRef jarg1, agx.Vec2 jarg2);
@@ -4503,7 +4503,7 @@ internal partial class garveRiaSWIGPINVOKE {
   public static extern double LensDistortionBrownConrady_getP2(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_LensDistortionBrownConrady_getUndistortedDirection")]
-  public static extern IntPtr LensDistortionBrownConrady_getUndistortedDirection(IntPtr jarg1);
+  public static extern agx.Vec3 LensDistortionBrownConrady_getUndistortedDirection(HandleRef jarg1, agx.Vec3 jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_LensDistortionBrownConrady_getUndistortedPoint")]
   public static extern agx.Vec2 LensDistortionBrownConrady_getUndistortedPoint(HandleRef jarg1, agx.Vec2 jarg2);
@@ -4638,7 +4638,7 @@ internal partial class garveRiaSWIGPINVOKE {
   public static extern IntPtr LensDistortionRef_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_LensDistortionRef_getDistortedDirection")]
-  public static extern IntPtr LensDistortionRef_getDistortedDirection(IntPtr jarg1);
+  public static extern agx.Vec3 LensDistortionRef_getDistortedDirection(HandleRef jarg1, agx.Vec3 jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_LensDistortionRef_getDistortedPoint")]
   public static extern agx.Vec2 LensDistortionRef_getDistortedPoint(HandleRef jarg1, agx.Vec2 jarg2);
@@ -4656,7 +4656,7 @@ internal partial class garveRiaSWIGPINVOKE {
   public static extern int LensDistortionRef_getReferenceCount(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_LensDistortionRef_getUndistortedDirection")]
-  public static extern IntPtr LensDistortionRef_getUndistortedDirection(IntPtr jarg1);
+  public static extern agx.Vec3 LensDistortionRef_getUndistortedDirection(HandleRef jarg1, agx.Vec3 jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_LensDistortionRef_getUndistortedPoint")]
   public static extern agx.Vec2 LensDistortionRef_getUndistortedPoint(HandleRef jarg1, agx.Vec2 jarg2);
@@ -4710,13 +4710,13 @@ internal partial class garveRiaSWIGPINVOKE {
   public static extern IntPtr LensDistortion_SWIGUpcast(IntPtr jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_LensDistortion_getDistortedDirection")]
-  public static extern IntPtr LensDistortion_getDistortedDirection(IntPtr jarg1);
+  public static extern agx.Vec3 LensDistortion_getDistortedDirection(HandleRef jarg1, agx.Vec3 jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_LensDistortion_getDistortedPoint")]
   public static extern agx.Vec2 LensDistortion_getDistortedPoint(HandleRef jarg1, agx.Vec2 jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_LensDistortion_getUndistortedDirection")]
-  public static extern IntPtr LensDistortion_getUndistortedDirection(IntPtr jarg1);
+  public static extern agx.Vec3 LensDistortion_getUndistortedDirection(HandleRef jarg1, agx.Vec3 jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_LensDistortion_getUndistortedPoint")]
   public static extern agx.Vec2 LensDistortion_getUndistortedPoint(HandleRef jarg1, agx.Vec2 jarg2);
@@ -5205,10 +5205,10 @@ internal partial class garveRiaSWIGPINVOKE {
   public static extern IntPtr LidarRayPatternGenerator_getNextInterval(HandleRef jarg1, double jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_LidarRayPatternGenerator_getNumRays")]
-  public static extern IntPtr LidarRayPatternGenerator_getNumRays(HandleRef jarg1);
+  public static extern uint LidarRayPatternGenerator_getNumRays(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_LidarRayPatternGenerator_getNumRaysSwigExplicitLidarRayPatternGenerator")]
-  public static extern IntPtr LidarRayPatternGenerator_getNumRaysSwigExplicitLidarRayPatternGenerator(HandleRef jarg1);
+  public static extern uint LidarRayPatternGenerator_getNumRaysSwigExplicitLidarRayPatternGenerator(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_LidarRayPatternGenerator_getStorage__SWIG_0")]
   public static extern IntPtr LidarRayPatternGenerator_getStorage__SWIG_0(HandleRef jarg1);
@@ -9183,7 +9183,7 @@ internal partial class garveRiaSWIGPINVOKE {
   public static extern IntPtr new_CameraCMOSSensor__SWIG_10(agx.Vec2 jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_new_CameraCMOSSensor__SWIG_11")]
-  public static extern IntPtr new_CameraCMOSSensor__SWIG_11(IntPtr jarg1);
+  public static extern IntPtr new_CameraCMOSSensor__SWIG_11();
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_new_CameraCMOSSensor__SWIG_12")]
   public static extern IntPtr new_CameraCMOSSensor__SWIG_12(HandleRef jarg1, agx.Vec2 jarg2, agx.Vec2i jarg3, double jarg4, double jarg5, double jarg6, double jarg7, double jarg8, double jarg9, double jarg10, double jarg11, uint jarg12);
@@ -10994,6 +10994,106 @@ internal partial class garveRiaSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_updateRtMaterial__SWIG_4")]
   public static extern void updateRtMaterial__SWIG_4(HandleRef jarg1, HandleRef jarg2, bool jarg3);
 
+
+
+  // Entry points of the wrapper classes written for the types that were missing (Environment,
+  // OdometerOutputHandler, the pointer vectors and value types).
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_BinaryOutputBuffer_size")]
+  public static extern uint BinaryOutputBuffer_size(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_delete_BinaryOutputBuffer")]
+  public static extern void delete_BinaryOutputBuffer(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_delete_CameraColorOutputView4U8")]
+  public static extern void delete_CameraColorOutputView4U8(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_Environment_SWIGUpcast")]
+  public static extern IntPtr Environment_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_delete_Environment")]
+  public static extern void delete_Environment(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_Environment_getOrCreate")]
+  public static extern IntPtr Environment_getOrCreate(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_Environment_add")]
+  public static extern bool Environment_add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_delete_FloatStdVector")]
+  public static extern void delete_FloatStdVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_delete_GyroscopePtrVector")]
+  public static extern void delete_GyroscopePtrVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_delete_ICameraActiveIlluminationRefVector")]
+  public static extern void delete_ICameraActiveIlluminationRefVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_delete_IMUModelSensorAttachmentRefVector")]
+  public static extern void delete_IMUModelSensorAttachmentRefVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_delete_IMUModelSensorAttachmentSensorAttachment")]
+  public static extern void delete_IMUModelSensorAttachmentSensorAttachment(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_delete_IMUPtrVector")]
+  public static extern void delete_IMUPtrVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_LensDiaphragm_SWIGUpcast")]
+  public static extern IntPtr LensDiaphragm_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_delete_LensDiaphragm")]
+  public static extern void delete_LensDiaphragm(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_LensDiaphragm_synchronizeParameters")]
+  public static extern void LensDiaphragm_synchronizeParameters(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_LensDiaphragm_resetSynchronizationState")]
+  public static extern void LensDiaphragm_resetSynchronizationState(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_delete_LidarProperties")]
+  public static extern void delete_LidarProperties(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_delete_LidarPtrVector")]
+  public static extern void delete_LidarPtrVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_OdometerOutputHandler_SWIGUpcast")]
+  public static extern IntPtr OdometerOutputHandler_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_delete_OdometerOutputHandler")]
+  public static extern void delete_OdometerOutputHandler(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_OdometerOutputHandler_ISensorOutputHandler_GetInterfaceCPtr")]
+  public static extern IntPtr OdometerOutputHandler_ISensorOutputHandler_GetInterfaceCPtr(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_OdometerOutputHandler_get")]
+  public static extern IntPtr OdometerOutputHandler_get(HandleRef jarg1, uint jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_OdometerOutputHandler_getBase")]
+  public static extern IntPtr OdometerOutputHandler_getBase(HandleRef jarg1, uint jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_OdometerOutputHandler_add__SWIG_0")]
+  public static extern bool OdometerOutputHandler_add__SWIG_0(HandleRef jarg1, uint jarg2, HandleRef jarg3);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_OdometerOutputHandler_add__SWIG_1")]
+  public static extern uint OdometerOutputHandler_add__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_delete_OdometerPtrVector")]
+  public static extern void delete_OdometerPtrVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_delete_PositionSpeedValue")]
+  public static extern void delete_PositionSpeedValue(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_delete_StringStdVector")]
+  public static extern void delete_StringStdVector(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_TriaxialSpectralGaussianNoise_SWIGUpcast")]
+  public static extern IntPtr TriaxialSpectralGaussianNoise_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_delete_TriaxialSpectralGaussianNoise")]
+  public static extern void delete_TriaxialSpectralGaussianNoise(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_garveRia_delete_TriaxialXYZValue")]
+  public static extern void delete_TriaxialXYZValue(HandleRef jarg1);
 }
 
 }

@@ -328,6 +328,15 @@ internal partial class agxOSGSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_obriVan_new_Node")]
   public static extern IntPtr new_Node();
 
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_obriVan_delete_ExampleApplication")]
+  public static extern void delete_ExampleApplication(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_obriVan_delete_SceneDecorator")]
+  public static extern void delete_SceneDecorator(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_obriVan_delete_GeometryNode")]
+  public static extern void delete_GeometryNode(HandleRef jarg1);
+
 }
 
 }

@@ -139,10 +139,10 @@ public class Base : openplx.Vehicles.Bulldozer.Base {
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.DataModeling.RuntimeContext context) {
+  public override void triggerOnInit(openplx.RuntimeContext context) {
     // Forwards initialization to native code; native errors come back as pending exceptions raised
     // here.
-    VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozer_Articulated_Base_triggerOnInit(swigCPtr, openplx.DataModeling.RuntimeContext.getCPtr(context));
+    VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozer_Articulated_Base_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

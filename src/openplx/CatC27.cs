@@ -87,8 +87,8 @@ public class CatC27 : MeanValueEngine {
     if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Physics.RuntimeContext context) {
-    DriveTrainSWIGPINVOKE.openplx_DriveTrain_Engines_CatC27_triggerOnInit(swigCPtr, openplx.Physics.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    DriveTrainSWIGPINVOKE.openplx_DriveTrain_Engines_CatC27_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

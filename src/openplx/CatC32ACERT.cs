@@ -88,8 +88,8 @@ public class CatC32ACERT : MeanValueEngine {
     if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Physics.RuntimeContext context) {
-    DriveTrainSWIGPINVOKE.openplx_DriveTrain_Engines_CatC32ACERT_triggerOnInit(swigCPtr, openplx.Physics.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    DriveTrainSWIGPINVOKE.openplx_DriveTrain_Engines_CatC32ACERT_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

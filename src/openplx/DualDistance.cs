@@ -75,16 +75,16 @@ public class DualDistance : openplx.Vehicles.Steering.Articulated.DualActuator {
   /// Hides the parent's method with the distance actuator type. The parent's version is still used
   /// through a base reference.
   /// </summary>
-  public new openplx.MachineModeling.Actuators.Linear.Distance left_steering_actuator() {
+  public new openplx.MachineModeling.Actuators.Linear.Connections.Distance left_steering_actuator() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Steering_Articulated_DualDistance_left_steering_actuator(swigCPtr);
-    openplx.MachineModeling.Actuators.Linear.Distance ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Distance>(cPtr);
+    openplx.MachineModeling.Actuators.Linear.Connections.Distance ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Connections.Distance>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public new openplx.MachineModeling.Actuators.Linear.Distance right_steering_actuator() {
+  public new openplx.MachineModeling.Actuators.Linear.Connections.Distance right_steering_actuator() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Steering_Articulated_DualDistance_right_steering_actuator(swigCPtr);
-    openplx.MachineModeling.Actuators.Linear.Distance ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Distance>(cPtr);
+    openplx.MachineModeling.Actuators.Linear.Connections.Distance ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Connections.Distance>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

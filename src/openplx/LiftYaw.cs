@@ -148,8 +148,8 @@ public class LiftYaw : Lift {
   /// <summary>
   /// The context is passed by handle only; a null context reaches native code as a null pointer.
   /// </summary>
-  public override void triggerOnInit(openplx.DataModeling.RuntimeContext context) {
-    VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozer_Connections_Blade_CFrame_LiftYaw_triggerOnInit(swigCPtr, openplx.DataModeling.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozer_Connections_Blade_CFrame_LiftYaw_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -1,7 +1,7 @@
 namespace openplx {
 namespace Physics3D.Interactions.SurfaceContact {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Managed view of a native surface-contact model combining patch elasticity and dry friction;

@@ -80,7 +80,7 @@ internal class GeometryOrientedFrictionTrait_TraitProxy : GeometryOrientedFricti
     if (cPtr == global::System.IntPtr.Zero) return null;
     // The result is wrapped as its most derived managed type, not only as Vec3. An exception
     // raised during that wrapping is checked right after.
-    global::openplx.Math.Vec3 ret = global::openplx.Physics3D.CoreSWIG.CreateDowncastable<global::openplx.Math.Vec3>(cPtr);
+    global::openplx.Math.Vec3 ret = global::CoreSWIG.CreateDowncastable<global::openplx.Math.Vec3>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -97,7 +97,7 @@ internal class GeometryOrientedFrictionTrait_TraitProxy : GeometryOrientedFricti
     global::System.IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_SurfaceContact_GeometryOrientedFrictionTrait_TraitProxy_reference_geometry(swigCPtr);
     if (cPtr == global::System.IntPtr.Zero && Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     if (cPtr == global::System.IntPtr.Zero) return null;
-    global::openplx.Physics3D.Charges.ContactGeometry ret = global::openplx.Physics3D.CoreSWIG.CreateDowncastable<global::openplx.Physics3D.Charges.ContactGeometry>(cPtr);
+    global::openplx.Physics3D.Charges.ContactGeometry ret = global::CoreSWIG.CreateDowncastable<global::openplx.Physics3D.Charges.ContactGeometry>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -110,7 +110,7 @@ internal class GeometryOrientedFrictionTrait_TraitProxy : GeometryOrientedFricti
     global::System.IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_SurfaceContact_GeometryOrientedFrictionTrait_TraitProxy_asObject(source == null ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : source.GetInterfaceCPtr());
     if (cPtr == global::System.IntPtr.Zero && Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     if (cPtr == global::System.IntPtr.Zero) return null;
-    global::openplx.Core.Object ret = global::openplx.Physics3D.CoreSWIG.CreateDowncastable<global::openplx.Core.Object>(cPtr);
+    global::openplx.Core.Object ret = global::CoreSWIG.CreateDowncastable<global::openplx.Core.Object>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -171,7 +171,7 @@ internal class OrientedFrictionTrait_TraitProxy : OrientedFrictionTrait, global:
     global::System.IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_SurfaceContact_OrientedFrictionTrait_TraitProxy_primary_direction(swigCPtr);
     if (cPtr == global::System.IntPtr.Zero && Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     if (cPtr == global::System.IntPtr.Zero) return null;
-    global::openplx.Math.Vec3 ret = global::openplx.Physics3D.CoreSWIG.CreateDowncastable<global::openplx.Math.Vec3>(cPtr);
+    global::openplx.Math.Vec3 ret = global::CoreSWIG.CreateDowncastable<global::openplx.Math.Vec3>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -186,7 +186,7 @@ internal class OrientedFrictionTrait_TraitProxy : OrientedFrictionTrait, global:
     global::System.IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_SurfaceContact_OrientedFrictionTrait_TraitProxy_asObject(source == null ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : source.GetInterfaceCPtr());
     if (cPtr == global::System.IntPtr.Zero && Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     if (cPtr == global::System.IntPtr.Zero) return null;
-    global::openplx.Core.Object ret = global::openplx.Physics3D.CoreSWIG.CreateDowncastable<global::openplx.Core.Object>(cPtr);
+    global::openplx.Core.Object ret = global::CoreSWIG.CreateDowncastable<global::openplx.Core.Object>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -337,7 +337,7 @@ public class Box : global::openplx.Physics3D.Charges.ContactGeometry {
     global::System.IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_Box_size(swigCPtr);
     if (cPtr == global::System.IntPtr.Zero && Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     if (cPtr == global::System.IntPtr.Zero) return null;
-    global::openplx.Math.Vec3 ret = global::openplx.Physics3D.CoreSWIG.CreateDowncastable<global::openplx.Math.Vec3>(cPtr);
+    global::openplx.Math.Vec3 ret = global::CoreSWIG.CreateDowncastable<global::openplx.Math.Vec3>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -508,7 +508,7 @@ public class ContactGeometry : global::openplx.Physics.Charges.ContactGeometry {
     global::System.IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_ContactGeometry_local_transform(swigCPtr);
     if (cPtr == global::System.IntPtr.Zero && Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     if (cPtr == global::System.IntPtr.Zero) return null;
-    global::openplx.Math.AffineTransform ret = global::openplx.Physics3D.CoreSWIG.CreateDowncastable<global::openplx.Math.AffineTransform>(cPtr);
+    global::openplx.Math.AffineTransform ret = global::CoreSWIG.CreateDowncastable<global::openplx.Math.AffineTransform>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -371,7 +371,7 @@ namespace Sensors { namespace Optics {
 /// RayEmissionAngleGaussianNoise and adds no parameters of its own beyond the dynamic access
 /// members.
 /// </summary>
-public class RayEmissionDistortion : openplx.Sensors.Optics.Distortion {
+public class RayEmissionDistortion : openplx.Sensors.Distortion {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -58,10 +58,10 @@ public class TorqueConverterPumpTorqueOutput : openplx.Physics.Signals.Output {
     if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public openplx.DriveTrain.Torque.EmpiricalTorqueConverter torque_converter() {
+  public openplx.DriveTrain.EmpiricalTorqueConverter torque_converter() {
     global::System.IntPtr cPtr = DriveTrainSWIGPINVOKE.openplx_DriveTrain_Signals_TorqueConverterPumpTorqueOutput_torque_converter(swigCPtr);
     // A zero pointer maps to null rather than to an empty wrapper.
-    openplx.DriveTrain.Torque.EmpiricalTorqueConverter ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.DriveTrain.Torque.EmpiricalTorqueConverter)global::CoreSWIG.CreateDowncastable<openplx.DriveTrain.Torque.EmpiricalTorqueConverter>(cPtr);
+    openplx.DriveTrain.EmpiricalTorqueConverter ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.DriveTrain.EmpiricalTorqueConverter)global::CoreSWIG.CreateDowncastable<openplx.DriveTrain.EmpiricalTorqueConverter>(cPtr);
     if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -99,8 +99,8 @@ public class TorqueConverterPumpTorqueOutput : openplx.Physics.Signals.Output {
     if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Physics.RuntimeContext context) {
-    DriveTrainSWIGPINVOKE.openplx_DriveTrain_Signals_TorqueConverterPumpTorqueOutput_triggerOnInit(swigCPtr, openplx.Physics.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    DriveTrainSWIGPINVOKE.openplx_DriveTrain_Signals_TorqueConverterPumpTorqueOutput_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -1,7 +1,7 @@
 namespace openplx {
 namespace Physics3D.Interactions.Toughness {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Managed view of a native universal-joint threshold fracture, reached through the SWIG upcast

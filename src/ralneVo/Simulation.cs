@@ -92,6 +92,15 @@ public class Simulation : agx.Referenced {
   }
 
   /// <summary>
+  /// A callback (CallbackWrapper_Real, _Bool, _String) that the simulation calls after its steps.
+  /// </summary>
+  public bool add(CallbackWrapperBase callback) {
+    bool ret = agxSDKSWIGPINVOKE.Simulation_add__SWIG_5(swigCPtr, CallbackWrapperBase.getCPtr(callback));
+    if (agxSDKSWIGPINVOKE.SWIGPendingException.Pending) throw agxSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
   /// Advances the simulation by one time step.
   /// </summary>
   public void stepForward() {

@@ -16,7 +16,7 @@ namespace std {
   /// Public members forward to private helpers such as size, getitem and reserve, each of which
   /// makes one native call and one pending-exception check.
   /// </summary>
-  public class MachineModelingActuatorsLinearDistanceVector : IDisposable, IEnumerable, IEnumerable<openplx.MachineModeling.Actuators.Linear.Distance> {
+  public class MachineModelingActuatorsLinearDistanceVector : IDisposable, IEnumerable, IEnumerable<openplx.MachineModeling.Actuators.Linear.Connections.Distance> {
     /// <summary>
     /// Handle to the native vector. HandleRef keeps this wrapper reachable for the length of each
     /// P/Invoke call. The handle is reset to zero once the wrapper is disposed.
@@ -103,15 +103,15 @@ namespace std {
     public MachineModelingActuatorsLinearDistanceVector(System.Collections.IEnumerable c) : this() {
       if (c == null)
         throw new ArgumentNullException("c");
-      foreach (openplx.MachineModeling.Actuators.Linear.Distance element in c) {
+      foreach (openplx.MachineModeling.Actuators.Linear.Connections.Distance element in c) {
         this.Add(element);
       }
     }
 
-    public MachineModelingActuatorsLinearDistanceVector(System.Collections.Generic.IEnumerable<openplx.MachineModeling.Actuators.Linear.Distance> c) : this() {
+    public MachineModelingActuatorsLinearDistanceVector(System.Collections.Generic.IEnumerable<openplx.MachineModeling.Actuators.Linear.Connections.Distance> c) : this() {
       if (c == null)
         throw new ArgumentNullException("c");
-      foreach (openplx.MachineModeling.Actuators.Linear.Distance element in c) {
+      foreach (openplx.MachineModeling.Actuators.Linear.Connections.Distance element in c) {
         this.Add(element);
       }
     }
@@ -128,7 +128,7 @@ namespace std {
       }
     }
 
-    public openplx.MachineModeling.Actuators.Linear.Distance this[int index]  {
+    public openplx.MachineModeling.Actuators.Linear.Connections.Distance this[int index]  {
       get {
         return getitem(index);
       }
@@ -177,12 +177,12 @@ namespace std {
     /// <summary>
     /// Copies every element to the start of the array through the four-argument overload.
     /// </summary>
-    public void CopyTo(openplx.MachineModeling.Actuators.Linear.Distance[] array)
+    public void CopyTo(openplx.MachineModeling.Actuators.Linear.Connections.Distance[] array)
     {
       CopyTo(0, array, 0, this.Count);
     }
 
-    public void CopyTo(openplx.MachineModeling.Actuators.Linear.Distance[] array, int arrayIndex)
+    public void CopyTo(openplx.MachineModeling.Actuators.Linear.Connections.Distance[] array, int arrayIndex)
     {
       CopyTo(0, array, arrayIndex, this.Count);
     }
@@ -192,7 +192,7 @@ namespace std {
     /// range. For example, with Count 4, index 2 and count 3, 2+3 = 5 &gt; 4 throws before anything
     /// is copied. Elements are fetched with getitemcopy, not getitem.
     /// </summary>
-    public void CopyTo(int index, openplx.MachineModeling.Actuators.Linear.Distance[] array, int arrayIndex, int count)
+    public void CopyTo(int index, openplx.MachineModeling.Actuators.Linear.Connections.Distance[] array, int arrayIndex, int count)
     {
       if (array == null)
         throw new ArgumentNullException("array");
@@ -213,8 +213,8 @@ namespace std {
     /// <summary>
     /// An empty vector yields a zero-length array, because CopyTo with count 0 copies nothing.
     /// </summary>
-    public openplx.MachineModeling.Actuators.Linear.Distance[] ToArray() {
-      openplx.MachineModeling.Actuators.Linear.Distance[] array = new openplx.MachineModeling.Actuators.Linear.Distance[this.Count];
+    public openplx.MachineModeling.Actuators.Linear.Connections.Distance[] ToArray() {
+      openplx.MachineModeling.Actuators.Linear.Connections.Distance[] array = new openplx.MachineModeling.Actuators.Linear.Connections.Distance[this.Count];
       this.CopyTo(array);
       return array;
     }
@@ -222,7 +222,7 @@ namespace std {
     /// <summary>
     /// Both interface forms return the same typed enumerator as the public method.
     /// </summary>
-    IEnumerator<openplx.MachineModeling.Actuators.Linear.Distance> IEnumerable<openplx.MachineModeling.Actuators.Linear.Distance>.GetEnumerator() {
+    IEnumerator<openplx.MachineModeling.Actuators.Linear.Connections.Distance> IEnumerable<openplx.MachineModeling.Actuators.Linear.Connections.Distance>.GetEnumerator() {
       return new MachineModelingActuatorsLinearDistanceVectorEnumerator(this);
     }
 
@@ -243,7 +243,7 @@ namespace std {
     /// collection but not when one of the elements of the collection is modified as it is a bit
     /// tricky to detect unmanaged code that modifies the collection under our feet.
     public sealed class MachineModelingActuatorsLinearDistanceVectorEnumerator : IEnumerator
-    , IEnumerator<openplx.MachineModeling.Actuators.Linear.Distance>
+    , IEnumerator<openplx.MachineModeling.Actuators.Linear.Connections.Distance>
     {
       /// <summary>
       /// The vector being walked. Each step re-reads its Count and indexes into it.
@@ -271,7 +271,7 @@ namespace std {
       }
 
       // Type-safe iterator Current
-      public openplx.MachineModeling.Actuators.Linear.Distance Current {
+      public openplx.MachineModeling.Actuators.Linear.Connections.Distance Current {
         // After MoveNext returns false, whether at the end or after a size change, currentObject
         // is null, so the null check rejects Current at those points. A null element read from the
         // vector is rejected the same way.
@@ -282,7 +282,7 @@ namespace std {
             throw new InvalidOperationException("Enumeration finished.");
           if (currentObject == null)
             throw new InvalidOperationException("Collection modified.");
-          return (openplx.MachineModeling.Actuators.Linear.Distance)currentObject;
+          return (openplx.MachineModeling.Actuators.Linear.Connections.Distance)currentObject;
         }
       }
 
@@ -355,8 +355,8 @@ namespace std {
     /// <summary>
     /// Passes the item's handle to the native side. A null item passes a zero handle.
     /// </summary>
-    public void Add(openplx.MachineModeling.Actuators.Linear.Distance x) {
-      MachineModelingSWIGPINVOKE.std_MachineModelingActuatorsLinearDistanceVector_Add(swigCPtr, openplx.MachineModeling.Actuators.Linear.Distance.getCPtr(x));
+    public void Add(openplx.MachineModeling.Actuators.Linear.Connections.Distance x) {
+      MachineModelingSWIGPINVOKE.std_MachineModelingActuatorsLinearDistanceVector_Add(swigCPtr, openplx.MachineModeling.Actuators.Linear.Connections.Distance.getCPtr(x));
       if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -401,13 +401,13 @@ namespace std {
     /// that exception is thrown. A non-zero pointer is turned into a managed object by
     /// CoreSWIG.CreateDowncastable.
     /// </summary>
-    private openplx.MachineModeling.Actuators.Linear.Distance getitemcopy(int index) {
+    private openplx.MachineModeling.Actuators.Linear.Connections.Distance getitemcopy(int index) {
       IntPtr cPtr = MachineModelingSWIGPINVOKE.std_MachineModelingActuatorsLinearDistanceVector_getitemcopy(swigCPtr, index);
       if (cPtr == IntPtr.Zero) {
         if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
         return null;
       }
-var ret = CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Distance>(cPtr);
+var ret = CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Connections.Distance>(cPtr);
       if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -416,13 +416,13 @@ var ret = CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.D
     /// Follows the same path as getitemcopy but calls the getitem entry point. The indexer getter
     /// and the enumerator use this method.
     /// </summary>
-    private openplx.MachineModeling.Actuators.Linear.Distance getitem(int index) {
+    private openplx.MachineModeling.Actuators.Linear.Connections.Distance getitem(int index) {
       IntPtr cPtr = MachineModelingSWIGPINVOKE.std_MachineModelingActuatorsLinearDistanceVector_getitem(swigCPtr, index);
       if (cPtr == IntPtr.Zero) {
         if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
         return null;
       }
-var ret = CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Distance>(cPtr);
+var ret = CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Connections.Distance>(cPtr);
       if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -431,8 +431,8 @@ var ret = CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.D
     /// Used by the indexer setter. The value's handle, or a zero handle for null, is passed with
     /// the index.
     /// </summary>
-    private void setitem(int index, openplx.MachineModeling.Actuators.Linear.Distance val) {
-      MachineModelingSWIGPINVOKE.std_MachineModelingActuatorsLinearDistanceVector_setitem(swigCPtr, index, openplx.MachineModeling.Actuators.Linear.Distance.getCPtr(val));
+    private void setitem(int index, openplx.MachineModeling.Actuators.Linear.Connections.Distance val) {
+      MachineModelingSWIGPINVOKE.std_MachineModelingActuatorsLinearDistanceVector_setitem(swigCPtr, index, openplx.MachineModeling.Actuators.Linear.Connections.Distance.getCPtr(val));
       if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -458,8 +458,8 @@ var ret = CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.D
     /// <summary>
     /// Inserts at index. Any native range error arrives through the pending-exception check.
     /// </summary>
-    public void Insert(int index, openplx.MachineModeling.Actuators.Linear.Distance x) {
-      MachineModelingSWIGPINVOKE.std_MachineModelingActuatorsLinearDistanceVector_Insert(swigCPtr, index, openplx.MachineModeling.Actuators.Linear.Distance.getCPtr(x));
+    public void Insert(int index, openplx.MachineModeling.Actuators.Linear.Connections.Distance x) {
+      MachineModelingSWIGPINVOKE.std_MachineModelingActuatorsLinearDistanceVector_Insert(swigCPtr, index, openplx.MachineModeling.Actuators.Linear.Connections.Distance.getCPtr(x));
       if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -492,8 +492,8 @@ var ret = CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.D
     /// Static factory that returns a new owned vector holding value count times, or null if the
     /// native call returns a zero pointer.
     /// </summary>
-    public static MachineModelingActuatorsLinearDistanceVector Repeat(openplx.MachineModeling.Actuators.Linear.Distance value, int count) {
-      IntPtr cPtr = MachineModelingSWIGPINVOKE.std_MachineModelingActuatorsLinearDistanceVector_Repeat(openplx.MachineModeling.Actuators.Linear.Distance.getCPtr(value), count);
+    public static MachineModelingActuatorsLinearDistanceVector Repeat(openplx.MachineModeling.Actuators.Linear.Connections.Distance value, int count) {
+      IntPtr cPtr = MachineModelingSWIGPINVOKE.std_MachineModelingActuatorsLinearDistanceVector_Repeat(openplx.MachineModeling.Actuators.Linear.Connections.Distance.getCPtr(value), count);
       MachineModelingActuatorsLinearDistanceVector ret = (cPtr == IntPtr.Zero) ? null : new MachineModelingActuatorsLinearDistanceVector(cPtr, true);
       if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;

@@ -3,10 +3,10 @@ using openplx.MachineModeling;
 using openplx.MachineModeling.Actuators.Linear.Connections;
 using openplx.MachineModeling.Actuators.Linear.Connections.Cylinder;
 using openplx.MachineModeling.Actuators.Linear.Connections.DoubleLinkage;
-using openplx.MachineModeling.Actuators.Revolute.Components.Planetary;
-using openplx.MachineModeling.Actuators.Revolute.Components.TransmissionBox;
-using openplx.MachineModeling.Commands;
-using openplx.MachineModeling.Loads.Disturbance;
+// using openplx.MachineModeling.Actuators.Revolute.Components.Planetary; (no such namespace)
+// using openplx.MachineModeling.Actuators.Revolute.Components.TransmissionBox; (no such namespace)
+// using openplx.MachineModeling.Commands; (no such namespace)
+// using openplx.MachineModeling.Loads.Disturbance; (no such namespace)
 using System;
 using System.Runtime.InteropServices;
 

@@ -62,10 +62,10 @@ public class OptionalMachineModelingActuatorsLinearDistance : IDisposable {
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public openplx.MachineModeling.Actuators.Linear.Distance value() {
+  public openplx.MachineModeling.Actuators.Linear.Connections.Distance value() {
     IntPtr cPtr = MachineModelingSWIGPINVOKE.std_OptionalMachineModelingActuatorsLinearDistance_value(swigCPtr);
     // A zero pointer is returned as null.
-    global::openplx.MachineModeling.Actuators.Linear.Distance ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Distance>(cPtr);
+    global::openplx.MachineModeling.Actuators.Linear.Connections.Distance ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Connections.Distance>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -76,8 +76,8 @@ public class OptionalMachineModelingActuatorsLinearDistance : IDisposable {
     return ret;
   }
 
-  public void Set(openplx.MachineModeling.Actuators.Linear.Distance value) {
-    MachineModelingSWIGPINVOKE.std_OptionalMachineModelingActuatorsLinearDistance_Set(swigCPtr, openplx.MachineModeling.Actuators.Linear.Distance.getCPtr(value));
+  public void Set(openplx.MachineModeling.Actuators.Linear.Connections.Distance value) {
+    MachineModelingSWIGPINVOKE.std_OptionalMachineModelingActuatorsLinearDistance_Set(swigCPtr, openplx.MachineModeling.Actuators.Linear.Connections.Distance.getCPtr(value));
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

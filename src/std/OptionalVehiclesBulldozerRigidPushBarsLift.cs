@@ -65,14 +65,14 @@ public class OptionalVehiclesBulldozerRigidPushBarsLift : IDisposable {
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift value() {
+  public openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift value() {
     global::System.IntPtr rvaluePtr = VehiclesSWIGPINVOKE.std_OptionalVehiclesBulldozerRigidPushBarsLift_value(swigCPtr);
     // A zero pointer is turned into null only after checking that no native exception is pending.
     if (rvaluePtr == global::System.IntPtr.Zero) {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    global::openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift rvalue = CoreSWIG.CreateDowncastable<global::openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift>(rvaluePtr);
+    global::openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift rvalue = CoreSWIG.CreateDowncastable<global::openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift>(rvaluePtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return rvalue;
   }
@@ -83,8 +83,8 @@ public class OptionalVehiclesBulldozerRigidPushBarsLift : IDisposable {
     return rvalue;
   }
 
-  public void Set(openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift value) {
-    VehiclesSWIGPINVOKE.std_OptionalVehiclesBulldozerRigidPushBarsLift_Set(swigCPtr, openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift.getCPtr(value));
+  public void Set(openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift value) {
+    VehiclesSWIGPINVOKE.std_OptionalVehiclesBulldozerRigidPushBarsLift_Set(swigCPtr, openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift.getCPtr(value));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -68,10 +68,10 @@ public class OptionalVehiclesBulldozersBase : IDisposable {
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public openplx.Vehicles.Bulldozers.Base value() {
+  public openplx.Vehicles.Bulldozer.Base value() {
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.std_OptionalVehiclesBulldozersBase_value(swigCPtr);
     // A zero pointer means no object and is returned as null.
-    openplx.Vehicles.Bulldozers.Base ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozers.Base>(cPtr);
+    openplx.Vehicles.Bulldozer.Base ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozer.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -82,8 +82,8 @@ public class OptionalVehiclesBulldozersBase : IDisposable {
     return ret;
   }
 
-  public void Set(openplx.Vehicles.Bulldozers.Base value) {
-    VehiclesSWIGPINVOKE.std_OptionalVehiclesBulldozersBase_Set(swigCPtr, openplx.Vehicles.Bulldozers.Base.getCPtr(value));
+  public void Set(openplx.Vehicles.Bulldozer.Base value) {
+    VehiclesSWIGPINVOKE.std_OptionalVehiclesBulldozersBase_Set(swigCPtr, openplx.Vehicles.Bulldozer.Base.getCPtr(value));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -93,7 +93,7 @@ public class OptionalVehiclesBulldozersBase : IDisposable {
     return ret;
   }
 
-  public static OptionalVehiclesBulldozersBase Construct(openplx.Vehicles.Bulldozers.Base value) {
+  public static OptionalVehiclesBulldozersBase Construct(openplx.Vehicles.Bulldozer.Base value) {
     // Null gives an empty optional from NullOpt rather than a Set call.
     if (value == null)
         return NullOpt();

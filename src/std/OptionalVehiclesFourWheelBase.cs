@@ -71,13 +71,13 @@ public class OptionalVehiclesFourWheelBase : IDisposable {
   /// <summary>
   /// Returns null for an empty optional, or after rethrowing a native error.
   /// </summary>
-  public openplx.Vehicles.FourWheel.Base value() {
+  public openplx.Vehicles.FourWheels.Base value() {
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.std_OptionalVehiclesFourWheelBase_value(swigCPtr);
     if (cPtr == global::System.IntPtr.Zero) {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.Vehicles.FourWheel.Base ret = CoreSWIG.CreateDowncastable<openplx.Vehicles.FourWheel.Base>(cPtr);
+    openplx.Vehicles.FourWheels.Base ret = CoreSWIG.CreateDowncastable<openplx.Vehicles.FourWheels.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -88,8 +88,8 @@ public class OptionalVehiclesFourWheelBase : IDisposable {
     return ret;
   }
 
-  public void Set(openplx.Vehicles.FourWheel.Base value) {
-    VehiclesSWIGPINVOKE.std_OptionalVehiclesFourWheelBase_Set(swigCPtr, openplx.Vehicles.FourWheel.Base.getCPtr(value));
+  public void Set(openplx.Vehicles.FourWheels.Base value) {
+    VehiclesSWIGPINVOKE.std_OptionalVehiclesFourWheelBase_Set(swigCPtr, openplx.Vehicles.FourWheels.Base.getCPtr(value));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -102,7 +102,7 @@ public class OptionalVehiclesFourWheelBase : IDisposable {
   /// <summary>
   /// Null maps to an empty optional rather than passing a zero handle to Set.
   /// </summary>
-  public static OptionalVehiclesFourWheelBase Construct(openplx.Vehicles.FourWheel.Base value) {
+  public static OptionalVehiclesFourWheelBase Construct(openplx.Vehicles.FourWheels.Base value) {
     if( value == null ) {
       return NullOpt();
     }

@@ -75,13 +75,13 @@ public class OptionalVehiclesFourWheelFrontWheelDrive : IDisposable {
   /// The result may be a subtype of FrontWheelDrive, created via CreateDowncastable. A zero pointer
   /// yields null once pending errors are checked.
   /// </summary>
-  public openplx.Vehicles.FourWheel.FrontWheelDrive value() {
+  public openplx.Vehicles.FourWheels.FrontWheelDrive value() {
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.std_OptionalVehiclesFourWheelFrontWheelDrive_value(swigCPtr);
     if (cPtr == global::System.IntPtr.Zero) {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.Vehicles.FourWheel.FrontWheelDrive ret = CoreSWIG.CreateDowncastable<openplx.Vehicles.FourWheel.FrontWheelDrive>(cPtr);
+    openplx.Vehicles.FourWheels.FrontWheelDrive ret = CoreSWIG.CreateDowncastable<openplx.Vehicles.FourWheels.FrontWheelDrive>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -92,8 +92,8 @@ public class OptionalVehiclesFourWheelFrontWheelDrive : IDisposable {
     return ret;
   }
 
-  public void Set(openplx.Vehicles.FourWheel.FrontWheelDrive value) {
-    VehiclesSWIGPINVOKE.std_OptionalVehiclesFourWheelFrontWheelDrive_Set(swigCPtr, openplx.Vehicles.FourWheel.FrontWheelDrive.getCPtr(value));
+  public void Set(openplx.Vehicles.FourWheels.FrontWheelDrive value) {
+    VehiclesSWIGPINVOKE.std_OptionalVehiclesFourWheelFrontWheelDrive_Set(swigCPtr, openplx.Vehicles.FourWheels.FrontWheelDrive.getCPtr(value));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -106,7 +106,7 @@ public class OptionalVehiclesFourWheelFrontWheelDrive : IDisposable {
   /// <summary>
   /// Null yields NullOpt. Any other value is set into a new, owning optional.
   /// </summary>
-  public static OptionalVehiclesFourWheelFrontWheelDrive Construct(openplx.Vehicles.FourWheel.FrontWheelDrive value) {
+  public static OptionalVehiclesFourWheelFrontWheelDrive Construct(openplx.Vehicles.FourWheels.FrontWheelDrive value) {
     if( value == null ) {
       return NullOpt();
     }

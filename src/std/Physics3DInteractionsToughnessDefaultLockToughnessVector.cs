@@ -6,7 +6,7 @@
  * the SWIG interface file instead.
  * ----------------------------------------------------------------------------- */
 
-using static CoreSWIG.CoreSWIG;
+using static CoreSWIG;
 namespace std {
 using System;
 using System.Runtime.InteropServices;

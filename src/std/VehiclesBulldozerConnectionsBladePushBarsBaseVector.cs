@@ -318,7 +318,7 @@ public class VehiclesBulldozerConnectionsBladePushBarsBaseVector : IDisposable, 
 		    throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
 	    else return null;
     }
-    global::openplx.Vehicles.Bulldozer.Connections.Blade.PushBars.Base ret = openplx.CoreSWIG.CreateDowncastable<global::openplx.Vehicles.Bulldozer.Connections.Blade.PushBars.Base>(cPtr);
+    global::openplx.Vehicles.Bulldozer.Connections.Blade.PushBars.Base ret = global::CoreSWIG.CreateDowncastable<global::openplx.Vehicles.Bulldozer.Connections.Blade.PushBars.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -331,7 +331,7 @@ public class VehiclesBulldozerConnectionsBladePushBarsBaseVector : IDisposable, 
 		    throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
 	    else return null;
     }
-    global::openplx.Vehicles.Bulldozer.Connections.Blade.PushBars.Base ret = openplx.CoreSWIG.CreateDowncastable<global::openplx.Vehicles.Bulldozer.Connections.Blade.PushBars.Base>(cPtr);
+    global::openplx.Vehicles.Bulldozer.Connections.Blade.PushBars.Base ret = global::CoreSWIG.CreateDowncastable<global::openplx.Vehicles.Bulldozer.Connections.Blade.PushBars.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

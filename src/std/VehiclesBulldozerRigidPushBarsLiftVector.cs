@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace std {
 
-public class VehiclesBulldozerRigidPushBarsLiftVector : IDisposable, IEnumerable, IEnumerable<openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift> {
+public class VehiclesBulldozerRigidPushBarsLiftVector : IDisposable, IEnumerable, IEnumerable<openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public VehiclesBulldozerRigidPushBarsLiftVector(IntPtr cPtr, bool cMemoryOwn) {
@@ -74,15 +74,15 @@ public class VehiclesBulldozerRigidPushBarsLiftVector : IDisposable, IEnumerable
       throw new ArgumentNullException("c");
     // The explicit element type in foreach casts each item, so a non-generic source holding
     // anything other than a Lift throws InvalidCastException.
-    foreach (openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift element in c) {
+    foreach (openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift element in c) {
       this.Add(element);
     }
  }
 
-  public VehiclesBulldozerRigidPushBarsLiftVector(System.Collections.Generic.IEnumerable<openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift> c) : this() {
+  public VehiclesBulldozerRigidPushBarsLiftVector(System.Collections.Generic.IEnumerable<openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift> c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
-    foreach (openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift element in c) {
+    foreach (openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift element in c) {
       this.Add(element);
     }
   }
@@ -99,7 +99,7 @@ public class VehiclesBulldozerRigidPushBarsLiftVector : IDisposable, IEnumerable
     }
   }
 
-  public openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift this[int index]  {
+  public openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift this[int index]  {
     get {
       return getitem(index);
     }
@@ -140,17 +140,17 @@ public class VehiclesBulldozerRigidPushBarsLiftVector : IDisposable, IEnumerable
     }
   }
 
-  public void CopyTo(openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift[] array)
+  public void CopyTo(openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift[] array)
   {
     CopyTo(0, array, 0, this.Count);
   }
 
-  public void CopyTo(openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift[] array, int arrayIndex)
+  public void CopyTo(openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift[] array, int arrayIndex)
   {
     CopyTo(0, array, arrayIndex, this.Count);
   }
 
-  public void CopyTo(int index, openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift[] array, int arrayIndex, int count)
+  public void CopyTo(int index, openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift[] array, int arrayIndex, int count)
   {
     if (array == null)
       throw new ArgumentNullException("array");
@@ -170,14 +170,14 @@ public class VehiclesBulldozerRigidPushBarsLiftVector : IDisposable, IEnumerable
       array.SetValue(getitemcopy(index+i), arrayIndex+i);
   }
 
-  public openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift[] ToArray() {
+  public openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift[] ToArray() {
     // The array is sized from Count before copying, so an empty list yields a zero-length array.
-    openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift[] array = new openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift[this.Count];
+    openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift[] array = new openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift[this.Count];
     this.CopyTo(array);
     return array;
   }
 
-  System.Collections.Generic.IEnumerator<openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift> System.Collections.Generic.IEnumerable<openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift>.GetEnumerator() {
+  System.Collections.Generic.IEnumerator<openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift> System.Collections.Generic.IEnumerable<openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift>.GetEnumerator() {
     return new VehiclesBulldozerRigidPushBarsLiftVectorEnumerator(this);
   }
 
@@ -194,7 +194,7 @@ public class VehiclesBulldozerRigidPushBarsLiftVector : IDisposable, IEnumerable
   /// whenever the collection is modified. This has been done for changes in the size of the
   /// collection but not when one of the elements of the collection is modified as it is a bit
   /// tricky to detect unmanaged code that modifies the collection under our feet.
-  public sealed class VehiclesBulldozerRigidPushBarsLiftVectorEnumerator : System.Collections.IEnumerator, System.Collections.Generic.IEnumerator<openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift>
+  public sealed class VehiclesBulldozerRigidPushBarsLiftVectorEnumerator : System.Collections.IEnumerator, System.Collections.Generic.IEnumerator<openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift>
   {
     private VehiclesBulldozerRigidPushBarsLiftVector collectionRef;
     private int currentIndex;
@@ -211,7 +211,7 @@ public class VehiclesBulldozerRigidPushBarsLiftVector : IDisposable, IEnumerable
     }
 
     // Type-safe iterator Current
-    public openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift Current {
+    public openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift Current {
       get {
         // The checks run in this order: not yet started, then past the captured size, then a
         // cleared element.
@@ -221,7 +221,7 @@ public class VehiclesBulldozerRigidPushBarsLiftVector : IDisposable, IEnumerable
           throw new InvalidOperationException("Enumeration finished.");
         if (currentObject == null)
           throw new InvalidOperationException("Collection modified.");
-        return (openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift)currentObject;
+        return (openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift)currentObject;
       }
     }
 
@@ -280,8 +280,8 @@ public class VehiclesBulldozerRigidPushBarsLiftVector : IDisposable, IEnumerable
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void Add(openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift x) {
-    VehiclesSWIGPINVOKE.std_VehiclesBulldozerRigidPushBarsLiftVector_Add(swigCPtr, openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift.getCPtr(x));
+  public void Add(openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift x) {
+    VehiclesSWIGPINVOKE.std_VehiclesBulldozerRigidPushBarsLiftVector_Add(swigCPtr, openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift.getCPtr(x));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -312,22 +312,22 @@ public class VehiclesBulldozerRigidPushBarsLiftVector : IDisposable, IEnumerable
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  private openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift getitemcopy(int index) {
+  private openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift getitemcopy(int index) {
     IntPtr cPtr = VehiclesSWIGPINVOKE.std_VehiclesBulldozerRigidPushBarsLiftVector_getitemcopy(swigCPtr, index);
-    openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift ret = cPtr == global::System.IntPtr.Zero ? null : CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift>(cPtr);
+    openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift ret = cPtr == global::System.IntPtr.Zero ? null : CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  private openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift getitem(int index) {
+  private openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift getitem(int index) {
     IntPtr cPtr = VehiclesSWIGPINVOKE.std_VehiclesBulldozerRigidPushBarsLiftVector_getitem(swigCPtr, index);
-    openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift ret = cPtr == global::System.IntPtr.Zero ? null : CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift>(cPtr);
+    openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift ret = cPtr == global::System.IntPtr.Zero ? null : CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  private void setitem(int index, openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift val) {
-    VehiclesSWIGPINVOKE.std_VehiclesBulldozerRigidPushBarsLiftVector_setitem(swigCPtr, index, openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift.getCPtr(val));
+  private void setitem(int index, openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift val) {
+    VehiclesSWIGPINVOKE.std_VehiclesBulldozerRigidPushBarsLiftVector_setitem(swigCPtr, index, openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift.getCPtr(val));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -344,8 +344,8 @@ public class VehiclesBulldozerRigidPushBarsLiftVector : IDisposable, IEnumerable
     return ret;
   }
 
-  public void Insert(int index, openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift x) {
-    VehiclesSWIGPINVOKE.std_VehiclesBulldozerRigidPushBarsLiftVector_Insert(swigCPtr, index, openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift.getCPtr(x));
+  public void Insert(int index, openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift x) {
+    VehiclesSWIGPINVOKE.std_VehiclesBulldozerRigidPushBarsLiftVector_Insert(swigCPtr, index, openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift.getCPtr(x));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -364,8 +364,8 @@ public class VehiclesBulldozerRigidPushBarsLiftVector : IDisposable, IEnumerable
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public static VehiclesBulldozerRigidPushBarsLiftVector Repeat(openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift value, int count) {
-    IntPtr cPtr = VehiclesSWIGPINVOKE.std_VehiclesBulldozerRigidPushBarsLiftVector_Repeat(openplx.Vehicles.Bulldozer.Rigid.PushBars.Lift.getCPtr(value), count);
+  public static VehiclesBulldozerRigidPushBarsLiftVector Repeat(openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift value, int count) {
+    IntPtr cPtr = VehiclesSWIGPINVOKE.std_VehiclesBulldozerRigidPushBarsLiftVector_Repeat(openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift.getCPtr(value), count);
     // As with GetRange, the returned wrapper takes ownership of the new native vector.
     VehiclesBulldozerRigidPushBarsLiftVector ret = (cPtr == IntPtr.Zero) ? null : new VehiclesBulldozerRigidPushBarsLiftVector(cPtr, true);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();

@@ -4,13 +4,13 @@ using System.Collections;
 using System.Collections.Generic;
 
 namespace std {
-  using openplx.Core.Types.Numeric.Double;
-  using openplx.Core.Types.Numeric.Double.Matrices;
-  using openplx.Core.Types.Numeric.Double.Vectors;
-  using openplx.Core.Types.Quantities;
-  using openplx.Core.Types.String;
+  // using openplx.Core.Types.Numeric.Double; (no such namespace)
+  // using openplx.Core.Types.Numeric.Double.Matrices; (no such namespace)
+  // using openplx.Core.Types.Numeric.Double.Vectors; (no such namespace)
+  // using openplx.Core.Types.Quantities; (no such namespace)
+  // using openplx.Core.Types.String; (no such namespace)
   using openplx.Math;
-  using openplx.Motion;
+  // using openplx.Motion; (no such namespace)
   using openplx.Vehicles.Chassis;
   using openplx.Vehicles.Chassis.Articulated;
   using openplx.Vehicles.Chassis.Articulated.Connections;

@@ -4,45 +4,45 @@ using System.Collections;
 using System.Collections.Generic;
 using openplx;
 using openplx.DriveTrain;
-using openplx.DriveTrain.Brakes;
-using openplx.DriveTrain.Brakes.Components;
-using openplx.DriveTrain.Brakes.FaultInjectors;
-using openplx.DriveTrain.BrakesCMake;
-using openplx.DriveTrain.BrakesImpl;
-using openplx.DriveTrain.Gearboxes;
-using openplx.DriveTrain.Wheels;
-using openplx.FaultInjectors;
-using openplx.Hydraulics;
-using openplx.Hydraulics.Components;
-using openplx.Hydraulics.Components.Couplings;
-using openplx.Hydraulics.Components.Motors;
-using openplx.Hydraulics.Components.Pumps;
-using openplx.Hydraulics.Components.Valves;
-using openplx.Kinematics;
+// using openplx.DriveTrain.Brakes; (no such namespace)
+// using openplx.DriveTrain.Brakes.Components; (no such namespace)
+// using openplx.DriveTrain.Brakes.FaultInjectors; (no such namespace)
+// using openplx.DriveTrain.BrakesCMake; (no such namespace)
+// using openplx.DriveTrain.BrakesImpl; (no such namespace)
+// using openplx.DriveTrain.Gearboxes; (no such namespace)
+// using openplx.DriveTrain.Wheels; (no such namespace)
+// using openplx.FaultInjectors; (no such namespace)
+// using openplx.Hydraulics; (no such namespace)
+// using openplx.Hydraulics.Components; (no such namespace)
+// using openplx.Hydraulics.Components.Couplings; (no such namespace)
+// using openplx.Hydraulics.Components.Motors; (no such namespace)
+// using openplx.Hydraulics.Components.Pumps; (no such namespace)
+// using openplx.Hydraulics.Components.Valves; (no such namespace)
+// using openplx.Kinematics; (no such namespace)
 using openplx.Math;
-using openplx.Math.Functions;
-using openplx.Math.Signals;
+// using openplx.Math.Functions; (no such namespace)
+// using openplx.Math.Signals; (no such namespace)
 using openplx.Physics1D;
-using openplx.Physics1D.Components;
-using openplx.Physics1D.FaultInjectors;
+// using openplx.Physics1D.Components; (no such namespace)
+// using openplx.Physics1D.FaultInjectors; (no such namespace)
 using openplx.Physics3D;
 using openplx.Physics3D.Bodies;
-using openplx.Physics3D.Collision;
-using openplx.Physics3D.Joints;
-using openplx.Physics3D.Sensors;
+// using openplx.Physics3D.Collision; (no such namespace)
+// using openplx.Physics3D.Joints; (no such namespace)
+// using openplx.Physics3D.Sensors; (no such namespace)
 using openplx.Vehicles;
 using openplx.Vehicles.Excavator;
-using openplx.Vehicles.Excavator.Boom;
+// using openplx.Vehicles.Excavator.Boom; (no such namespace)
 using openplx.Vehicles.Excavator.Components;
 using openplx.Vehicles.Excavator.Components.Coupler;
-using openplx.Vehicles.Excavator.Components.Engine;
-using openplx.Vehicles.Excavator.Components.GarbageGrapple;
-using openplx.Vehicles.Excavator.Components.HarvesterHead;
-using openplx.Vehicles.Excavator.Components.Swivel;
-using openplx.Vehicles.Tracked;
-using openplx.Vehicles.Tracked.TrackPad;
-using openplx.Vehicles.Wheeled;
-using openplx.Vehicles.Wheeled.Axle;
+// using openplx.Vehicles.Excavator.Components.Engine; (no such namespace)
+// using openplx.Vehicles.Excavator.Components.GarbageGrapple; (no such namespace)
+// using openplx.Vehicles.Excavator.Components.HarvesterHead; (no such namespace)
+// using openplx.Vehicles.Excavator.Components.Swivel; (no such namespace)
+// using openplx.Vehicles.Tracked; (no such namespace)
+// using openplx.Vehicles.Tracked.TrackPad; (no such namespace)
+// using openplx.Vehicles.Wheeled; (no such namespace)
+// using openplx.Vehicles.Wheeled.Axle; (no such namespace)
 
 namespace std {
   public class VehiclesExcavatorComponentsCouplerBaseVector : IDisposable, IEnumerable, IEnumerable<openplx.Vehicles.Excavator.Components.Coupler.Base> {

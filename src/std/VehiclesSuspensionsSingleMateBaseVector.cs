@@ -397,7 +397,7 @@ namespace std {
     /// </summary>
     private openplx.Vehicles.Suspensions.SingleMate.Base getitemcopy(int index) {
       global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.std_VehiclesSuspensionsSingleMateBaseVector_getitemcopy(swigCPtr, index);
-      openplx.Vehicles.Suspensions.SingleMate.Base ret = (cPtr == global::System.IntPtr.Zero) ? null : std.CoreSWIG.CreateDowncastable<openplx.Vehicles.Suspensions.SingleMate.Base>(cPtr);
+      openplx.Vehicles.Suspensions.SingleMate.Base ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Vehicles.Suspensions.SingleMate.Base>(cPtr);
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -408,7 +408,7 @@ namespace std {
     /// </summary>
     private openplx.Vehicles.Suspensions.SingleMate.Base getitem(int index) {
       global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.std_VehiclesSuspensionsSingleMateBaseVector_getitem(swigCPtr, index);
-      openplx.Vehicles.Suspensions.SingleMate.Base ret = (cPtr == global::System.IntPtr.Zero) ? null : std.CoreSWIG.CreateDowncastable<openplx.Vehicles.Suspensions.SingleMate.Base>(cPtr);
+      openplx.Vehicles.Suspensions.SingleMate.Base ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Vehicles.Suspensions.SingleMate.Base>(cPtr);
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -327,7 +327,7 @@ public class VehiclesTrackSystemInteractionsFlexibilityDefaultTrackFlexibilityVe
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.Vehicles.TrackSystem.Interactions.Flexibility.DefaultTrackFlexibility ret = (openplx.Vehicles.TrackSystem.Interactions.Flexibility.DefaultTrackFlexibility)std.CoreSWIG.CreateDowncastable<openplx.Vehicles.TrackSystem.Interactions.Flexibility.DefaultTrackFlexibility>(cPtr);
+    openplx.Vehicles.TrackSystem.Interactions.Flexibility.DefaultTrackFlexibility ret = (openplx.Vehicles.TrackSystem.Interactions.Flexibility.DefaultTrackFlexibility)global::CoreSWIG.CreateDowncastable<openplx.Vehicles.TrackSystem.Interactions.Flexibility.DefaultTrackFlexibility>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -340,7 +340,7 @@ public class VehiclesTrackSystemInteractionsFlexibilityDefaultTrackFlexibilityVe
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.Vehicles.TrackSystem.Interactions.Flexibility.DefaultTrackFlexibility ret = (openplx.Vehicles.TrackSystem.Interactions.Flexibility.DefaultTrackFlexibility)std.CoreSWIG.CreateDowncastable<openplx.Vehicles.TrackSystem.Interactions.Flexibility.DefaultTrackFlexibility>(cPtr);
+    openplx.Vehicles.TrackSystem.Interactions.Flexibility.DefaultTrackFlexibility ret = (openplx.Vehicles.TrackSystem.Interactions.Flexibility.DefaultTrackFlexibility)global::CoreSWIG.CreateDowncastable<openplx.Vehicles.TrackSystem.Interactions.Flexibility.DefaultTrackFlexibility>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -1,16 +1,16 @@
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 namespace std
 {
-  using System;
-using System.Collections;
-using System.Runtime.InteropServices;
+  using global::System;
+using global::System.Collections;
+using global::System.Runtime.InteropServices;
 
     using openplx.Physics3D;
 
     public class Physics3DInteractionsToughnessDefaultPrismaticToughnessVector : IDisposable, IEnumerable
-    , System.Collections.Generic.IEnumerable<openplx.Physics3D.Interactions.Toughness.DefaultPrismaticToughness>
+    , global::System.Collections.Generic.IEnumerable<openplx.Physics3D.Interactions.Toughness.DefaultPrismaticToughness>
      {
     private HandleRef swigCPtr;
     protected bool swigCMemOwn;
@@ -95,7 +95,7 @@ using System.Runtime.InteropServices;
       }
     }
 
-    public Physics3DInteractionsToughnessDefaultPrismaticToughnessVector(System.Collections.Generic.IEnumerable<openplx.Physics3D.Interactions.Toughness.DefaultPrismaticToughness> c) : this() {
+    public Physics3DInteractionsToughnessDefaultPrismaticToughnessVector(global::System.Collections.Generic.IEnumerable<openplx.Physics3D.Interactions.Toughness.DefaultPrismaticToughness> c) : this() {
       if (c == null)
         throw new ArgumentNullException("c");
       foreach (openplx.Physics3D.Interactions.Toughness.DefaultPrismaticToughness element in c) {

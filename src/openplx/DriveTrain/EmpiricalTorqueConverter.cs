@@ -136,86 +136,86 @@ namespace openplx.DriveTrain {
     /// Numbered accessors exist for five geometry-factor pairs and seven torque-multiplication
     /// pairs, alongside the two lists above.
     /// </summary>
-    public global::VelocityRatioGeometryFactorPair factor_pair1() {
+    public global::openplx.DriveTrain.VelocityRatioGeometryFactorPair factor_pair1() {
       global::System.IntPtr cPtr = DriveTrainSWIGPINVOKE.openplx_DriveTrain_EmpiricalTorqueConverter_factor_pair1(swigCPtr);
-      global::VelocityRatioGeometryFactorPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::VelocityRatioGeometryFactorPair>(cPtr);
+      global::openplx.DriveTrain.VelocityRatioGeometryFactorPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.DriveTrain.VelocityRatioGeometryFactorPair>(cPtr);
       if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
-    public global::VelocityRatioGeometryFactorPair factor_pair2() {
+    public global::openplx.DriveTrain.VelocityRatioGeometryFactorPair factor_pair2() {
       global::System.IntPtr cPtr = DriveTrainSWIGPINVOKE.openplx_DriveTrain_EmpiricalTorqueConverter_factor_pair2(swigCPtr);
-      global::VelocityRatioGeometryFactorPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::VelocityRatioGeometryFactorPair>(cPtr);
+      global::openplx.DriveTrain.VelocityRatioGeometryFactorPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.DriveTrain.VelocityRatioGeometryFactorPair>(cPtr);
       if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
-    public global::VelocityRatioGeometryFactorPair factor_pair3() {
+    public global::openplx.DriveTrain.VelocityRatioGeometryFactorPair factor_pair3() {
       global::System.IntPtr cPtr = DriveTrainSWIGPINVOKE.openplx_DriveTrain_EmpiricalTorqueConverter_factor_pair3(swigCPtr);
-      global::VelocityRatioGeometryFactorPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::VelocityRatioGeometryFactorPair>(cPtr);
+      global::openplx.DriveTrain.VelocityRatioGeometryFactorPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.DriveTrain.VelocityRatioGeometryFactorPair>(cPtr);
       if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
-    public global::VelocityRatioGeometryFactorPair factor_pair4() {
+    public global::openplx.DriveTrain.VelocityRatioGeometryFactorPair factor_pair4() {
       global::System.IntPtr cPtr = DriveTrainSWIGPINVOKE.openplx_DriveTrain_EmpiricalTorqueConverter_factor_pair4(swigCPtr);
-      global::VelocityRatioGeometryFactorPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::VelocityRatioGeometryFactorPair>(cPtr);
+      global::openplx.DriveTrain.VelocityRatioGeometryFactorPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.DriveTrain.VelocityRatioGeometryFactorPair>(cPtr);
       if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
-    public global::VelocityRatioGeometryFactorPair factor_pair5() {
+    public global::openplx.DriveTrain.VelocityRatioGeometryFactorPair factor_pair5() {
       global::System.IntPtr cPtr = DriveTrainSWIGPINVOKE.openplx_DriveTrain_EmpiricalTorqueConverter_factor_pair5(swigCPtr);
-      global::VelocityRatioGeometryFactorPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::VelocityRatioGeometryFactorPair>(cPtr);
+      global::openplx.DriveTrain.VelocityRatioGeometryFactorPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.DriveTrain.VelocityRatioGeometryFactorPair>(cPtr);
       if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
-    public global::VelocityRatioTorqueMultiplicationPair mult_pair1() {
+    public global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair mult_pair1() {
       global::System.IntPtr cPtr = DriveTrainSWIGPINVOKE.openplx_DriveTrain_EmpiricalTorqueConverter_mult_pair1(swigCPtr);
-      global::VelocityRatioTorqueMultiplicationPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::VelocityRatioTorqueMultiplicationPair>(cPtr);
+      global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair>(cPtr);
       if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
-    public global::VelocityRatioTorqueMultiplicationPair mult_pair2() {
+    public global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair mult_pair2() {
       global::System.IntPtr cPtr = DriveTrainSWIGPINVOKE.openplx_DriveTrain_EmpiricalTorqueConverter_mult_pair2(swigCPtr);
-      global::VelocityRatioTorqueMultiplicationPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::VelocityRatioTorqueMultiplicationPair>(cPtr);
+      global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair>(cPtr);
       if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
-    public global::VelocityRatioTorqueMultiplicationPair mult_pair3() {
+    public global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair mult_pair3() {
       global::System.IntPtr cPtr = DriveTrainSWIGPINVOKE.openplx_DriveTrain_EmpiricalTorqueConverter_mult_pair3(swigCPtr);
-      global::VelocityRatioTorqueMultiplicationPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::VelocityRatioTorqueMultiplicationPair>(cPtr);
+      global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair>(cPtr);
       if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
-    public global::VelocityRatioTorqueMultiplicationPair mult_pair4() {
+    public global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair mult_pair4() {
       global::System.IntPtr cPtr = DriveTrainSWIGPINVOKE.openplx_DriveTrain_EmpiricalTorqueConverter_mult_pair4(swigCPtr);
-      global::VelocityRatioTorqueMultiplicationPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::VelocityRatioTorqueMultiplicationPair>(cPtr);
+      global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair>(cPtr);
       if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
-    public global::VelocityRatioTorqueMultiplicationPair mult_pair5() {
+    public global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair mult_pair5() {
       global::System.IntPtr cPtr = DriveTrainSWIGPINVOKE.openplx_DriveTrain_EmpiricalTorqueConverter_mult_pair5(swigCPtr);
-      global::VelocityRatioTorqueMultiplicationPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::VelocityRatioTorqueMultiplicationPair>(cPtr);
+      global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair>(cPtr);
       if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
-    public global::VelocityRatioTorqueMultiplicationPair mult_pair6() {
+    public global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair mult_pair6() {
       global::System.IntPtr cPtr = DriveTrainSWIGPINVOKE.openplx_DriveTrain_EmpiricalTorqueConverter_mult_pair6(swigCPtr);
-      global::VelocityRatioTorqueMultiplicationPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::VelocityRatioTorqueMultiplicationPair>(cPtr);
+      global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair>(cPtr);
       if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
-    public global::VelocityRatioTorqueMultiplicationPair mult_pair7() {
+    public global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair mult_pair7() {
       global::System.IntPtr cPtr = DriveTrainSWIGPINVOKE.openplx_DriveTrain_EmpiricalTorqueConverter_mult_pair7(swigCPtr);
-      global::VelocityRatioTorqueMultiplicationPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::VelocityRatioTorqueMultiplicationPair>(cPtr);
+      global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.DriveTrain.VelocityRatioTorqueMultiplicationPair>(cPtr);
       if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -267,8 +267,8 @@ namespace openplx.DriveTrain {
     /// <summary>
     /// context is passed by handle only; ownership stays with the caller.
     /// </summary>
-    public override void triggerOnInit(global::RuntimeContext context) {
-      DriveTrainSWIGPINVOKE.openplx_DriveTrain_EmpiricalTorqueConverter_triggerOnInit(swigCPtr, global::RuntimeContext.getCPtr(context));
+    public override void triggerOnInit(global::openplx.RuntimeContext context) {
+      DriveTrainSWIGPINVOKE.openplx_DriveTrain_EmpiricalTorqueConverter_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
       if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 

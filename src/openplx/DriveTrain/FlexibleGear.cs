@@ -128,8 +128,8 @@ namespace openplx.DriveTrain {
       if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
-    public override void triggerOnInit(global::RuntimeContext context) {
-      DriveTrainSWIGPINVOKE.openplx_DriveTrain_FlexibleGear_triggerOnInit(swigCPtr, global::RuntimeContext.getCPtr(context));
+    public override void triggerOnInit(global::openplx.RuntimeContext context) {
+      DriveTrainSWIGPINVOKE.openplx_DriveTrain_FlexibleGear_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
       if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 

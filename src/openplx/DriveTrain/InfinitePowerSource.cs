@@ -94,7 +94,7 @@ public class InfinitePowerSource : PowerSource {
     if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Physics.RuntimeContext context) {
+  public override void triggerOnInit(openplx.RuntimeContext context) {
     DriveTrainSWIGPINVOKE.openplx_DriveTrain_InfinitePowerSource_triggerOnInit(swigCPtr, RuntimeContext.getCPtr(context));
     if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -173,7 +173,7 @@ public class ManualClutch : openplx.Physics1D.Interactions.Mate, openplx.Physics
     if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Physics.RuntimeContext context) {
+  public override void triggerOnInit(openplx.RuntimeContext context) {
     // A null context is passed to native code as a null pointer.
     DriveTrainSWIGPINVOKE.openplx_DriveTrain_ManualClutch_triggerOnInit(swigCPtr, RuntimeContext.getCPtr(context));
     if (DriveTrainSWIGPINVOKE.SWIGPendingException.Pending) throw DriveTrainSWIGPINVOKE.SWIGPendingException.Retrieve();

@@ -70,7 +70,7 @@ public class AccelerometerLogic : TriaxialSensorLogic, Traits.MateConnectorAttac
   public virtual openplx.Physics3D.Interactions.MateConnector mate_connector_attachment() {
     global::System.IntPtr cPtr = SensorsSWIGPINVOKE.openplx_Sensors_AccelerometerLogic_mate_connector_attachment(swigCPtr);
     // Null when the native side returns no connector.
-    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
+    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -114,9 +114,9 @@ public class AccelerometerLogic : TriaxialSensorLogic, Traits.MateConnectorAttac
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Simulation.RuntimeContext context) {
+  public override void triggerOnInit(openplx.RuntimeContext context) {
     // A null context is passed as a zero pointer.
-    SensorsSWIGPINVOKE.openplx_Sensors_AccelerometerLogic_triggerOnInit(swigCPtr, openplx.Simulation.RuntimeContext.getCPtr(context));
+    SensorsSWIGPINVOKE.openplx_Sensors_AccelerometerLogic_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -205,8 +205,8 @@ public class AccelerometerSensingDistortion : Distortion {
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Simulation.RuntimeContext context) {
-    SensorsSWIGPINVOKE.openplx_Sensors_AccelerometerSensingDistortion_triggerOnInit(swigCPtr, openplx.Simulation.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    SensorsSWIGPINVOKE.openplx_Sensors_AccelerometerSensingDistortion_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -269,21 +269,21 @@ public class AccelerometerSignalGaussianNoise : AccelerometerSensingDistortion {
   /// </summary>
   public openplx.Math.Distributions.Gaussian distribution_x() {
     global::System.IntPtr cPtr = SensorsSWIGPINVOKE.openplx_Sensors_AccelerometerSignalGaussianNoise_distribution_x(swigCPtr);
-    openplx.Math.Distributions.Gaussian ret = (cPtr == global::System.IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Math.Distributions.Gaussian>(cPtr);
+    openplx.Math.Distributions.Gaussian ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Math.Distributions.Gaussian>(cPtr);
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public openplx.Math.Distributions.Gaussian distribution_y() {
     global::System.IntPtr cPtr = SensorsSWIGPINVOKE.openplx_Sensors_AccelerometerSignalGaussianNoise_distribution_y(swigCPtr);
-    openplx.Math.Distributions.Gaussian ret = (cPtr == global::System.IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Math.Distributions.Gaussian>(cPtr);
+    openplx.Math.Distributions.Gaussian ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Math.Distributions.Gaussian>(cPtr);
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public openplx.Math.Distributions.Gaussian distribution_z() {
     global::System.IntPtr cPtr = SensorsSWIGPINVOKE.openplx_Sensors_AccelerometerSignalGaussianNoise_distribution_z(swigCPtr);
-    openplx.Math.Distributions.Gaussian ret = (cPtr == global::System.IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Math.Distributions.Gaussian>(cPtr);
+    openplx.Math.Distributions.Gaussian ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Math.Distributions.Gaussian>(cPtr);
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -319,8 +319,8 @@ public class AccelerometerSignalGaussianNoise : AccelerometerSensingDistortion {
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Simulation.RuntimeContext context) {
-    SensorsSWIGPINVOKE.openplx_Sensors_AccelerometerSignalGaussianNoise_triggerOnInit(swigCPtr, openplx.Simulation.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    SensorsSWIGPINVOKE.openplx_Sensors_AccelerometerSignalGaussianNoise_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -65,7 +65,7 @@ namespace openplx.Sensors {
        return null;
      }
      // The explicit cast throws InvalidCastException if the wrapper created is not a Gaussian.
-     openplx.Math.Distributions.Gaussian ret = (openplx.Math.Distributions.Gaussian)global::openplx.Core.CoreSWIG.CreateDowncastable<openplx.Math.Distributions.Gaussian>(cPtr);
+     openplx.Math.Distributions.Gaussian ret = (openplx.Math.Distributions.Gaussian)global::CoreSWIG.CreateDowncastable<openplx.Math.Distributions.Gaussian>(cPtr);
      if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
      return ret;
    }
@@ -77,7 +77,7 @@ namespace openplx.Sensors {
        if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
        return null;
      }
-     openplx.Math.Distributions.Gaussian ret = (openplx.Math.Distributions.Gaussian)global::openplx.Core.CoreSWIG.CreateDowncastable<openplx.Math.Distributions.Gaussian>(cPtr);
+     openplx.Math.Distributions.Gaussian ret = (openplx.Math.Distributions.Gaussian)global::CoreSWIG.CreateDowncastable<openplx.Math.Distributions.Gaussian>(cPtr);
      if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
      return ret;
    }
@@ -89,7 +89,7 @@ namespace openplx.Sensors {
        if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
        return null;
      }
-     openplx.Math.Distributions.Gaussian ret = (openplx.Math.Distributions.Gaussian)global::openplx.Core.CoreSWIG.CreateDowncastable<openplx.Math.Distributions.Gaussian>(cPtr);
+     openplx.Math.Distributions.Gaussian ret = (openplx.Math.Distributions.Gaussian)global::CoreSWIG.CreateDowncastable<openplx.Math.Distributions.Gaussian>(cPtr);
      if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
      return ret;
    }
@@ -123,8 +123,8 @@ namespace openplx.Sensors {
      if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
    }
 
-   public override void triggerOnInit(global::openplx.Core.RuntimeContext context) {
-     SensorsSWIGPINVOKE.openplx_Sensors_MagnetometerSignalGaussianNoise_triggerOnInit(swigCPtr, global::openplx.Core.RuntimeContext.getCPtr(context));
+   public override void triggerOnInit(global::openplx.RuntimeContext context) {
+     SensorsSWIGPINVOKE.openplx_Sensors_MagnetometerSignalGaussianNoise_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
      if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
    }
 

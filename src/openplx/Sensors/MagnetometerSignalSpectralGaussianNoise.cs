@@ -106,9 +106,9 @@ namespace openplx.Sensors {
      if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
    }
 
-   public override void triggerOnInit(global::openplx.Core.RuntimeContext context) {
+   public override void triggerOnInit(global::openplx.RuntimeContext context) {
      // The caller's wrapper keeps ownership of context; only its handle is passed.
-     SensorsSWIGPINVOKE.openplx_Sensors_MagnetometerSignalSpectralGaussianNoise_triggerOnInit(swigCPtr, global::openplx.Core.RuntimeContext.getCPtr(context));
+     SensorsSWIGPINVOKE.openplx_Sensors_MagnetometerSignalSpectralGaussianNoise_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
      if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
    }
 

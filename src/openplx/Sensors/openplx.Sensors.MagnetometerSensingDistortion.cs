@@ -87,8 +87,8 @@ namespace openplx.Sensors {
      if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
    }
 
-   public override void triggerOnInit(global::openplx.Core.RuntimeContext context) {
-     SensorsSWIGPINVOKE.openplx_Sensors_MagnetometerSensingDistortion_triggerOnInit(swigCPtr, global::openplx.Core.RuntimeContext.getCPtr(context));
+   public override void triggerOnInit(global::openplx.RuntimeContext context) {
+     SensorsSWIGPINVOKE.openplx_Sensors_MagnetometerSensingDistortion_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
      if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
    }
 

@@ -87,7 +87,7 @@ namespace openplx.Sensors {
        return null;
      }
      // The explicit cast throws InvalidCastException if the wrapper created is not a RaySource.
-     openplx.Sensors.Optics.RaySource ret = (openplx.Sensors.Optics.RaySource)global::openplx.Core.CoreSWIG.CreateDowncastable<openplx.Sensors.Optics.RaySource>(cPtr);
+     openplx.Sensors.Optics.RaySource ret = (openplx.Sensors.Optics.RaySource)global::CoreSWIG.CreateDowncastable<openplx.Sensors.Optics.RaySource>(cPtr);
      if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
      return ret;
    }
@@ -101,7 +101,7 @@ namespace openplx.Sensors {
        if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
        return null;
      }
-     openplx.Sensors.Optics.BeamDivergence ret = (openplx.Sensors.Optics.BeamDivergence)global::openplx.Core.CoreSWIG.CreateDowncastable<openplx.Sensors.Optics.BeamDivergence>(cPtr);
+     openplx.Sensors.Optics.BeamDivergence ret = (openplx.Sensors.Optics.BeamDivergence)global::CoreSWIG.CreateDowncastable<openplx.Sensors.Optics.BeamDivergence>(cPtr);
      if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
      return ret;
    }
@@ -150,10 +150,10 @@ namespace openplx.Sensors {
      if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
    }
 
-   public override void triggerOnInit(global::openplx.Core.RuntimeContext context) {
+   public override void triggerOnInit(global::openplx.RuntimeContext context) {
      // Runs the native init hook for this object, and any error it raises surfaces as the pending
      // exception.
-     SensorsSWIGPINVOKE.openplx_Sensors_PulsedLidarLogic_triggerOnInit(swigCPtr, global::openplx.Core.RuntimeContext.getCPtr(context));
+     SensorsSWIGPINVOKE.openplx_Sensors_PulsedLidarLogic_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
      if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
    }
 

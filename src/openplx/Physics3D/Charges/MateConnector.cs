@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Charges {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Managed view of a native connector that also exposes linear and angular velocity output traits
@@ -127,9 +127,9 @@ public class MateConnector : openplx.Physics.Charges.Charge, openplx.Physics3D.S
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
+  public override void triggerOnInit(openplx.RuntimeContext context) {
     // Passes a null context as a zero handle; how native code treats that is decided there.
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_MateConnector_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_MateConnector_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Charges {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// A connector whose parent body can be redirected; it keeps its own handle next to the
@@ -82,8 +82,8 @@ public class RedirectedMateConnector : MateConnector {
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_RedirectedMateConnector_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_RedirectedMateConnector_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -65,7 +65,7 @@ if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOK
     global::System.IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Geometries_ContactGeometry_local_transform(swigCPtr);
     // A zero pointer maps to null. Otherwise CreateDowncastable chooses the wrapper type for the
     // returned transform.
-    global::openplx.Math.AffineTransform ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<global::openplx.Math.AffineTransform>(cPtr);
+    global::openplx.Math.AffineTransform ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<global::openplx.Math.AffineTransform>(cPtr);
     // Pending native errors are rethrown only after ret is built, so a failed call never returns.
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -114,8 +114,8 @@ if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOK
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.Core.RuntimeContext context) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Geometries_ContactGeometry_triggerOnInit(swigCPtr, global::openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Geometries_ContactGeometry_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }

@@ -102,8 +102,8 @@ if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOK
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.Core.RuntimeContext context) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Geometries_Cylinder_triggerOnInit(swigCPtr, global::openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Geometries_Cylinder_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }

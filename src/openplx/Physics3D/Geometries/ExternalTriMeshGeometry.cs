@@ -70,7 +70,7 @@ if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOK
   public global::openplx.Math.Vec3 scale() {
     // A zero pointer yields null. Otherwise CreateDowncastable selects the Vec3 wrapper type.
     global::System.IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Geometries_ExternalTriMeshGeometry_scale(swigCPtr);
-    global::openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<global::openplx.Math.Vec3>(cPtr);
+    global::openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<global::openplx.Math.Vec3>(cPtr);
     // Pending native errors are rethrown after ret is built, so a failed lookup never returns.
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -107,8 +107,8 @@ if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOK
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.Core.RuntimeContext context) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Geometries_ExternalTriMeshGeometry_triggerOnInit(swigCPtr, global::openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Geometries_ExternalTriMeshGeometry_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }

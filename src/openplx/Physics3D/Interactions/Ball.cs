@@ -1,8 +1,8 @@
 using std;
 
 namespace openplx.Physics3D.Interactions {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// A mate exposing dissipation, flexibility, toughness and a force output. It also implements

@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Interactions {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 public class ConstantVelocity : Mate, openplx.Physics.Signals.AngleOutputTrait, openplx.Physics.Signals.AngularVelocity1DOutputTrait, openplx.Physics3D.Signals.Force3DOutputTrait, openplx.Physics3D.Signals.Torque3DOutputTrait {
   private HandleRef swigCPtr;
@@ -107,7 +107,7 @@ public class ConstantVelocity : Mate, openplx.Physics.Signals.AngleOutputTrait, 
     IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_ConstantVelocity_dissipation(swigCPtr);
     // A zero pointer means no component is set, and null is returned. The pending-exception check
     // still runs first so that a native failure is not mistaken for an absent component.
-    if (cPtr == System.IntPtr.Zero) {
+    if (cPtr == global::System.IntPtr.Zero) {
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
@@ -120,7 +120,7 @@ public class ConstantVelocity : Mate, openplx.Physics.Signals.AngleOutputTrait, 
 
   public Flexibility.DefaultConstantVelocityFlexibility flexibility() {
     IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_ConstantVelocity_flexibility(swigCPtr);
-    if (cPtr == System.IntPtr.Zero) {
+    if (cPtr == global::System.IntPtr.Zero) {
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
@@ -131,7 +131,7 @@ public class ConstantVelocity : Mate, openplx.Physics.Signals.AngleOutputTrait, 
 
   public Toughness.DefaultConstantVelocityToughness toughness() {
     IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_ConstantVelocity_toughness(swigCPtr);
-    if (cPtr == System.IntPtr.Zero) {
+    if (cPtr == global::System.IntPtr.Zero) {
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
@@ -142,7 +142,7 @@ public class ConstantVelocity : Mate, openplx.Physics.Signals.AngleOutputTrait, 
 
   public openplx.Physics.Signals.AngleOutput normal_angle_output() {
     IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_ConstantVelocity_normal_angle_output(swigCPtr);
-    if (cPtr == System.IntPtr.Zero) {
+    if (cPtr == global::System.IntPtr.Zero) {
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
@@ -153,7 +153,7 @@ public class ConstantVelocity : Mate, openplx.Physics.Signals.AngleOutputTrait, 
 
   public openplx.Physics.Signals.AngleOutput cross_angle_output() {
     IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_ConstantVelocity_cross_angle_output(swigCPtr);
-    if (cPtr == System.IntPtr.Zero) {
+    if (cPtr == global::System.IntPtr.Zero) {
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
@@ -164,7 +164,7 @@ public class ConstantVelocity : Mate, openplx.Physics.Signals.AngleOutputTrait, 
 
   public Signals.Torque3DOutput torque_output() {
     IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_ConstantVelocity_torque_output(swigCPtr);
-    if (cPtr == System.IntPtr.Zero) {
+    if (cPtr == global::System.IntPtr.Zero) {
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
@@ -175,7 +175,7 @@ public class ConstantVelocity : Mate, openplx.Physics.Signals.AngleOutputTrait, 
 
   public Signals.Force3DOutput force_output() {
     IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_ConstantVelocity_force_output(swigCPtr);
-    if (cPtr == System.IntPtr.Zero) {
+    if (cPtr == global::System.IntPtr.Zero) {
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }

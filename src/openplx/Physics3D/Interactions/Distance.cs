@@ -1,40 +1,40 @@
 namespace openplx.Physics3D.Interactions {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Wraps a native distance interaction. It holds its own handle and ownership flag, separate from
 /// the handle held by the Mate base.
 /// </summary>
 public class Distance : Mate, openplx.Physics.Signals.Position1DOutputTrait, openplx.Physics.Signals.Position1DInputTrait, openplx.Physics.Signals.Force1DOutputTrait {
-  private System.Runtime.InteropServices.HandleRef swigCPtr;
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 
   /// <summary>
   /// A null wrapper maps to a zero handle, so a null argument reaches native code as a null
   /// pointer.
   /// </summary>
-  internal new static System.Runtime.InteropServices.HandleRef getCPtr(Distance obj) {
-    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  internal new static global::System.Runtime.InteropServices.HandleRef getCPtr(Distance obj) {
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>
   /// Passes ownership of the native object to the caller. It throws if this wrapper does not own
   /// it. A null wrapper yields a zero handle.
   /// </summary>
-  internal static new System.Runtime.InteropServices.HandleRef swigRelease(Distance obj) {
+  internal static new global::System.Runtime.InteropServices.HandleRef swigRelease(Distance obj) {
     if (obj != null) {
       if (!obj.swigCMemOwnDerived)
-        throw new System.ApplicationException("Cannot release ownership as memory is not owned");
-      System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+        throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+      global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
       // The flag must be cleared before Dispose, or Dispose would delete the object whose pointer
       // is being returned.
       obj.swigCMemOwnDerived = false;
       obj.Dispose();
       return ptr;
     } else {
-      return new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+      return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
     }
   }
 
@@ -44,13 +44,13 @@ public class Distance : Mate, openplx.Physics.Signals.Position1DOutputTrait, ope
   /// </summary>
   protected override void Dispose(bool disposing) {
     lock(this) {
-      if(swigCPtr.Handle != System.IntPtr.Zero) {
+      if(swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwnDerived) {
           swigCMemOwnDerived = false;
           Physics3DSWIGPINVOKE.delete_openplx_Physics3D_Interactions_Distance(swigCPtr);
         }
         // The handle is zeroed even when not owned, so a second Dispose does nothing.
-        swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
       // The base is always disposed, so its own upcast handle is released too.
       base.Dispose(disposing);
@@ -58,29 +58,29 @@ public class Distance : Mate, openplx.Physics.Signals.Position1DOutputTrait, ope
   }
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-  System.Runtime.InteropServices.HandleRef openplx.Physics.Signals.Position1DOutputTrait.GetInterfaceCPtr() {
+  global::System.Runtime.InteropServices.HandleRef openplx.Physics.Signals.Position1DOutputTrait.GetInterfaceCPtr() {
     // The wrapper is stored in the HandleRef so it stays reachable during the native call. After
     // Dispose the handle is zero.
-    return new System.Runtime.InteropServices.HandleRef(this, Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Distance_Position1DOutputTrait_GetInterfaceCPtr(swigCPtr.Handle));
+    return new global::System.Runtime.InteropServices.HandleRef(this, Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Distance_Position1DOutputTrait_GetInterfaceCPtr(swigCPtr.Handle));
   }
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-  System.Runtime.InteropServices.HandleRef openplx.Physics.Signals.Position1DInputTrait.GetInterfaceCPtr() {
-    return new System.Runtime.InteropServices.HandleRef(this, Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Distance_Position1DInputTrait_GetInterfaceCPtr(swigCPtr.Handle));
+  global::System.Runtime.InteropServices.HandleRef openplx.Physics.Signals.Position1DInputTrait.GetInterfaceCPtr() {
+    return new global::System.Runtime.InteropServices.HandleRef(this, Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Distance_Position1DInputTrait_GetInterfaceCPtr(swigCPtr.Handle));
   }
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-  System.Runtime.InteropServices.HandleRef openplx.Physics.Signals.Force1DOutputTrait.GetInterfaceCPtr() {
-    return new System.Runtime.InteropServices.HandleRef(this, Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Distance_Force1DOutputTrait_GetInterfaceCPtr(swigCPtr.Handle));
+  global::System.Runtime.InteropServices.HandleRef openplx.Physics.Signals.Force1DOutputTrait.GetInterfaceCPtr() {
+    return new global::System.Runtime.InteropServices.HandleRef(this, Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Distance_Force1DOutputTrait_GetInterfaceCPtr(swigCPtr.Handle));
   }
 
   /// <summary>
   /// The base always owns the upcast pointer it is given, whatever cMemoryOwn says. Only this
   /// class's own deletion depends on cMemoryOwn.
   /// </summary>
-  internal Distance(System.IntPtr cPtr, bool cMemoryOwn) : base(Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Distance_SWIGSmartPtrUpcast(cPtr), true) {
+  internal Distance(global::System.IntPtr cPtr, bool cMemoryOwn) : base(Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Distance_SWIGSmartPtrUpcast(cPtr), true) {
     swigCMemOwnDerived = cMemoryOwn;
-    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
   }
 
   public Distance() : this(Physics3DSWIGPINVOKE.new_openplx_Physics3D_Interactions_Distance(), true) {

@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Interactions {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 public class ForceMotor : openplx.Physics.Interactions.Interaction1DOF, openplx.Physics.Signals.Force1DInputTrait, openplx.Physics.Signals.Force1DOutputTrait {
   private HandleRef swigCPtr;

@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Interactions {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 using openplx.Physics.Signals;
 using openplx.Core;
 

@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Interactions {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Managed view of a native mate connector. It also exposes linear and angular velocity outputs

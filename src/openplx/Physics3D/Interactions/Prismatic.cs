@@ -6,7 +6,7 @@ namespace openplx.Physics3D.Interactions {
 /// apart from the base class, and it exposes the same native object through four output-trait
 /// interfaces.
 /// </summary>
-public class Prismatic : Mate, Position1DOutputTrait, LinearVelocity1DOutputTrait, Force3DOutputTrait, Torque3DOutputTrait {
+public class Prismatic : Mate, Position1DOutputTrait, LinearVelocity1DOutputTrait, openplx.Physics3D.Signals.Force3DOutputTrait, openplx.Physics3D.Signals.Torque3DOutputTrait {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 
@@ -82,12 +82,12 @@ public class Prismatic : Mate, Position1DOutputTrait, LinearVelocity1DOutputTrai
   }
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-  global::System.Runtime.InteropServices.HandleRef Force3DOutputTrait.GetInterfaceCPtr() {
+  global::System.Runtime.InteropServices.HandleRef openplx.Physics3D.Signals.Force3DOutputTrait.GetInterfaceCPtr() {
     return new global::System.Runtime.InteropServices.HandleRef(this, Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Prismatic_Force3DOutputTrait_GetInterfaceCPtr(swigCPtr.Handle));
   }
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-  global::System.Runtime.InteropServices.HandleRef Torque3DOutputTrait.GetInterfaceCPtr() {
+  global::System.Runtime.InteropServices.HandleRef openplx.Physics3D.Signals.Torque3DOutputTrait.GetInterfaceCPtr() {
     return new global::System.Runtime.InteropServices.HandleRef(this, Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Prismatic_Torque3DOutputTrait_GetInterfaceCPtr(swigCPtr.Handle));
   }
 

@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Interactions {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 public class RotationalRange : RangeInteraction1DOF, openplx.Physics.Signals.Torque1DOutputTrait {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;

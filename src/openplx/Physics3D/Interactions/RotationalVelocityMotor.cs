@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Interactions {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 public class RotationalVelocityMotor : VelocityMotor, openplx.Physics.Signals.AngularVelocity1DInputTrait, openplx.Physics.Signals.AngularVelocity1DOutputTrait, openplx.Physics.Signals.Torque1DOutputTrait, openplx.Physics.Signals.TorqueRangeInputTrait, openplx.Physics.Signals.TorqueRangeOutputTrait {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;

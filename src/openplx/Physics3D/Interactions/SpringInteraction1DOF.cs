@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Interactions {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 public class SpringInteraction1DOF : openplx.Physics.Interactions.Interaction1DOF {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;

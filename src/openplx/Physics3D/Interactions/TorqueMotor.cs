@@ -1,6 +1,6 @@
 namespace openplx.Physics3D.Interactions {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Managed wrapper over a native torque motor. The base class receives an upcast pointer it always
@@ -31,7 +31,7 @@ public class TorqueMotor : openplx.Physics.Interactions.Interaction1DOF, openplx
   internal new static HandleRef swigRelease(TorqueMotor obj) {
     if (obj != null) {
       if (!obj.swigCMemOwnDerived)
-        throw new System.ApplicationException("Cannot release ownership as memory is not owned");
+        throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
       HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwnDerived = false;
       obj.Dispose();
@@ -91,7 +91,7 @@ public class TorqueMotor : openplx.Physics.Interactions.Interaction1DOF, openplx
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
     // CreateDowncastable lets the returned wrapper be of a more derived managed type than
     // Torque1DOutput.
-    openplx.Physics.Signals.Torque1DOutput ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics.Signals.Torque1DOutput>(cPtr);
+    openplx.Physics.Signals.Torque1DOutput ret = global::CoreSWIG.CreateDowncastable<openplx.Physics.Signals.Torque1DOutput>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -100,7 +100,7 @@ public class TorqueMotor : openplx.Physics.Interactions.Interaction1DOF, openplx
     IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_TorqueMotor_torque_input(swigCPtr);
     if (cPtr == IntPtr.Zero) 
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
-    openplx.Physics.Signals.Torque1DInput ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics.Signals.Torque1DInput>(cPtr);
+    openplx.Physics.Signals.Torque1DInput ret = global::CoreSWIG.CreateDowncastable<openplx.Physics.Signals.Torque1DInput>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -1,6 +1,6 @@
 namespace openplx.Physics3D.Interactions {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Managed wrapper over a native torsion spring. Like the other interactions, it keeps its own
@@ -29,7 +29,7 @@ public class TorsionSpring : SpringInteraction1DOF, openplx.Physics.Signals.Torq
   internal new static HandleRef swigRelease(TorsionSpring obj) {
     if (obj != null) {
       if (!obj.swigCMemOwnDerived)
-        throw new System.ApplicationException("Cannot release ownership as memory is not owned");
+        throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
       HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwnDerived = false;
       obj.Dispose();
@@ -93,7 +93,7 @@ public class TorsionSpring : SpringInteraction1DOF, openplx.Physics.Signals.Torq
     if (cPtr == IntPtr.Zero) 
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
     // The concrete managed subtype is chosen from the native object's runtime type.
-    openplx.Physics.Signals.Torque1DOutput ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics.Signals.Torque1DOutput>(cPtr);
+    openplx.Physics.Signals.Torque1DOutput ret = global::CoreSWIG.CreateDowncastable<openplx.Physics.Signals.Torque1DOutput>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -102,7 +102,7 @@ public class TorsionSpring : SpringInteraction1DOF, openplx.Physics.Signals.Torq
     IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_TorsionSpring_target_angle_output(swigCPtr);
     if (cPtr == IntPtr.Zero) 
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
-    openplx.Physics.Signals.AngleOutput ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics.Signals.AngleOutput>(cPtr);
+    openplx.Physics.Signals.AngleOutput ret = global::CoreSWIG.CreateDowncastable<openplx.Physics.Signals.AngleOutput>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -115,7 +115,7 @@ public class TorsionSpring : SpringInteraction1DOF, openplx.Physics.Signals.Torq
     IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_TorsionSpring_target_angle_input(swigCPtr);
     if (cPtr == IntPtr.Zero) 
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
-    openplx.Physics.Signals.AngleInput ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics.Signals.AngleInput>(cPtr);
+    openplx.Physics.Signals.AngleInput ret = global::CoreSWIG.CreateDowncastable<openplx.Physics.Signals.AngleInput>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

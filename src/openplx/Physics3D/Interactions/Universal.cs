@@ -1,6 +1,6 @@
 namespace openplx.Physics3D.Interactions {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Managed wrapper over a native universal joint derived from Mate. It exposes angle, angular
@@ -30,7 +30,7 @@ public class Universal : Mate, openplx.Physics.Signals.AngleOutputTrait, openplx
   internal new static HandleRef swigRelease(Universal obj) {
     if (obj != null) {
       if (!obj.swigCMemOwnDerived)
-        throw new System.ApplicationException("Cannot release ownership as memory is not owned");
+        throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
       HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwnDerived = false;
       obj.Dispose();
@@ -107,7 +107,7 @@ public class Universal : Mate, openplx.Physics.Signals.AngleOutputTrait, openplx
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
     // The result may be a more derived managed wrapper than DefaultUniversalDissipation, depending
     // on the native runtime type.
-    openplx.Physics3D.Interactions.Dissipation.DefaultUniversalDissipation ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.Dissipation.DefaultUniversalDissipation>(cPtr);
+    openplx.Physics3D.Interactions.Dissipation.DefaultUniversalDissipation ret = global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.Dissipation.DefaultUniversalDissipation>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -116,7 +116,7 @@ public class Universal : Mate, openplx.Physics.Signals.AngleOutputTrait, openplx
     IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Universal_flexibility(swigCPtr);
     if (cPtr == IntPtr.Zero) 
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
-    openplx.Physics3D.Interactions.Flexibility.DefaultUniversalFlexibility ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.Flexibility.DefaultUniversalFlexibility>(cPtr);
+    openplx.Physics3D.Interactions.Flexibility.DefaultUniversalFlexibility ret = global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.Flexibility.DefaultUniversalFlexibility>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -125,7 +125,7 @@ public class Universal : Mate, openplx.Physics.Signals.AngleOutputTrait, openplx
     IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Universal_toughness(swigCPtr);
     if (cPtr == IntPtr.Zero) 
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
-    openplx.Physics3D.Interactions.Toughness.DefaultUniversalToughness ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.Toughness.DefaultUniversalToughness>(cPtr);
+    openplx.Physics3D.Interactions.Toughness.DefaultUniversalToughness ret = global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.Toughness.DefaultUniversalToughness>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -138,7 +138,7 @@ public class Universal : Mate, openplx.Physics.Signals.AngleOutputTrait, openplx
     IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Universal_cross_angle_output(swigCPtr);
     if (cPtr == IntPtr.Zero) 
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
-    openplx.Physics.Signals.AngleOutput ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics.Signals.AngleOutput>(cPtr);
+    openplx.Physics.Signals.AngleOutput ret = global::CoreSWIG.CreateDowncastable<openplx.Physics.Signals.AngleOutput>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -147,7 +147,7 @@ public class Universal : Mate, openplx.Physics.Signals.AngleOutputTrait, openplx
     IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Universal_normal_angle_output(swigCPtr);
     if (cPtr == IntPtr.Zero) 
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
-    openplx.Physics.Signals.AngleOutput ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics.Signals.AngleOutput>(cPtr);
+    openplx.Physics.Signals.AngleOutput ret = global::CoreSWIG.CreateDowncastable<openplx.Physics.Signals.AngleOutput>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -159,7 +159,7 @@ public class Universal : Mate, openplx.Physics.Signals.AngleOutputTrait, openplx
     IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Universal_torque_output(swigCPtr);
     if (cPtr == IntPtr.Zero) 
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
-    openplx.Physics3D.Signals.Torque3DOutput ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Signals.Torque3DOutput>(cPtr);
+    openplx.Physics3D.Signals.Torque3DOutput ret = global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Signals.Torque3DOutput>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -168,7 +168,7 @@ public class Universal : Mate, openplx.Physics.Signals.AngleOutputTrait, openplx
     IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Universal_force_output(swigCPtr);
     if (cPtr == IntPtr.Zero) 
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
-    openplx.Physics3D.Signals.Force3DOutput ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Signals.Force3DOutput>(cPtr);
+    openplx.Physics3D.Signals.Force3DOutput ret = global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Signals.Force3DOutput>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Signals {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 internal class AngularVelocity3DOutputTrait_TraitProxy : AngularVelocity3DOutputTrait, global::System.IDisposable {
   private HandleRef swigCPtr;

@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Signals {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Wrapper over a native force output. It keeps its own pointer and ownership flag, apart from the

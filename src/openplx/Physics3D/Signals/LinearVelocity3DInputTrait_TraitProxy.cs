@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Signals {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Trait-interface proxy over a native object. It deletes that object only if it was created as
@@ -45,7 +45,7 @@ return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   /// </summary>
   public void Dispose() {
     Dispose(true);
-    System.GC.SuppressFinalize(this);
+    global::System.GC.SuppressFinalize(this);
   }
 
   /// <summary>

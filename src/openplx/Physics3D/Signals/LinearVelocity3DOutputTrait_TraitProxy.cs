@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Signals {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Proxy giving trait-interface access to a native object. Its native memory is deleted only when
@@ -46,7 +46,7 @@ return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   /// </summary>
   public void Dispose() {
     Dispose(true);
-    System.GC.SuppressFinalize(this);
+    global::System.GC.SuppressFinalize(this);
   }
 
   /// <summary>

@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Signals {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Wraps a native RPYOutput. The base Output wrapper holds a separate upcast handle that it always

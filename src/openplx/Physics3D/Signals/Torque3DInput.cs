@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Signals {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Wraps a native Torque3DInput. The base Input wrapper keeps its own upcast handle, which it

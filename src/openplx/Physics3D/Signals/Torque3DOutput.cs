@@ -1,6 +1,6 @@
 namespace openplx.Physics3D.Signals {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Wraps a native torque output. The signal's source, its x/y/z split and an optional reference
@@ -116,8 +116,8 @@ public class Torque3DOutput : openplx.Physics.Signals.Output {
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Physics3D.RuntimeContext context) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Signals_Torque3DOutput_triggerOnInit(swigCPtr, global::openplx.Physics3D.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Signals_Torque3DOutput_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

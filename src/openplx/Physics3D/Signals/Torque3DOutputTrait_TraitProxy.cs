@@ -1,6 +1,6 @@
 namespace openplx.Physics3D.Signals {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Internal proxy that presents a native trait pointer through the Torque3DOutputTrait interface.

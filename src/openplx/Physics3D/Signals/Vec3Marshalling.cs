@@ -1,6 +1,6 @@
 namespace openplx.Physics3D.Signals {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Wraps the native marshalling that maps a 3D vector onto three real-valued fields: x, y and z.
@@ -112,8 +112,8 @@ public class Vec3Marshalling : openplx.Physics.Signals.Marshalling {
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Physics3D.RuntimeContext context) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Signals_Vec3Marshalling_triggerOnInit(swigCPtr, global::openplx.Physics3D.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Signals_Vec3Marshalling_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

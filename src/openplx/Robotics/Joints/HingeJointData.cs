@@ -157,8 +157,8 @@ public class HingeJointData : openplx.Robotics.Joints.JointData {
     if (RoboticsSWIGPINVOKE.SWIGPendingException.Pending) throw RoboticsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    RoboticsSWIGPINVOKE.openplx_Robotics_Joints_HingeJointData_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    RoboticsSWIGPINVOKE.openplx_Robotics_Joints_HingeJointData_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (RoboticsSWIGPINVOKE.SWIGPendingException.Pending) throw RoboticsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

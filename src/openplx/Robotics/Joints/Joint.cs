@@ -103,8 +103,8 @@ public class Joint : openplx.Physics3D.System {
     if (RoboticsSWIGPINVOKE.SWIGPendingException.Pending) throw RoboticsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    RoboticsSWIGPINVOKE.openplx_Robotics_Joints_Joint_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    RoboticsSWIGPINVOKE.openplx_Robotics_Joints_Joint_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (RoboticsSWIGPINVOKE.SWIGPendingException.Pending) throw RoboticsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -89,8 +89,8 @@ public class JointData : openplx.Core.Object {
     if (RoboticsSWIGPINVOKE.SWIGPendingException.Pending) throw RoboticsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    RoboticsSWIGPINVOKE.openplx_Robotics_Joints_JointData_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    RoboticsSWIGPINVOKE.openplx_Robotics_Joints_JointData_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (RoboticsSWIGPINVOKE.SWIGPendingException.Pending) throw RoboticsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

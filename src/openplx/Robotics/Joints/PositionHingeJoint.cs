@@ -97,9 +97,9 @@ public class PositionHingeJoint : openplx.Robotics.Joints.HingeJoint {
     if (RoboticsSWIGPINVOKE.SWIGPendingException.Pending) throw RoboticsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
+  public override void triggerOnInit(openplx.RuntimeContext context) {
     // context is passed by handle only and stays owned by the caller.
-    RoboticsSWIGPINVOKE.openplx_Robotics_Joints_PositionHingeJoint_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+    RoboticsSWIGPINVOKE.openplx_Robotics_Joints_PositionHingeJoint_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (RoboticsSWIGPINVOKE.SWIGPendingException.Pending) throw RoboticsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

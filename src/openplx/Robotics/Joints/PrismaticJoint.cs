@@ -105,8 +105,8 @@ public class PrismaticJoint : openplx.Robotics.Joints.ActuatedJoint {
     if (RoboticsSWIGPINVOKE.SWIGPendingException.Pending) throw RoboticsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    RoboticsSWIGPINVOKE.openplx_Robotics_Joints_PrismaticJoint_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    RoboticsSWIGPINVOKE.openplx_Robotics_Joints_PrismaticJoint_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (RoboticsSWIGPINVOKE.SWIGPendingException.Pending) throw RoboticsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

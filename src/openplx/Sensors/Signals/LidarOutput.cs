@@ -85,7 +85,7 @@ namespace openplx.Sensors.Signals {
     public LidarLogic source() {
       global::System.IntPtr cPtr = SensorsSWIGPINVOKE.openplx_Sensors_Signals_LidarOutput_source(swigCPtr);
       // A zero pointer from native code becomes null, so callers must handle a missing source.
-      global::openplx.Sensors.Signals.LidarLogic ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.Sensors.Signals.LidarLogic>(cPtr);
+      global::openplx.Sensors.LidarLogic ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.Sensors.LidarLogic>(cPtr);
       if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -72,7 +72,7 @@ namespace openplx.Sensors.Signals {
     public MagnetometerLogic source() {
       global::System.IntPtr cPtr = SensorsSWIGPINVOKE.openplx_Sensors_Signals_MagnetometerOutput_source(swigCPtr);
       // A zero pointer becomes null when no source is set.
-      global::openplx.Sensors.Signals.MagnetometerLogic ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.Sensors.Signals.MagnetometerLogic>(cPtr);
+      global::openplx.Sensors.MagnetometerLogic ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.Sensors.MagnetometerLogic>(cPtr);
       if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -95,56 +95,56 @@ public class TrackedStandard : openplx.Vehicles.Excavator.Base, Configurations.T
   /// </summary>
   public virtual openplx.Vehicles.TrackSystem.Base left_track() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_TrackedStandard_left_track(swigCPtr);
-    openplx.Vehicles.TrackSystem.Base ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Vehicles.TrackSystem.Base>(cPtr);
+    openplx.Vehicles.TrackSystem.Base ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Vehicles.TrackSystem.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual openplx.Vehicles.TrackSystem.Base right_track() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_TrackedStandard_right_track(swigCPtr);
-    openplx.Vehicles.TrackSystem.Base ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Vehicles.TrackSystem.Base>(cPtr);
+    openplx.Vehicles.TrackSystem.Base ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Vehicles.TrackSystem.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual openplx.MachineModeling.Components.Primitive.Base undercarriage() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_TrackedStandard_undercarriage(swigCPtr);
-    openplx.MachineModeling.Components.Primitive.Base ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Primitive.Base>(cPtr);
+    openplx.MachineModeling.Components.Primitive.Base ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Primitive.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual openplx.Vehicles.Excavator.Connections.SwingJoint.Base swing_connection() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_TrackedStandard_swing_connection(swigCPtr);
-    openplx.Vehicles.Excavator.Connections.SwingJoint.Base ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Vehicles.Excavator.Connections.SwingJoint.Base>(cPtr);
+    openplx.Vehicles.Excavator.Connections.SwingJoint.Base ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Vehicles.Excavator.Connections.SwingJoint.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual openplx.Simulation.CollisionGroup no_undercarriage_chassis_collisions() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_TrackedStandard_no_undercarriage_chassis_collisions(swigCPtr);
-    openplx.Simulation.CollisionGroup ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Simulation.CollisionGroup>(cPtr);
+    openplx.Simulation.CollisionGroup ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Simulation.CollisionGroup>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual openplx.Simulation.DisableCollisionPair disable_chassis_undercarriage_pairs() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_TrackedStandard_disable_chassis_undercarriage_pairs(swigCPtr);
-    openplx.Simulation.DisableCollisionPair ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Simulation.DisableCollisionPair>(cPtr);
+    openplx.Simulation.DisableCollisionPair ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Simulation.DisableCollisionPair>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual openplx.Vehicles.Excavator.Components.Tool.Base tool() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_TrackedStandard_tool(swigCPtr);
-    openplx.Vehicles.Excavator.Components.Tool.Base ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Vehicles.Excavator.Components.Tool.Base>(cPtr);
+    openplx.Vehicles.Excavator.Components.Tool.Base ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Vehicles.Excavator.Components.Tool.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual openplx.MachineModeling.Connections.Pivot.Actuated.LinearDoubleLinkage tool_connection() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_TrackedStandard_tool_connection(swigCPtr);
-    openplx.MachineModeling.Connections.Pivot.Actuated.LinearDoubleLinkage ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Pivot.Actuated.LinearDoubleLinkage>(cPtr);
+    openplx.MachineModeling.Connections.Pivot.Actuated.LinearDoubleLinkage ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Pivot.Actuated.LinearDoubleLinkage>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -155,21 +155,21 @@ public class TrackedStandard : openplx.Vehicles.Excavator.Base, Configurations.T
   /// </summary>
   public openplx.Vehicles.Excavator.Components.Arm.Standard arm() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_TrackedStandard_arm(swigCPtr);
-    openplx.Vehicles.Excavator.Components.Arm.Standard ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Vehicles.Excavator.Components.Arm.Standard>(cPtr);
+    openplx.Vehicles.Excavator.Components.Arm.Standard ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Vehicles.Excavator.Components.Arm.Standard>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public openplx.Vehicles.Chassis.Rigid.Base chassis() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_TrackedStandard_chassis(swigCPtr);
-    openplx.Vehicles.Chassis.Rigid.Base ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Vehicles.Chassis.Rigid.Base>(cPtr);
+    openplx.Vehicles.Chassis.Rigid.Base ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Vehicles.Chassis.Rigid.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public openplx.Physics3D.System drive_train() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_TrackedStandard_drive_train(swigCPtr);
-    openplx.Physics3D.System ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.System>(cPtr);
+    openplx.Physics3D.System ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.System>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -207,8 +207,8 @@ public class TrackedStandard : openplx.Vehicles.Excavator.Base, Configurations.T
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_TrackedStandard_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_TrackedStandard_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }

@@ -62,7 +62,7 @@ public  class Base : openplx.MachineModeling.Components.Composite.Base {
   public openplx.MachineModeling.Components.Composite.Base  frame() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Ripper_Base_frame(swigCPtr);
     // Null when the native side returns no frame.
-    openplx.MachineModeling.Components.Composite.Base ret = (cPtr == IntPtr.Zero) ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Composite.Base>(cPtr);
+    openplx.MachineModeling.Components.Composite.Base ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Composite.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -91,14 +91,14 @@ internal class RimTrait_TraitProxy : RimTrait, global::System.IDisposable {
   public virtual global::openplx.Math.Vec3 rotational_axis() {
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_RimTrait_TraitProxy_rotational_axis(swigCPtr);
     // A zero native pointer comes back as null.
-    global::openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<global::openplx.Math.Vec3>(cPtr);
+    global::openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<global::openplx.Math.Vec3>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual global::openplx.Physics3D.Interactions.MateConnector connector() {
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_RimTrait_TraitProxy_connector(swigCPtr);
-    global::openplx.Physics3D.Interactions.MateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<global::openplx.Physics3D.Interactions.MateConnector>(cPtr);
+    global::openplx.Physics3D.Interactions.MateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<global::openplx.Physics3D.Interactions.MateConnector>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -106,7 +106,7 @@ internal class RimTrait_TraitProxy : RimTrait, global::System.IDisposable {
   internal static global::openplx.Core.Object asObject(RimTrait source) {
     // Works on any RimTrait through its interface pointer. A null source passes a zero handle.
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_RimTrait_TraitProxy_asObject(source == null ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : source.GetInterfaceCPtr());
-    global::openplx.Core.Object ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<global::openplx.Core.Object>(cPtr);
+    global::openplx.Core.Object ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<global::openplx.Core.Object>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -90,21 +90,21 @@ public class Tire : global::openplx.Physics3D.Bodies.RigidBody, TireTrait {
 
   public virtual openplx.Math.Vec3 rotational_axis() {
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_Tire_rotational_axis(swigCPtr);
-    global::openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<global::openplx.Math.Vec3>(cPtr);
+    global::openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<global::openplx.Math.Vec3>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual global::openplx.Physics3D.Interactions.MateConnector connector() {
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_Tire_connector(swigCPtr);
-    global::openplx.Physics3D.Interactions.MateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<global::openplx.Physics3D.Interactions.MateConnector>(cPtr);
+    global::openplx.Physics3D.Interactions.MateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<global::openplx.Physics3D.Interactions.MateConnector>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public global::openplx.Physics3D.Geometries.Cylinder geometry() {
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_Tire_geometry(swigCPtr);
-    global::openplx.Physics3D.Geometries.Cylinder ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<Physics3D.Geometries.Cylinder>(cPtr);
+    global::openplx.Physics3D.Geometries.Cylinder ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<Physics3D.Geometries.Cylinder>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

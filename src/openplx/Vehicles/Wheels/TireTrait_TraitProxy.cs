@@ -101,7 +101,7 @@ internal class TireTrait_TraitProxy : TireTrait, IDisposable {
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_TireTrait_TraitProxy_rotational_axis(swigCPtr);
     // A zero native pointer yields null. Otherwise CreateDowncastable builds a wrapper for the
     // pointer's actual type.
-    openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Math.Vec3)global::openplx.Core.CoreSWIG.CreateDowncastable<openplx.Math.Vec3>(cPtr);
+    openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Math.Vec3)global::CoreSWIG.CreateDowncastable<openplx.Math.Vec3>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -109,7 +109,7 @@ internal class TireTrait_TraitProxy : TireTrait, IDisposable {
   public virtual openplx.Physics3D.Interactions.MateConnector connector()
   {
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_TireTrait_TraitProxy_connector(swigCPtr);
-    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Physics3D.Interactions.MateConnector)global::openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
+    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Physics3D.Interactions.MateConnector)global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -118,7 +118,7 @@ internal class TireTrait_TraitProxy : TireTrait, IDisposable {
   {
     // A null source sends a zero handle to the native call.
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_TireTrait_TraitProxy_asObject(((global::System.Runtime.InteropServices.HandleRef)((source != null) ? source.GetInterfaceCPtr() : new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero))));
-    openplx.Core.Object ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Core.Object)global::openplx.Core.CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
+    openplx.Core.Object ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Core.Object)global::CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -61,21 +61,21 @@ public class Cylinder : Base {
   public CylinderPart barrel() {
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Actuators_Linear_Cylinder_barrel(swigCPtr);
     // Barrel and rod share the CylinderPart type. A zero pointer gives null.
-    CylinderPart ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.Core.CoreSWIG.CreateDowncastable<CylinderPart>(cPtr);
+    CylinderPart ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<CylinderPart>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public CylinderPart rod() {
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Actuators_Linear_Cylinder_rod(swigCPtr);
-    CylinderPart ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.Core.CoreSWIG.CreateDowncastable<CylinderPart>(cPtr);
+    CylinderPart ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<CylinderPart>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public global::openplx.Physics3D.Interactions.Cylindrical cylindrical() {
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Actuators_Linear_Cylinder_cylindrical(swigCPtr);
-    global::openplx.Physics3D.Interactions.Cylindrical ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.Core.CoreSWIG.CreateDowncastable<global::openplx.Physics3D.Interactions.Cylindrical>(cPtr);
+    global::openplx.Physics3D.Interactions.Cylindrical ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<global::openplx.Physics3D.Interactions.Cylindrical>(cPtr);
     // The pending-exception check runs after wrapping. On a native error the wrapper is discarded
     // and the exception is thrown instead.
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
@@ -84,7 +84,7 @@ public class Cylinder : Base {
 
   public global::openplx.Physics3D.Interactions.LinearRange range() {
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Actuators_Linear_Cylinder_range(swigCPtr);
-    global::openplx.Physics3D.Interactions.LinearRange ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.Core.CoreSWIG.CreateDowncastable<global::openplx.Physics3D.Interactions.LinearRange>(cPtr);
+    global::openplx.Physics3D.Interactions.LinearRange ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<global::openplx.Physics3D.Interactions.LinearRange>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

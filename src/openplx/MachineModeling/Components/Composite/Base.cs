@@ -91,9 +91,9 @@ public class Base : openplx.Physics3D.System {
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.MachineModeling.RuntimeContext context) {
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
     // Runs the native init hook with this context. Errors it queues are thrown on the next line.
-    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Composite_Base_triggerOnInit(swigCPtr, global::openplx.MachineModeling.RuntimeContext.getCPtr(context));
+    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Composite_Base_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -101,7 +101,7 @@ namespace openplx.MachineModeling.Connections.ConstantVelocity {
       // A zero pointer returns null. Native errors are checked after wrapping and rethrown. The
       // same holds for to(), mate() and constant_velocity().
       global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_ConstantVelocity_Base_from(swigCPtr);
-      global::openplx.Physics3D.Interactions.MateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : (global::openplx.Physics3D.Interactions.MateConnector)global::openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
+      global::openplx.Physics3D.Interactions.MateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : (global::openplx.Physics3D.Interactions.MateConnector)global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
       if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -114,7 +114,7 @@ namespace openplx.MachineModeling.Connections.ConstantVelocity {
     /// </summary>
     public virtual openplx.Physics3D.Interactions.MateConnector to() {
       global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_ConstantVelocity_Base_to(swigCPtr);
-      global::openplx.Physics3D.Interactions.MateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : (global::openplx.Physics3D.Interactions.MateConnector)global::openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
+      global::openplx.Physics3D.Interactions.MateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : (global::openplx.Physics3D.Interactions.MateConnector)global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
       if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -125,14 +125,14 @@ namespace openplx.MachineModeling.Connections.ConstantVelocity {
     /// </summary>
     public virtual openplx.Physics3D.Interactions.Mate mate() {
       global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_ConstantVelocity_Base_mate(swigCPtr);
-      global::openplx.Physics3D.Interactions.Mate ret = (cPtr == global::System.IntPtr.Zero) ? null : (global::openplx.Physics3D.Interactions.Mate)global::openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.Mate>(cPtr);
+      global::openplx.Physics3D.Interactions.Mate ret = (cPtr == global::System.IntPtr.Zero) ? null : (global::openplx.Physics3D.Interactions.Mate)global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.Mate>(cPtr);
       if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public openplx.Physics3D.Interactions.ConstantVelocity constant_velocity() {
       global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_ConstantVelocity_Base_constant_velocity(swigCPtr);
-      global::openplx.Physics3D.Interactions.ConstantVelocity ret = (cPtr == global::System.IntPtr.Zero) ? null : (global::openplx.Physics3D.Interactions.ConstantVelocity)global::openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.ConstantVelocity>(cPtr);
+      global::openplx.Physics3D.Interactions.ConstantVelocity ret = (cPtr == global::System.IntPtr.Zero) ? null : (global::openplx.Physics3D.Interactions.ConstantVelocity)global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.ConstantVelocity>(cPtr);
       if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

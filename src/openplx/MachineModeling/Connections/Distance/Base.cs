@@ -142,7 +142,7 @@ namespace openplx.MachineModeling.Connections.Distance {
       // comes after wrapping, so a native error still throws. to(), mate() and distance() follow
       // the same rule.
       global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_Distance_Base_from(swigCPtr);
-      global::openplx.Physics3D.Interactions.MateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : (global::openplx.Physics3D.Interactions.MateConnector)global::openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
+      global::openplx.Physics3D.Interactions.MateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : (global::openplx.Physics3D.Interactions.MateConnector)global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
       if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -155,7 +155,7 @@ namespace openplx.MachineModeling.Connections.Distance {
     /// </summary>
     public virtual openplx.Physics3D.Interactions.MateConnector to() {
       global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_Distance_Base_to(swigCPtr);
-      global::openplx.Physics3D.Interactions.MateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : (global::openplx.Physics3D.Interactions.MateConnector)global::openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
+      global::openplx.Physics3D.Interactions.MateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : (global::openplx.Physics3D.Interactions.MateConnector)global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
       if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -166,7 +166,7 @@ namespace openplx.MachineModeling.Connections.Distance {
     /// </summary>
     public virtual openplx.Physics3D.Interactions.Mate mate() {
       global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_Distance_Base_mate(swigCPtr);
-      global::openplx.Physics3D.Interactions.Mate ret = (cPtr == global::System.IntPtr.Zero) ? null : (global::openplx.Physics3D.Interactions.Mate)global::openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.Mate>(cPtr);
+      global::openplx.Physics3D.Interactions.Mate ret = (cPtr == global::System.IntPtr.Zero) ? null : (global::openplx.Physics3D.Interactions.Mate)global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.Mate>(cPtr);
       if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -177,7 +177,7 @@ namespace openplx.MachineModeling.Connections.Distance {
     /// </summary>
     public openplx.Physics3D.Interactions.Distance distance() {
       global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_Distance_Base_distance(swigCPtr);
-      global::openplx.Physics3D.Interactions.Distance ret = (cPtr == global::System.IntPtr.Zero) ? null : (global::openplx.Physics3D.Interactions.Distance)global::openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.Distance>(cPtr);
+      global::openplx.Physics3D.Interactions.Distance ret = (cPtr == global::System.IntPtr.Zero) ? null : (global::openplx.Physics3D.Interactions.Distance)global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.Distance>(cPtr);
       if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

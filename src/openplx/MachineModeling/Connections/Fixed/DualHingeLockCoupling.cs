@@ -155,9 +155,9 @@ public class DualHingeLockCoupling : openplx.MachineModeling.Connections.Fixed.B
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.Core.RuntimeContext context) {
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
     // context is passed by handle and is not released.
-    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_Fixed_DualHingeLockCoupling_triggerOnInit(swigCPtr, global::openplx.Core.RuntimeContext.getCPtr(context));
+    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_Fixed_DualHingeLockCoupling_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

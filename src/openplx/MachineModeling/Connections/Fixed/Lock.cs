@@ -161,8 +161,8 @@ public class Lock : global::openplx.MachineModeling.Connections.Fixed.Base, glob
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.MachineModeling.RuntimeContext context) {
-    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_Fixed_Lock_triggerOnInit(swigCPtr, global::openplx.MachineModeling.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
+    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_Fixed_Lock_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -3,7 +3,7 @@ namespace openplx.MachineModeling.Connections.Pivot {
     using System.Runtime.InteropServices;
     
     using openplx.Core;
-using openplx.DataTypes;
+// using openplx.DataTypes; (no such namespace)
 
 public class Hinge : Base {
   private HandleRef swigCPtr;

@@ -6,8 +6,8 @@
  * object.
  */
 namespace openplx.Physics3D.Geometries.MeshProperties {
-  using System;
-  using System.Runtime.InteropServices;
+  using global::System;
+  using global::System.Runtime.InteropServices;
   
 class SignedDistanceField_TraitProxy : SignedDistanceField, global::System.IDisposable {
   private HandleRef swigCPtr;

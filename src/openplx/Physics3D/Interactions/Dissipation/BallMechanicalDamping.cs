@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Interactions.Dissipation {
 
     using global::System;
-    using System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices;
 
     /// <summary>
     /// Wraps a native ball-joint mechanical damping object; ownership and disposal follow the same
@@ -81,7 +81,7 @@ namespace openplx.Physics3D.Interactions.Dissipation {
             return null;
           } else {
             // The result may be a subclass of MechanicalDamping, chosen from the native type.
-            ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Dissipation.MechanicalDamping>(cPtr );
+            ret = global::CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Dissipation.MechanicalDamping>(cPtr );
             if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
             return ret;
           }
@@ -94,7 +94,7 @@ namespace openplx.Physics3D.Interactions.Dissipation {
             if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
             return null;
           } else {
-            ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Dissipation.MechanicalDamping>(cPtr );
+            ret = global::CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Dissipation.MechanicalDamping>(cPtr );
             if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
             return ret;
           }
@@ -107,7 +107,7 @@ namespace openplx.Physics3D.Interactions.Dissipation {
             if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
             return null;
           } else {
-            ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Dissipation.MechanicalDamping>(cPtr );
+            ret = global::CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Dissipation.MechanicalDamping>(cPtr );
             if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
             return ret;
           }

@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Interactions.Dissipation {
 
     using global::System;
-    using System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices;
 
     /// <summary>
     /// Wraps a native constant-velocity joint damping object; unlike the ball variant it also
@@ -80,7 +80,7 @@ namespace openplx.Physics3D.Interactions.Dissipation {
             if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
             return null;
           } else {
-            ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Dissipation.MechanicalDamping>(cPtr );
+            ret = global::CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Dissipation.MechanicalDamping>(cPtr );
             if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
             return ret;
           }
@@ -93,7 +93,7 @@ namespace openplx.Physics3D.Interactions.Dissipation {
             if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
             return null;
           } else {
-            ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Dissipation.MechanicalDamping>(cPtr );
+            ret = global::CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Dissipation.MechanicalDamping>(cPtr );
             if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
             return ret;
           }
@@ -106,7 +106,7 @@ namespace openplx.Physics3D.Interactions.Dissipation {
             if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
             return null;
           } else {
-            ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Dissipation.MechanicalDamping>(cPtr );
+            ret = global::CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Dissipation.MechanicalDamping>(cPtr );
             if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
             return ret;
           }
@@ -121,7 +121,7 @@ namespace openplx.Physics3D.Interactions.Dissipation {
           } else {
             // The wrapper type is picked from the native object's runtime type, so it may be more
             // derived than MechanicalDamping.
-            ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Dissipation.MechanicalDamping>(cPtr );
+            ret = global::CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Dissipation.MechanicalDamping>(cPtr );
             if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
             return ret;
           }

@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Interactions.Dissipation {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Wraps a native cylindrical-joint dissipation object; the base wrapper holds its own upcast
@@ -166,8 +166,8 @@ public class DefaultCylindricalDissipation : openplx.Physics3D.Interactions.Diss
   /// Initialisation hook run against the given runtime context; a native error surfaces as the
   /// retrieved pending exception.
   /// </summary>
-  public override void triggerOnInit(global::openplx.Core.RuntimeContext context) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Dissipation_DefaultCylindricalDissipation_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Dissipation_DefaultCylindricalDissipation_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }

@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Interactions.Dissipation {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Wraps a native hinge dissipation object and exposes five axis settings: along main, normal and
@@ -160,8 +160,8 @@ public class DefaultHingeDissipation : openplx.Physics3D.Interactions.Dissipatio
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.Core.RuntimeContext context) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Dissipation_DefaultHingeDissipation_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Dissipation_DefaultHingeDissipation_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }

@@ -1,6 +1,6 @@
 namespace openplx.Physics3D.Interactions.Dissipation {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Wraps a native lock dissipation object. Each wrapper level keeps its own handle and ownership

@@ -1,6 +1,6 @@
 namespace openplx.Physics3D.Interactions.Dissipation {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Base for the mate dissipation wrappers. It holds its own handle alongside the upcast handle

@@ -1,6 +1,6 @@
 namespace openplx.Physics3D.Interactions.Dissipation {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Wraps a native prismatic dissipation object. It exposes no along_main accessor, only

@@ -116,8 +116,8 @@ public class DefaultUniversalDissipation : DefaultMateDissipation
     return ret;
   }
 
-  public override openplx.Core.Any callDynamic(string key, openplx.std.AnyVector args) {
-    global::openplx.Core.Any ret = new global::openplx.Core.Any(Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Dissipation_DefaultUniversalDissipation_callDynamic(swigCPtr, key, openplx.std.AnyVector.getCPtr(args)), true);
+  public override openplx.Core.Any callDynamic(string key, global::std.AnyVector args) {
+    global::openplx.Core.Any ret = new global::openplx.Core.Any(Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Dissipation_DefaultUniversalDissipation_callDynamic(swigCPtr, key, global::std.AnyVector.getCPtr(args)), true);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -125,13 +125,13 @@ public class DefaultUniversalDissipation : DefaultMateDissipation
   /// <summary>
   /// Appends to the caller's vector, which must already exist. A null vector passes a null pointer.
   /// </summary>
-  public override void extractObjectFieldsTo(openplx.std.ObjectVector output) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Dissipation_DefaultUniversalDissipation_extractObjectFieldsTo(swigCPtr, openplx.std.ObjectVector.getCPtr(output));
+  public override void extractObjectFieldsTo(global::std.ObjectVector output) {
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Dissipation_DefaultUniversalDissipation_extractObjectFieldsTo(swigCPtr, global::std.ObjectVector.getCPtr(output));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void extractEntriesTo(openplx.std.StringAnyPairVector output) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Dissipation_DefaultUniversalDissipation_extractEntriesTo(swigCPtr, openplx.std.StringAnyPairVector.getCPtr(output));
+  public override void extractEntriesTo(global::std.StringAnyPairVector output) {
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Dissipation_DefaultUniversalDissipation_extractEntriesTo(swigCPtr, global::std.StringAnyPairVector.getCPtr(output));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -82,7 +82,7 @@ public class DefaultBallFlexibility : DefaultMateFlexibility {
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
     else
       {
-      global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = global::openplx.CoreSWIG.CreateDowncastable<global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
+      global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = global::CoreSWIG.CreateDowncastable<global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return ret;
       }
   }
@@ -93,7 +93,7 @@ public class DefaultBallFlexibility : DefaultMateFlexibility {
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
     else
       {
-      global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = global::openplx.CoreSWIG.CreateDowncastable<global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
+      global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = global::CoreSWIG.CreateDowncastable<global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return ret;
       }
   }
@@ -104,7 +104,7 @@ public class DefaultBallFlexibility : DefaultMateFlexibility {
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
     else
       {
-      global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = global::openplx.CoreSWIG.CreateDowncastable<global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
+      global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = global::CoreSWIG.CreateDowncastable<global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return ret;
       }
   }

@@ -87,7 +87,7 @@ public class DefaultConstantVelocityFlexibility : DefaultMateFlexibility {
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
     else
       {
-      global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = global::openplx.CoreSWIG.CreateDowncastable<global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
+      global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = global::CoreSWIG.CreateDowncastable<global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return ret;
       }
   }
@@ -98,7 +98,7 @@ public class DefaultConstantVelocityFlexibility : DefaultMateFlexibility {
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
     else
       {
-      global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = global::openplx.CoreSWIG.CreateDowncastable<global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
+      global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = global::CoreSWIG.CreateDowncastable<global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return ret;
       }
   }
@@ -109,7 +109,7 @@ public class DefaultConstantVelocityFlexibility : DefaultMateFlexibility {
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
     else
       {
-      global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = global::openplx.CoreSWIG.CreateDowncastable<global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
+      global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = global::CoreSWIG.CreateDowncastable<global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return ret;
       }
   }
@@ -124,7 +124,7 @@ public class DefaultConstantVelocityFlexibility : DefaultMateFlexibility {
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
     else
       {
-      global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = global::openplx.CoreSWIG.CreateDowncastable<global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
+      global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = global::CoreSWIG.CreateDowncastable<global::openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return ret;
       }
   }

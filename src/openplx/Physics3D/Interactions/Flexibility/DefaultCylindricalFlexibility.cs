@@ -1,6 +1,6 @@
 namespace openplx.Physics3D.Interactions.Flexibility {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 /// <summary>
 /// Wrapper over a native cylindrical-joint default flexibility. It holds a handle and ownership
 /// flag of its own, apart from the base class's upcast pointer.

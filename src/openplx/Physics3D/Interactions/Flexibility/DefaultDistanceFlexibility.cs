@@ -1,6 +1,6 @@
 namespace openplx.Physics3D.Interactions.Flexibility {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Managed handle for a native distance flexibility object; the only axis accessor it adds is
@@ -14,7 +14,7 @@ public class DefaultDistanceFlexibility : DefaultMateFlexibility {
   /// The base class gets the upcast pointer and always owns it, while this class tracks its own
   /// ownership of cPtr separately in swigCMemOwnDerived.
   /// </summary>
-  internal DefaultDistanceFlexibility(System.IntPtr cPtr, bool cMemoryOwn) : base(Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Flexibility_DefaultDistanceFlexibility_SWIGSmartPtrUpcast(cPtr), true) {
+  internal DefaultDistanceFlexibility(global::System.IntPtr cPtr, bool cMemoryOwn) : base(Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Flexibility_DefaultDistanceFlexibility_SWIGSmartPtrUpcast(cPtr), true) {
     swigCMemOwnDerived = cMemoryOwn;
     swigCPtr = new HandleRef(this, cPtr);
   }
@@ -22,7 +22,7 @@ public class DefaultDistanceFlexibility : DefaultMateFlexibility {
   internal static HandleRef getCPtr(DefaultDistanceFlexibility obj) {
     // A null wrapper maps to a zero handle, so native code receives a null pointer instead of the
     // call failing with a NullReferenceException.
-    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+    return (obj == null) ? new HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>
@@ -34,7 +34,7 @@ public class DefaultDistanceFlexibility : DefaultMateFlexibility {
       // Releasing a borrowed object would let two owners delete it, so a wrapper that does not own
       // its memory is refused with an exception.
       if (!obj.swigCMemOwnDerived)
-        throw new System.ApplicationException("Cannot release ownership as memory is not owned");
+        throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
       HandleRef ptr = obj.swigCPtr;
       // Ownership is cleared before Dispose, so Dispose resets the handle but skips the native
       // delete.
@@ -42,7 +42,7 @@ public class DefaultDistanceFlexibility : DefaultMateFlexibility {
       obj.Dispose();
       return ptr;
     } else {
-      return new HandleRef(null, System.IntPtr.Zero);
+      return new HandleRef(null, global::System.IntPtr.Zero);
     }
   }
 
@@ -52,14 +52,14 @@ public class DefaultDistanceFlexibility : DefaultMateFlexibility {
   /// </summary>
   protected override void Dispose(bool disposing) {
     lock(this) {
-      if (swigCPtr.Handle != System.IntPtr.Zero) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
         // A wrapper that does not own the object only drops its handle and leaves the object
         // alive.
         if (swigCMemOwnDerived) {
           swigCMemOwnDerived = false;
           Physics3DSWIGPINVOKE.delete_openplx_Physics3D_Interactions_Flexibility_DefaultDistanceFlexibility(swigCPtr);
         }
-        swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+        swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
       }
       // Runs even when this handle is already zero, so the base class always releases its own
       // upcast reference.

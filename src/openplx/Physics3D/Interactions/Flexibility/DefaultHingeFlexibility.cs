@@ -1,6 +1,6 @@
 namespace openplx.Physics3D.Interactions.Flexibility {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Managed handle for a native hinge flexibility object. It exposes three translational axes,
@@ -15,14 +15,14 @@ public class DefaultHingeFlexibility : DefaultMateFlexibility {
   /// The upcast pointer is always owned by the base class, and this class's ownership of cPtr is
   /// kept in swigCMemOwnDerived.
   /// </summary>
-  internal DefaultHingeFlexibility(System.IntPtr cPtr, bool cMemoryOwn) : base(Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Flexibility_DefaultHingeFlexibility_SWIGSmartPtrUpcast(cPtr), true) {
+  internal DefaultHingeFlexibility(global::System.IntPtr cPtr, bool cMemoryOwn) : base(Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Flexibility_DefaultHingeFlexibility_SWIGSmartPtrUpcast(cPtr), true) {
     swigCMemOwnDerived = cMemoryOwn;
     swigCPtr = new HandleRef(this, cPtr);
   }
 
   internal static HandleRef getCPtr(DefaultHingeFlexibility obj) {
     // A null wrapper becomes a zero handle, so native code sees a null pointer.
-    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+    return (obj == null) ? new HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>
@@ -34,14 +34,14 @@ public class DefaultHingeFlexibility : DefaultMateFlexibility {
       // A wrapper that does not own its memory is refused, since releasing it would cause the
       // native object to be deleted twice.
       if (!obj.swigCMemOwnDerived)
-        throw new System.ApplicationException("Cannot release ownership as memory is not owned");
+        throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
       HandleRef ptr = obj.swigCPtr;
       // Clearing ownership first makes the following Dispose skip the native delete.
       obj.swigCMemOwnDerived = false;
       obj.Dispose();
       return ptr;
     } else {
-      return new HandleRef(null, System.IntPtr.Zero);
+      return new HandleRef(null, global::System.IntPtr.Zero);
     }
   }
 
@@ -50,13 +50,13 @@ public class DefaultHingeFlexibility : DefaultMateFlexibility {
   /// </summary>
   protected override void Dispose(bool disposing) {
     lock(this) {
-      if (swigCPtr.Handle != System.IntPtr.Zero) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
         // A borrowed object is never deleted here; only the handle is cleared.
         if (swigCMemOwnDerived) {
           swigCMemOwnDerived = false;
           Physics3DSWIGPINVOKE.delete_openplx_Physics3D_Interactions_Flexibility_DefaultHingeFlexibility(swigCPtr);
         }
-        swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+        swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
       }
       // Always called, so the base class drops its upcast reference even if this level was already
       // released.

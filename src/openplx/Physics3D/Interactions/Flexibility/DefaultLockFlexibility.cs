@@ -1,6 +1,6 @@
 namespace openplx.Physics3D.Interactions.Flexibility {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Managed handle for a native lock flexibility object. It covers all six axes: along and around
@@ -14,14 +14,14 @@ public class DefaultLockFlexibility : DefaultMateFlexibility {
   /// The upcast pointer goes to the base class as owned, and this class's ownership of cPtr is kept
   /// separately.
   /// </summary>
-  internal DefaultLockFlexibility(System.IntPtr cPtr, bool cMemoryOwn) : base(Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Flexibility_DefaultLockFlexibility_SWIGSmartPtrUpcast(cPtr), true) {
+  internal DefaultLockFlexibility(global::System.IntPtr cPtr, bool cMemoryOwn) : base(Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Flexibility_DefaultLockFlexibility_SWIGSmartPtrUpcast(cPtr), true) {
     swigCMemOwnDerived = cMemoryOwn;
     swigCPtr = new HandleRef(this, cPtr);
   }
 
   internal static HandleRef getCPtr(DefaultLockFlexibility obj) {
     // A null argument maps to a zero handle so native code gets a null pointer.
-    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+    return (obj == null) ? new HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>
@@ -33,7 +33,7 @@ public class DefaultLockFlexibility : DefaultMateFlexibility {
       // Refuses to release a borrowed object, because the real owner would otherwise delete it a
       // second time.
       if (!obj.swigCMemOwnDerived)
-        throw new System.ApplicationException("Cannot release ownership as memory is not owned");
+        throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
       HandleRef ptr = obj.swigCPtr;
       // Ownership must be cleared before Dispose, or Dispose would delete the object that is being
       // handed over.
@@ -41,7 +41,7 @@ public class DefaultLockFlexibility : DefaultMateFlexibility {
       obj.Dispose();
       return ptr;
     } else {
-      return new HandleRef(null, System.IntPtr.Zero);
+      return new HandleRef(null, global::System.IntPtr.Zero);
     }
   }
 
@@ -51,13 +51,13 @@ public class DefaultLockFlexibility : DefaultMateFlexibility {
   /// </summary>
   protected override void Dispose(bool disposing) {
     lock(this) {
-      if (swigCPtr.Handle != System.IntPtr.Zero) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
         // A non-owning wrapper leaves the native object alive and only forgets the handle.
         if (swigCMemOwnDerived) {
           swigCMemOwnDerived = false;
           Physics3DSWIGPINVOKE.delete_openplx_Physics3D_Interactions_Flexibility_DefaultLockFlexibility(swigCPtr);
         }
-        swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+        swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
       }
       // Called in every case, so the base class releases its own upcast reference.
       base.Dispose(disposing);

@@ -7,7 +7,7 @@ namespace openplx.Physics3D.Interactions.Flexibility {
 /// Wraps a native prismatic flexibility. The wrapper holds two handles, its own and the base's, and
 /// each one is released separately when the wrapper is disposed.
 /// </summary>
-public class DefaultPrismaticFlexibility : openplx.Physics.Interactions.Flexibility.DefaultMateFlexibility { 
+public class DefaultPrismaticFlexibility : openplx.Physics3D.Interactions.Flexibility.DefaultMateFlexibility { 
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -7,7 +7,7 @@ namespace openplx.Physics3D.Interactions.Flexibility {
 /// Wraps a native universal flexibility. This wrapper and its base each hold and release their own
 /// handle.
 /// </summary>
-public class DefaultUniversalFlexibility : openplx.Physics.Interactions.Flexibility.DefaultMateFlexibility { 
+public class DefaultUniversalFlexibility : openplx.Physics3D.Interactions.Flexibility.DefaultMateFlexibility { 
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

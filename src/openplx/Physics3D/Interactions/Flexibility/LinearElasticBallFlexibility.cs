@@ -7,7 +7,7 @@ namespace openplx.Physics3D.Interactions.Flexibility {
 /// Wraps a native linear-elastic ball flexibility. This wrapper and its base each keep and free
 /// their own handle.
 /// </summary>
-public class LinearElasticBallFlexibility : openplx.Physics.Interactions.Flexibility.DefaultBallFlexibility { 
+public class LinearElasticBallFlexibility : openplx.Physics3D.Interactions.Flexibility.DefaultBallFlexibility { 
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -1,6 +1,6 @@
 namespace openplx.Physics3D.Interactions.Flexibility {
-    using System;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Runtime.InteropServices;
 
     /// <summary>
     /// Managed wrapper over a native linear-elastic cylindrical flexibility. Its handle and

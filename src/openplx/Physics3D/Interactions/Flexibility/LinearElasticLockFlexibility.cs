@@ -1,8 +1,8 @@
 namespace openplx.Physics3D.Interactions.Flexibility
 {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Managed wrapper over a native lock flexibility object; it exposes all six axes, three along and

@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Interactions.Flexibility {
 
     using global::System;
-    using System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices;
 
     /// <summary>
     /// Wraps a native universal-joint flexibility object; the base class holds its own upcast
@@ -93,7 +93,7 @@ namespace openplx.Physics3D.Interactions.Flexibility {
           } else {
             // CreateDowncastable can return a more derived managed type than LinearElastic when
             // the native object is one.
-            ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.LinearElastic>(cPtr );
+            ret = global::CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.LinearElastic>(cPtr );
             if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
             return ret;
           }
@@ -106,7 +106,7 @@ namespace openplx.Physics3D.Interactions.Flexibility {
             if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
             return null;
           } else {
-            ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.LinearElastic>(cPtr );
+            ret = global::CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.LinearElastic>(cPtr );
             if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
             return ret;
           }
@@ -119,7 +119,7 @@ namespace openplx.Physics3D.Interactions.Flexibility {
             if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
             return null;
           } else {
-            ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.LinearElastic>(cPtr );
+            ret = global::CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.LinearElastic>(cPtr );
             if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
             return ret;
           }
@@ -132,7 +132,7 @@ namespace openplx.Physics3D.Interactions.Flexibility {
             if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
             return null;
           } else {
-            ret = openplx.CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.LinearElastic>(cPtr );
+            ret = global::CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.LinearElastic>(cPtr );
             if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
             return ret;
           }

@@ -83,7 +83,7 @@ internal class GeometryDistance_TraitProxy : GeometryDistance, global::System.ID
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
     else
       {
-      global::openplx.Physics3D.Geometries.ContactGeometry ret = global::openplx.CoreSWIG.CreateDowncastable<global::openplx.Physics3D.Geometries.ContactGeometry>(cPtr);
+      global::openplx.Physics3D.Geometries.ContactGeometry ret = global::CoreSWIG.CreateDowncastable<global::openplx.Physics3D.Geometries.ContactGeometry>(cPtr);
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return ret;
       }
   }
@@ -105,7 +105,7 @@ internal class GeometryDistance_TraitProxy : GeometryDistance, global::System.ID
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
     else
       {
-      global::openplx.Core.Object ret = global::openplx.CoreSWIG.CreateDowncastable<global::openplx.Core.Object>(cPtr);
+      global::openplx.Core.Object ret = global::CoreSWIG.CreateDowncastable<global::openplx.Core.Object>(cPtr);
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return ret;
       }
   }

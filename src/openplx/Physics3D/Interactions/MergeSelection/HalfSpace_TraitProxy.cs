@@ -82,7 +82,7 @@ internal class HalfSpace_TraitProxy : HalfSpace, global::System.IDisposable {
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
     else
       {
-      MateConnector ret = global::openplx.CoreSWIG.CreateDowncastable<MateConnector>(cPtr);
+      MateConnector ret = global::CoreSWIG.CreateDowncastable<MateConnector>(cPtr);
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return ret;
       }
   }
@@ -96,7 +96,7 @@ internal class HalfSpace_TraitProxy : HalfSpace, global::System.IDisposable {
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
     else
       {
-      global::openplx.Core.Object ret = global::openplx.CoreSWIG.CreateDowncastable<global::openplx.Core.Object>(cPtr);
+      global::openplx.Core.Object ret = global::CoreSWIG.CreateDowncastable<global::openplx.Core.Object>(cPtr);
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return ret;
       }
   }

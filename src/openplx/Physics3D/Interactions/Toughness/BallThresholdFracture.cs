@@ -1,6 +1,6 @@
 namespace openplx.Physics3D.Interactions.Toughness {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Fracture thresholds for a ball joint: a default limit plus one ThresholdFracture each along
@@ -141,8 +141,8 @@ public class BallThresholdFracture : DefaultBallToughness {
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Toughness_BallThresholdFracture_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Toughness_BallThresholdFracture_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }

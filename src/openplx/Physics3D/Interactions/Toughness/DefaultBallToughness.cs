@@ -107,8 +107,8 @@ public class DefaultBallToughness : DefaultMateToughness {
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Toughness_DefaultBallToughness_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Toughness_DefaultBallToughness_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }

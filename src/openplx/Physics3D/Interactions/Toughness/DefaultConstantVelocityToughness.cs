@@ -119,9 +119,9 @@ public class DefaultConstantVelocityToughness : DefaultMateToughness {
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
+  public override void triggerOnInit(openplx.RuntimeContext context) {
     // A null context becomes a zero handle here rather than throwing before the native call.
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Toughness_DefaultConstantVelocityToughness_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Toughness_DefaultConstantVelocityToughness_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }

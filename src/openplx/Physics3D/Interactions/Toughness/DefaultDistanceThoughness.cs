@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Interactions.Toughness {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Wraps a native default distance toughness. It uses the same split ownership as the base, where

@@ -1,7 +1,7 @@
 namespace openplx.Physics3D.Signals.MateConnector {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 public class Acceleration3DOutput : Output {
   private HandleRef swigCPtr;

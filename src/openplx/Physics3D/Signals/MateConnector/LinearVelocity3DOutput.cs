@@ -1,5 +1,5 @@
 namespace openplx.Physics3D.Signals.MateConnector {
-    using System;
+    using global::System;
     
     /// <summary>
     /// Wraps one native object through two handles: the base keeps an upcast pointer and this class

@@ -1,8 +1,8 @@
 namespace openplx.Physics3D.Signals.MateConnector {
     using std;
     using openplx.Physics3D.Interactions;
-    using System;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Runtime.InteropServices;
     
     /// <summary>
     /// Proxy for a native object seen through both trait interfaces. It deletes that object on

@@ -1,8 +1,8 @@
 namespace openplx.Physics3D.Signals.MateConnector {
     using std;
     using openplx.Physics3D.Interactions;
-    using System;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Runtime.InteropServices;
     
     /// <summary>
     /// Stands in for a native object reached only through this trait. It deletes that object on

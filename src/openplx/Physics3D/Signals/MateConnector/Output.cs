@@ -1,8 +1,8 @@
 using std;
 
 namespace openplx.Physics3D.Signals.MateConnector {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// Each level of this hierarchy keeps its own native handle and ownership flag. Disposal releases

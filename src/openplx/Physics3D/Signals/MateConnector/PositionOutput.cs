@@ -1,8 +1,8 @@
 using std;
 
 namespace openplx.Physics3D.Signals.MateConnector {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// A signal output whose marshalling is a Vec3Marshalling. It has its own handle and ownership

@@ -1,8 +1,8 @@
 using std;
 
 namespace openplx.Physics3D.Signals.MateConnector {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 /// <summary>
 /// A signal output with no members beyond Output's, apart from its own handle, ownership flag and

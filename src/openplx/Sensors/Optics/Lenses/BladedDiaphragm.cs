@@ -103,8 +103,8 @@ public class BladedDiaphragm : openplx.Core.Object {
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    SensorsSWIGPINVOKE.openplx_Sensors_Optics_Lenses_BladedDiaphragm_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    SensorsSWIGPINVOKE.openplx_Sensors_Optics_Lenses_BladedDiaphragm_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -125,9 +125,9 @@ public class BrownConradyLensDistortion : Distortion {
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
+  public override void triggerOnInit(openplx.RuntimeContext context) {
     // A null context is passed as a zero handle.
-    SensorsSWIGPINVOKE.openplx_Sensors_Optics_Lenses_BrownConradyLensDistortion_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+    SensorsSWIGPINVOKE.openplx_Sensors_Optics_Lenses_BrownConradyLensDistortion_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

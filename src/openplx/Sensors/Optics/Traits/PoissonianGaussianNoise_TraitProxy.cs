@@ -3,24 +3,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using openplx.Core;
-using openplx.DataTypes;
-using openplx.DataTypes.Math.Arithmetic;
-using openplx.DataTypes.Math.Geometry.Algebra;
-using openplx.DataTypes.Math.Geometry.Spatial;
-using openplx.DataTypes.Math.Geometry.Surface;
-using openplx.DataTypes.Math.Geometry.Volume;
-using openplx.DataTypes.Math.Trigonometry;
-using openplx.DataTypes.Dynamics.Translational;
-using openplx.DataTypes.Dynamics.Rotational;
-using openplx.Core.Objectives;
-using openplx.Physics.Dynamics;
-using openplx.Physics.Dynamics.Multibody;
-using openplx.Physics.Dynamics.Constraints;
-using openplx.Physics.Dynamics.Collision;
-using openplx.Physics.Kinematics;
 using openplx.Physics.Signals;
-using openplx.Physics.Signals.Environments;
-using openplx.DataTypes.Erosion;
 
 /// <summary>
 /// Wraps a native sensor noise trait. The native object is deleted on disposal only while
@@ -118,6 +101,18 @@ internal class PoissonianGaussianNoise_TraitProxy : openplx.Sensors.Optics.Trait
   /// </summary>
   public virtual double gain_noise_factor() {
     double ret = SensorsSWIGPINVOKE.openplx_Sensors_Optics_Traits_PoissonianGaussianNoise_TraitProxy_gain_noise_factor(swigCPtr);
+    if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual double pre_amplifier_standard_deviation() {
+    double ret = SensorsSWIGPINVOKE.openplx_Sensors_Optics_Traits_PoissonianGaussianNoise_TraitProxy_pre_amplifier_standard_deviation(swigCPtr);
+    if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual double post_amplifier_standard_deviation() {
+    double ret = SensorsSWIGPINVOKE.openplx_Sensors_Optics_Traits_PoissonianGaussianNoise_TraitProxy_post_amplifier_standard_deviation(swigCPtr);
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

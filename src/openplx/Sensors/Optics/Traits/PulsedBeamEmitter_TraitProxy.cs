@@ -3,24 +3,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using openplx.Core;
-using openplx.DataTypes;
-using openplx.DataTypes.Math.Arithmetic;
-using openplx.DataTypes.Math.Geometry.Algebra;
-using openplx.DataTypes.Math.Geometry.Spatial;
-using openplx.DataTypes.Math.Geometry.Surface;
-using openplx.DataTypes.Math.Geometry.Volume;
-using openplx.DataTypes.Math.Trigonometry;
-using openplx.DataTypes.Dynamics.Translational;
-using openplx.DataTypes.Dynamics.Rotational;
-using openplx.Core.Objectives;
-using openplx.Physics.Dynamics;
-using openplx.Physics.Dynamics.Multibody;
-using openplx.Physics.Dynamics.Constraints;
-using openplx.Physics.Dynamics.Collision;
-using openplx.Physics.Kinematics;
 using openplx.Physics.Signals;
-using openplx.Physics.Signals.Environments;
-using openplx.DataTypes.Erosion;
 
 /// <summary>
 /// Wraps a native pulsed beam emitter. It also implements BeamEmitter and RayEmitter, so it can be

@@ -3,7 +3,7 @@ using System;
 using System.Runtime.InteropServices;
 
 /// <summary>Vehicle definition</summary>
-public class Base : openplx.Vehicles.Bulldozers.Base {
+public class Base : openplx.Vehicles.Bulldozer.Base {
   /// <summary>
   /// Each wrapper level keeps its own handle and ownership flag. The base class holds a separate
   /// upcast handle to the same native object.

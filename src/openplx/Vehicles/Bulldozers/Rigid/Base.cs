@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 /// Managed wrapper over a native rigid bulldozer model held through a shared pointer. Each level of
 /// the hierarchy keeps its own handle and its own ownership flag.
 /// </summary>
-public class Base : openplx.Vehicles.Bulldozers.Base {
+public class Base : openplx.Vehicles.Bulldozer.Base {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 
@@ -70,21 +70,21 @@ public class Base : openplx.Vehicles.Bulldozers.Base {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozers_Rigid_Base_chassis(swigCPtr);
     // A zero pointer maps to null. Otherwise CreateDowncastable builds the managed wrapper for the
     // native object, which may be a type derived from the declared one.
-    openplx.Vehicles.Bulldozers.Components.Chassis.Rigid ret = (cPtr == IntPtr.Zero) ? null : (openplx.Vehicles.Bulldozers.Components.Chassis.Rigid)openplx.CoreSWIG.CreateDowncastable< openplx.Vehicles.Bulldozers.Components.Chassis.Rigid >(cPtr);
+    openplx.Vehicles.Bulldozers.Components.Chassis.Rigid ret = (cPtr == IntPtr.Zero) ? null : (openplx.Vehicles.Bulldozers.Components.Chassis.Rigid)global::CoreSWIG.CreateDowncastable< openplx.Vehicles.Bulldozers.Components.Chassis.Rigid >(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public openplx.Vehicles.Bulldozers.Components.Undercarriage.Base undercarriage() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozers_Rigid_Base_undercarriage(swigCPtr);
-    openplx.Vehicles.Bulldozers.Components.Undercarriage.Base ret = (cPtr == IntPtr.Zero) ? null : (openplx.Vehicles.Bulldozers.Components.Undercarriage.Base)openplx.CoreSWIG.CreateDowncastable< openplx.Vehicles.Bulldozers.Components.Undercarriage.Base >(cPtr);
+    openplx.Vehicles.Bulldozers.Components.Undercarriage.Base ret = (cPtr == IntPtr.Zero) ? null : (openplx.Vehicles.Bulldozers.Components.Undercarriage.Base)global::CoreSWIG.CreateDowncastable< openplx.Vehicles.Bulldozers.Components.Undercarriage.Base >(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public openplx.Vehicles.Bulldozers.Connections.Undercarriage.Base undercarriage_connection() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozers_Rigid_Base_undercarriage_connection(swigCPtr);
-    openplx.Vehicles.Bulldozers.Connections.Undercarriage.Base ret = (cPtr == IntPtr.Zero) ? null : (openplx.Vehicles.Bulldozers.Connections.Undercarriage.Base)openplx.CoreSWIG.CreateDowncastable< openplx.Vehicles.Bulldozers.Connections.Undercarriage.Base >(cPtr);
+    openplx.Vehicles.Bulldozers.Connections.Undercarriage.Base ret = (cPtr == IntPtr.Zero) ? null : (openplx.Vehicles.Bulldozers.Connections.Undercarriage.Base)global::CoreSWIG.CreateDowncastable< openplx.Vehicles.Bulldozers.Connections.Undercarriage.Base >(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

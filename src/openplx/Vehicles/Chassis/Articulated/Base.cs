@@ -139,8 +139,8 @@ public class Base : openplx.MachineModeling.Components.Composite.Base
   /// <summary>
   /// Native errors raised during the call are rethrown here as managed exceptions after it returns.
   /// </summary>
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    VehiclesSWIGPINVOKE.openplx_Vehicles_Chassis_Articulated_Base_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    VehiclesSWIGPINVOKE.openplx_Vehicles_Chassis_Articulated_Base_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

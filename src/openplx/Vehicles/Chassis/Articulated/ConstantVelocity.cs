@@ -140,8 +140,8 @@ public class ConstantVelocity : Base
   /// <summary>
   /// Any native error pending after the call is rethrown as a managed exception.
   /// </summary>
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    VehiclesSWIGPINVOKE.openplx_Vehicles_Chassis_Articulated_ConstantVelocity_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    VehiclesSWIGPINVOKE.openplx_Vehicles_Chassis_Articulated_ConstantVelocity_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 
 using agx;
-using agx.alpha;
+// using agx.alpha; (no such namespace)
 
 namespace openplx.Vehicles.DumpTruck.Interfaces {
 using System;

@@ -63,7 +63,7 @@ public  class Base : Ripper.Base {
   public openplx.MachineModeling.Components.Composite.Base  shank() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Ripper_PowerAngle_Base_shank(swigCPtr);
     // A zero pointer from native code yields null.
-    openplx.MachineModeling.Components.Composite.Base ret = (cPtr == IntPtr.Zero) ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Composite.Base>(cPtr);
+    openplx.MachineModeling.Components.Composite.Base ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Composite.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -71,7 +71,7 @@ public  class Base : Ripper.Base {
   public openplx.MachineModeling.Components.Composite.Base  frame() {
     // This uses its own native entry point, separate from the frame accessor on the Ripper base.
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Ripper_PowerAngle_Base_frame(swigCPtr);
-    openplx.MachineModeling.Components.Composite.Base ret = (cPtr == IntPtr.Zero) ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Composite.Base>(cPtr);
+    openplx.MachineModeling.Components.Composite.Base ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Composite.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -3,7 +3,7 @@ namespace openplx.Vehicles.Ripper.PowerAngle {
 using System;
 using System.Runtime.InteropServices;
 
-public class DualLiftDualPitchActuated : openplx.MachineModeling.Components.Base {
+public class DualLiftDualPitchActuated : openplx.MachineModeling.Components.Composite.Base {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -66,14 +66,14 @@ public  class RotationalVelocity : Base {
   public openplx.Physics3D.Interactions.Mate mate_reference() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Steering_Articulated_RotationalVelocity_mate_reference(swigCPtr);
     // A zero pointer from native code becomes null, not a wrapper.
-    openplx.Physics3D.Interactions.Mate ret = (cPtr == IntPtr.Zero) ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.Mate>(cPtr);
+    openplx.Physics3D.Interactions.Mate ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.Mate>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public openplx.Physics3D.Interactions.RotationalVelocityMotor motor() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Steering_Articulated_RotationalVelocity_motor(swigCPtr);
-    openplx.Physics3D.Interactions.RotationalVelocityMotor ret = (cPtr == IntPtr.Zero) ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.RotationalVelocityMotor>(cPtr);
+    openplx.Physics3D.Interactions.RotationalVelocityMotor ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.RotationalVelocityMotor>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -86,7 +86,7 @@ public  class RotationalVelocity : Base {
 
   public openplx.Physics3D.Interactions.RotationalRange  hinge_range() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Steering_Articulated_RotationalVelocity_hinge_range(swigCPtr);
-    openplx.Physics3D.Interactions.RotationalRange ret = (cPtr == IntPtr.Zero) ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.RotationalRange>(cPtr);
+    openplx.Physics3D.Interactions.RotationalRange ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.RotationalRange>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -264,9 +264,9 @@ public class SpringDamper : openplx.Vehicles.Suspensions.TrailingArm.Hinge, open
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
+  public override void triggerOnInit(openplx.RuntimeContext context) {
     // Passes only the context's handle, so the caller keeps ownership of context.
-    VehiclesSWIGPINVOKE.openplx_Vehicles_Suspensions_TrailingArm_SpringDamper_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+    VehiclesSWIGPINVOKE.openplx_Vehicles_Suspensions_TrailingArm_SpringDamper_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

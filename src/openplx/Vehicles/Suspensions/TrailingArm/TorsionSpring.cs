@@ -160,9 +160,9 @@ public class TorsionSpring : openplx.Vehicles.Suspensions.TrailingArm.Hinge, ope
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
+  public override void triggerOnInit(openplx.RuntimeContext context) {
     // Only the context handle is passed, so ownership stays with the caller.
-    VehiclesSWIGPINVOKE.openplx_Vehicles_Suspensions_TrailingArm_TorsionSpring_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+    VehiclesSWIGPINVOKE.openplx_Vehicles_Suspensions_TrailingArm_TorsionSpring_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

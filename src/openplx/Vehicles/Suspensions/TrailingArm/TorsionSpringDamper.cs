@@ -208,9 +208,9 @@ public class TorsionSpringDamper : global::openplx.Vehicles.Suspensions.Trailing
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.Core.RuntimeContext context) {
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
     // Passes the runtime context to the native init hook by its handle from getCPtr.
-    VehiclesSWIGPINVOKE.openplx_Vehicles_Suspensions_TrailingArm_TorsionSpringDamper_triggerOnInit(swigCPtr, global::openplx.Core.RuntimeContext.getCPtr(context));
+    VehiclesSWIGPINVOKE.openplx_Vehicles_Suspensions_TrailingArm_TorsionSpringDamper_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

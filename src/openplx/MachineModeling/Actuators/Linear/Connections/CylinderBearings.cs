@@ -134,8 +134,8 @@ public class CylinderBearings : openplx.MachineModeling.Actuators.Linear.Connect
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

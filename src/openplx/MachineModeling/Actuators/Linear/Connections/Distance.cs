@@ -66,9 +66,9 @@ namespace openplx.MachineModeling.Actuators.Linear.Connections {
         /// This hides the base accessor with the more specific actuator type. A zero native pointer
         /// yields null.
         /// </summary>
-        public new global::openplx.MachineModeling.Actuators.Linear.Distance actuator() {
+        public new global::openplx.MachineModeling.Actuators.Linear.Connections.Distance actuator() {
             global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Actuators_Linear_Connections_Distance_actuator(swigCPtr);
-            global::openplx.MachineModeling.Actuators.Linear.Distance ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Distance>(cPtr);
+            global::openplx.MachineModeling.Actuators.Linear.Connections.Distance ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Connections.Distance>(cPtr);
             if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -111,8 +111,8 @@ namespace openplx.MachineModeling.Actuators.Linear.Connections {
             if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
         }
         
-        public override void triggerOnInit(global::openplx.Core.RuntimeContext context) {
-            MachineModelingSWIGPINVOKE.openplx_MachineModeling_Actuators_Linear_Connections_Distance_triggerOnInit(swigCPtr, global::openplx.Core.RuntimeContext.getCPtr(context));
+        public override void triggerOnInit(global::openplx.RuntimeContext context) {
+            MachineModelingSWIGPINVOKE.openplx_MachineModeling_Actuators_Linear_Connections_Distance_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
             if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
         }
         

@@ -61,16 +61,16 @@ public class Base : openplx.MachineModeling.Actuators.Linear.Base {
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public openplx.MachineModeling.Core.Part barrel() {
+  public openplx.MachineModeling.Actuators.Linear.Cylinder.Part barrel() {
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Actuators_Linear_Cylinder_Base_barrel(swigCPtr);
-    global::openplx.MachineModeling.Core.Part ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<openplx.MachineModeling.Core.Part>(cPtr);
+    global::openplx.MachineModeling.Actuators.Linear.Cylinder.Part ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Cylinder.Part>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public openplx.MachineModeling.Core.Part rod() {
+  public openplx.MachineModeling.Actuators.Linear.Cylinder.Part rod() {
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Actuators_Linear_Cylinder_Base_rod(swigCPtr);
-    global::openplx.MachineModeling.Core.Part ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<openplx.MachineModeling.Core.Part>(cPtr);
+    global::openplx.MachineModeling.Actuators.Linear.Cylinder.Part ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Cylinder.Part>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -64,7 +64,7 @@ public class Part : openplx.MachineModeling.Components.Primitive.Base {
   public openplx.Physics3D.Bodies.RigidBody body() {
     IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Actuators_Linear_Cylinder_Part_body(swigCPtr);
     // A zero pointer from native code comes back as null.
-    openplx.Physics3D.Bodies.RigidBody ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Bodies.RigidBody>(cPtr);
+    openplx.Physics3D.Bodies.RigidBody ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Bodies.RigidBody>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

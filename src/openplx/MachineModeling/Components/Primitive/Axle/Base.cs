@@ -65,7 +65,7 @@ public class Base : openplx.MachineModeling.Components.Primitive.Base {
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Primitive_Axle_Base_central_connector(swigCPtr);
     // A zero pointer becomes null. Otherwise CreateDowncastable builds the wrapper for the
     // returned connector.
-    global::openplx.Physics3D.Interactions.RedirectedMateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.MachineModeling.CoreSWIG.CreateDowncastable<global::openplx.Physics3D.Interactions.RedirectedMateConnector>(cPtr);
+    global::openplx.Physics3D.Interactions.RedirectedMateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<global::openplx.Physics3D.Interactions.RedirectedMateConnector>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -100,9 +100,9 @@ public class Base : openplx.MachineModeling.Components.Primitive.Base {
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.MachineModeling.RuntimeContext context) {
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
     // A null context is passed as a zero handle.
-    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Primitive_Axle_Base_triggerOnInit(swigCPtr, global::openplx.MachineModeling.RuntimeContext.getCPtr(context));
+    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Primitive_Axle_Base_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

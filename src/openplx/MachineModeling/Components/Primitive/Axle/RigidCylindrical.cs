@@ -117,9 +117,9 @@ public class RigidCylindrical : Base, openplx.MachineModeling.Components.Primiti
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.MachineModeling.RuntimeContext context) {
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
     // Native errors raised during init are rethrown on the next line.
-    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Primitive_Axle_RigidCylindrical_triggerOnInit(swigCPtr, global::openplx.MachineModeling.RuntimeContext.getCPtr(context));
+    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Primitive_Axle_RigidCylindrical_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -108,8 +108,8 @@ public class Base : openplx.Physics3D.Interactions.RedirectedMateConnector {
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.MachineModeling.RuntimeContext context) {
-    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Primitive_Bearing_Base_triggerOnInit(swigCPtr, global::openplx.MachineModeling.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
+    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Primitive_Bearing_Base_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

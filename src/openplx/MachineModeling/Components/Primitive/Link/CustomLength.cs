@@ -75,14 +75,14 @@ public class CustomLength : Base {
   public openplx.Physics3D.Interactions.RedirectedMateConnector connector_1() {
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Primitive_Link_CustomLength_connector_1(swigCPtr);
     // A zero pointer from native code becomes null rather than a wrapper.
-    openplx.Physics3D.Interactions.RedirectedMateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.RedirectedMateConnector>(cPtr);
+    openplx.Physics3D.Interactions.RedirectedMateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.RedirectedMateConnector>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public openplx.Physics3D.Interactions.RedirectedMateConnector connector_2() {
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Primitive_Link_CustomLength_connector_2(swigCPtr);
-    openplx.Physics3D.Interactions.RedirectedMateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.RedirectedMateConnector>(cPtr);
+    openplx.Physics3D.Interactions.RedirectedMateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.RedirectedMateConnector>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

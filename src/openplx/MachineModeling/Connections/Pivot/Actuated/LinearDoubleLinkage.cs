@@ -72,7 +72,7 @@ public class LinearDoubleLinkage : Linear {
   /// </summary>
   public openplx.Physics3D.Interactions.MateConnector guide_connector() {
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_Pivot_Actuated_LinearDoubleLinkage_guide_connector(swigCPtr);
-    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
+    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -82,7 +82,7 @@ public class LinearDoubleLinkage : Linear {
   /// </summary>
   public openplx.MachineModeling.Components.Composite.DoubleLinkage.SingleLink.Base linkage() {
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_Pivot_Actuated_LinearDoubleLinkage_linkage(swigCPtr);
-    openplx.MachineModeling.Components.Composite.DoubleLinkage.SingleLink.Base ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Composite.DoubleLinkage.SingleLink.Base>(cPtr);
+    openplx.MachineModeling.Components.Composite.DoubleLinkage.SingleLink.Base ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Composite.DoubleLinkage.SingleLink.Base>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -119,8 +119,8 @@ public class RotationalMotor : openplx.MachineModeling.Connections.Pivot.Actuate
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.Core.RuntimeContext context) {
-    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_Pivot_Actuated_RotationalMotor_triggerOnInit(swigCPtr, global::openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
+    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_Pivot_Actuated_RotationalMotor_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -81,7 +81,7 @@ internal class Bearings_TraitProxy : Bearings, global::System.IDisposable {
 
   public virtual openplx.Simulation.CollisionGroup bearing_collision_group() {
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_Pivot_Traits_Bearings_TraitProxy_bearing_collision_group(swigCPtr);
-    openplx.Simulation.CollisionGroup ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<openplx.Simulation.CollisionGroup>(cPtr);
+    openplx.Simulation.CollisionGroup ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Simulation.CollisionGroup>(cPtr);
     // The check runs after the result is wrapped. A native error therefore surfaces as a managed
     // exception rather than as the return value.
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
@@ -90,21 +90,21 @@ internal class Bearings_TraitProxy : Bearings, global::System.IDisposable {
 
   public virtual openplx.Simulation.DisableCollisionPair disable_bearings() {
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_Pivot_Traits_Bearings_TraitProxy_disable_bearings(swigCPtr);
-    openplx.Simulation.DisableCollisionPair ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<openplx.Simulation.DisableCollisionPair>(cPtr);
+    openplx.Simulation.DisableCollisionPair ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Simulation.DisableCollisionPair>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual openplx.MachineModeling.Components.Composite.BearingPair from_bearings() {
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_Pivot_Traits_Bearings_TraitProxy_from_bearings(swigCPtr);
-    openplx.MachineModeling.Components.Composite.BearingPair ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Composite.BearingPair>(cPtr);
+    openplx.MachineModeling.Components.Composite.BearingPair ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Composite.BearingPair>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual openplx.MachineModeling.Components.Composite.BearingPair to_bearings() {
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_Pivot_Traits_Bearings_TraitProxy_to_bearings(swigCPtr);
-    openplx.MachineModeling.Components.Composite.BearingPair ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Composite.BearingPair>(cPtr);
+    openplx.MachineModeling.Components.Composite.BearingPair ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Composite.BearingPair>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -112,7 +112,7 @@ internal class Bearings_TraitProxy : Bearings, global::System.IDisposable {
   internal static openplx.Core.Object asObject(openplx.MachineModeling.Connections.Pivot.Traits.Bearings source) {
     // A null source sends a zero handle, and a zero result comes back as null.
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Connections_Pivot_Traits_Bearings_TraitProxy_asObject(source == null ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : source.GetInterfaceCPtr());
-    openplx.Core.Object ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
+    openplx.Core.Object ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -116,7 +116,7 @@ public  class Body : global::openplx.Physics3D.Bodies.Flexible.Body, openplx.Phy
   /// </summary>
   public Kinematics kinematics() {
     global::System.IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Bodies_Flexible_Beam_Body_kinematics(swigCPtr);
-    Kinematics ret = cPtr == global::System.IntPtr.Zero ? null : openplx.Core.CoreSWIG.CreateDowncastable<Kinematics>(cPtr);
+    Kinematics ret = cPtr == global::System.IntPtr.Zero ? null : global::CoreSWIG.CreateDowncastable<Kinematics>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -127,7 +127,7 @@ public  class Body : global::openplx.Physics3D.Bodies.Flexible.Body, openplx.Phy
   /// </summary>
   public openplx.Physics3D.Bodies.Flexible.Beam.CrossSection.Base cross_section() {
     global::System.IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Bodies_Flexible_Beam_Body_cross_section(swigCPtr);
-    openplx.Physics3D.Bodies.Flexible.Beam.CrossSection.Base ret = cPtr == global::System.IntPtr.Zero ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics3D.Bodies.Flexible.Beam.CrossSection.Base>(cPtr);
+    openplx.Physics3D.Bodies.Flexible.Beam.CrossSection.Base ret = cPtr == global::System.IntPtr.Zero ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Bodies.Flexible.Beam.CrossSection.Base>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -138,7 +138,7 @@ public  class Body : global::openplx.Physics3D.Bodies.Flexible.Body, openplx.Phy
   /// </summary>
   public openplx.Physics.Geometries.LinearElasticMaterial material() {
     global::System.IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Bodies_Flexible_Beam_Body_material(swigCPtr);
-    openplx.Physics.Geometries.LinearElasticMaterial ret = cPtr == global::System.IntPtr.Zero ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics.Geometries.LinearElasticMaterial>(cPtr);
+    openplx.Physics.Geometries.LinearElasticMaterial ret = cPtr == global::System.IntPtr.Zero ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics.Geometries.LinearElasticMaterial>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -279,7 +279,7 @@ public  class Kinematics : global::openplx.Physics3D.Bodies.Kinematics {
   /// </summary>
   public openplx.Math.Vec3 start() {
     global::System.IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Bodies_Flexible_Beam_Kinematics_start(swigCPtr);
-    openplx.Math.Vec3 ret = cPtr == global::System.IntPtr.Zero ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Math.Vec3>(cPtr);
+    openplx.Math.Vec3 ret = cPtr == global::System.IntPtr.Zero ? null : global::CoreSWIG.CreateDowncastable<openplx.Math.Vec3>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -289,7 +289,7 @@ public  class Kinematics : global::openplx.Physics3D.Bodies.Kinematics {
   /// </summary>
   public openplx.Math.Vec3 end() {
     global::System.IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Bodies_Flexible_Beam_Kinematics_end(swigCPtr);
-    openplx.Math.Vec3 ret = cPtr == global::System.IntPtr.Zero ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Math.Vec3>(cPtr);
+    openplx.Math.Vec3 ret = cPtr == global::System.IntPtr.Zero ? null : global::CoreSWIG.CreateDowncastable<openplx.Math.Vec3>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -299,7 +299,7 @@ public  class Kinematics : global::openplx.Physics3D.Bodies.Kinematics {
   /// </summary>
   public openplx.Math.Vec3 up() {
     global::System.IntPtr cPtr = Physics3DSWIGPINVOKE.openplx_Physics3D_Bodies_Flexible_Beam_Kinematics_up(swigCPtr);
-    openplx.Math.Vec3 ret = cPtr == global::System.IntPtr.Zero ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Math.Vec3>(cPtr);
+    openplx.Math.Vec3 ret = cPtr == global::System.IntPtr.Zero ? null : global::CoreSWIG.CreateDowncastable<openplx.Math.Vec3>(cPtr);
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -119,7 +119,7 @@ internal class OrientedSurfaceViscosity_TraitProxy : OrientedSurfaceViscosity, o
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return null;
     else
       {
-      global::openplx.Core.Object ret = global::openplx.CoreSWIG.CreateDowncastable<global::openplx.Core.Object>(cPtr);
+      global::openplx.Core.Object ret = global::CoreSWIG.CreateDowncastable<global::openplx.Core.Object>(cPtr);
       if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve(); else return ret;
       }
   }

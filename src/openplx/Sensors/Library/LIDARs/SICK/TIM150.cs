@@ -70,9 +70,9 @@ public class TIM150 : openplx.Physics3D.System {
     return ret;
   }
 
-  public openplx.Sensors.Library.LIDARs.PulsedLidarLogic logic() {
+  public openplx.Sensors.PulsedLidarLogic logic() {
     global::System.IntPtr cPtr = SensorsSWIGPINVOKE.openplx_Sensors_Library_LIDARs_SICK_TIM150_logic(swigCPtr);
-    openplx.Sensors.Library.LIDARs.PulsedLidarLogic ret = (cPtr == System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<openplx.Sensors.Library.LIDARs.PulsedLidarLogic>(cPtr);
+    openplx.Sensors.PulsedLidarLogic ret = (cPtr == System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<openplx.Sensors.PulsedLidarLogic>(cPtr);
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

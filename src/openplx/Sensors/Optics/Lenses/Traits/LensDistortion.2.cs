@@ -7,6 +7,6 @@ namespace openplx.Sensors.Optics.Lenses.Traits { // start namespace
   public interface LensDistortion {
     [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
     global::System.Runtime.InteropServices.HandleRef GetInterfaceCPtr();
-    openplx.Sensors.Optics.Lenses.Traits.BrownConradyLensDistortion distortion();
+    openplx.Sensors.Optics.Lenses.BrownConradyLensDistortion distortion();
   }
 } // end namespace

@@ -54,7 +54,7 @@ namespace openplx.Vehicles.Bulldozer.Articulated.PushBars {
   public openplx.Vehicles.Bulldozer.Connections.Blade.PushBars.Lift blade_connection() {
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozer_Articulated_PushBars_Lift_blade_connection(swigCPtr);
     // A zero pointer maps to null rather than to an empty wrapper.
-    global::openplx.Vehicles.Bulldozer.Connections.Blade.PushBars.Lift ret = (cPtr == global::System.IntPtr.Zero) ? null : Core.CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozer.Connections.Blade.PushBars.Lift>(cPtr);
+    global::openplx.Vehicles.Bulldozer.Connections.Blade.PushBars.Lift ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozer.Connections.Blade.PushBars.Lift>(cPtr);
     // Native errors are stored during the call and rethrown here; any pointer already obtained is
     // dropped.
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();

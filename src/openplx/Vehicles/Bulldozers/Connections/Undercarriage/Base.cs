@@ -81,7 +81,7 @@ public class Base : openplx.MachineModeling.Connections.Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.Vehicles.Bulldozers.Components.Chassis.Rigid ret = openplx.Core.CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozers.Components.Chassis.Rigid>(cPtr);;
+    openplx.Vehicles.Bulldozers.Components.Chassis.Rigid ret = global::CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozers.Components.Chassis.Rigid>(cPtr);;
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -95,7 +95,7 @@ public class Base : openplx.MachineModeling.Connections.Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.Vehicles.Bulldozers.Components.Bogies.Base ret = openplx.Core.CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozers.Components.Bogies.Base>(cPtr);;
+    openplx.Vehicles.Bulldozers.Components.Bogies.Base ret = global::CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozers.Components.Bogies.Base>(cPtr);;
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -106,7 +106,7 @@ public class Base : openplx.MachineModeling.Connections.Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.Vehicles.Bulldozers.Components.Bogies.Base ret = openplx.Core.CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozers.Components.Bogies.Base>(cPtr);;
+    openplx.Vehicles.Bulldozers.Components.Bogies.Base ret = global::CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozers.Components.Bogies.Base>(cPtr);;
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -120,7 +120,7 @@ public class Base : openplx.MachineModeling.Connections.Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Connections.Base ret = openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Base>(cPtr);;
+    openplx.MachineModeling.Connections.Base ret = global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Base>(cPtr);;
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -131,7 +131,7 @@ public class Base : openplx.MachineModeling.Connections.Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Connections.Base ret = openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Base>(cPtr);;
+    openplx.MachineModeling.Connections.Base ret = global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Base>(cPtr);;
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -169,8 +169,8 @@ public class Base : openplx.MachineModeling.Connections.Base {
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozers_Connections_Undercarriage_Base_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozers_Connections_Undercarriage_Base_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -84,7 +84,7 @@ public class Fixed : Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Connections.Fixed.Lock ret = openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Fixed.Lock>(cPtr);;
+    openplx.MachineModeling.Connections.Fixed.Lock ret = global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Fixed.Lock>(cPtr);;
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -95,7 +95,7 @@ public class Fixed : Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Connections.Fixed.Lock ret = openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Fixed.Lock>(cPtr);;
+    openplx.MachineModeling.Connections.Fixed.Lock ret = global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Fixed.Lock>(cPtr);;
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -130,8 +130,8 @@ public class Fixed : Base {
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozers_Connections_Undercarriage_Fixed_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozers_Connections_Undercarriage_Fixed_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

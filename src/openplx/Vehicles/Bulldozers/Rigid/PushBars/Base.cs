@@ -66,7 +66,7 @@ public class Base : openplx.Vehicles.Bulldozers.Rigid.Base {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozers_Rigid_PushBars_Base_blade_connection(swigCPtr);
     // Null when the native model has no blade connection. Otherwise the wrapper is created for the
     // most derived native type, so callers may cast further.
-    openplx.Vehicles.Bulldozers.Connections.Blade.PushBars.Base ret = (cPtr == IntPtr.Zero) ? null : (openplx.Vehicles.Bulldozers.Connections.Blade.PushBars.Base)openplx.CoreSWIG.CreateDowncastable< openplx.Vehicles.Bulldozers.Connections.Blade.PushBars.Base >(cPtr);
+    openplx.Vehicles.Bulldozers.Connections.Blade.PushBars.Base ret = (cPtr == IntPtr.Zero) ? null : (openplx.Vehicles.Bulldozers.Connections.Blade.PushBars.Base)global::CoreSWIG.CreateDowncastable< openplx.Vehicles.Bulldozers.Connections.Blade.PushBars.Base >(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -75,14 +75,14 @@ public class Base : openplx.Vehicles.Bulldozers.Rigid.Base {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozers_Rigid_PushBars_Base_left_push_bar_connection(swigCPtr);
     // Left and right hinges come from separate native accessors, and either one can be null
     // independently of the other.
-    openplx.MachineModeling.Connections.Pivot.Hinge ret = (cPtr == IntPtr.Zero) ? null : (openplx.MachineModeling.Connections.Pivot.Hinge)openplx.CoreSWIG.CreateDowncastable< openplx.MachineModeling.Connections.Pivot.Hinge >(cPtr);
+    openplx.MachineModeling.Connections.Pivot.Hinge ret = (cPtr == IntPtr.Zero) ? null : (openplx.MachineModeling.Connections.Pivot.Hinge)global::CoreSWIG.CreateDowncastable< openplx.MachineModeling.Connections.Pivot.Hinge >(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public openplx.MachineModeling.Connections.Pivot.Hinge right_push_bar_connection() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozers_Rigid_PushBars_Base_right_push_bar_connection(swigCPtr);
-    openplx.MachineModeling.Connections.Pivot.Hinge ret = (cPtr == IntPtr.Zero) ? null : (openplx.MachineModeling.Connections.Pivot.Hinge)openplx.CoreSWIG.CreateDowncastable< openplx.MachineModeling.Connections.Pivot.Hinge >(cPtr);
+    openplx.MachineModeling.Connections.Pivot.Hinge ret = (cPtr == IntPtr.Zero) ? null : (openplx.MachineModeling.Connections.Pivot.Hinge)global::CoreSWIG.CreateDowncastable< openplx.MachineModeling.Connections.Pivot.Hinge >(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -91,14 +91,14 @@ public class Base : openplx.Vehicles.Bulldozers.Rigid.Base {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozers_Rigid_PushBars_Base_left_push_bar(swigCPtr);
     // The returned wrapper is created fresh on each call, so reference equality between two calls
     // is not guaranteed.
-    openplx.Vehicles.Bulldozers.Components.PushBars.Base ret = (cPtr == IntPtr.Zero) ? null : (openplx.Vehicles.Bulldozers.Components.PushBars.Base)openplx.CoreSWIG.CreateDowncastable< openplx.Vehicles.Bulldozers.Components.PushBars.Base >(cPtr);
+    openplx.Vehicles.Bulldozers.Components.PushBars.Base ret = (cPtr == IntPtr.Zero) ? null : (openplx.Vehicles.Bulldozers.Components.PushBars.Base)global::CoreSWIG.CreateDowncastable< openplx.Vehicles.Bulldozers.Components.PushBars.Base >(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public openplx.Vehicles.Bulldozers.Components.PushBars.Base right_push_bar() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozers_Rigid_PushBars_Base_right_push_bar(swigCPtr);
-    openplx.Vehicles.Bulldozers.Components.PushBars.Base ret = (cPtr == IntPtr.Zero) ? null : (openplx.Vehicles.Bulldozers.Components.PushBars.Base)openplx.CoreSWIG.CreateDowncastable< openplx.Vehicles.Bulldozers.Components.PushBars.Base >(cPtr);
+    openplx.Vehicles.Bulldozers.Components.PushBars.Base ret = (cPtr == IntPtr.Zero) ? null : (openplx.Vehicles.Bulldozers.Components.PushBars.Base)global::CoreSWIG.CreateDowncastable< openplx.Vehicles.Bulldozers.Components.PushBars.Base >(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -65,7 +65,7 @@ public class Lift : Base {
   /// </summary>
   public new openplx.Vehicles.Bulldozers.Connections.Blade.PushBars.Lift blade_connection() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozers_Rigid_PushBars_Lift_blade_connection(swigCPtr);
-    openplx.Vehicles.Bulldozers.Connections.Blade.PushBars.Lift ret = (cPtr == IntPtr.Zero) ? null : (openplx.Vehicles.Bulldozers.Connections.Blade.PushBars.Lift)openplx.CoreSWIG.CreateDowncastable< openplx.Vehicles.Bulldozers.Connections.Blade.PushBars.Lift >(cPtr);
+    openplx.Vehicles.Bulldozers.Connections.Blade.PushBars.Lift ret = (cPtr == IntPtr.Zero) ? null : (openplx.Vehicles.Bulldozers.Connections.Blade.PushBars.Lift)global::CoreSWIG.CreateDowncastable< openplx.Vehicles.Bulldozers.Connections.Blade.PushBars.Lift >(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

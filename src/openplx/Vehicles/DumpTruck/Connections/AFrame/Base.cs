@@ -145,10 +145,10 @@ protected override void Dispose(bool disposing) {
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::RuntimeContext context) {
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
     // The context is passed by handle only. Errors raised during initialisation surface here as
     // exceptions.
-    VehiclesSWIGPINVOKE.openplx_Vehicles_DumpTruck_Connections_AFrame_Base_triggerOnInit(swigCPtr, global::RuntimeContext.getCPtr(context));
+    VehiclesSWIGPINVOKE.openplx_Vehicles_DumpTruck_Connections_AFrame_Base_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -78,14 +78,14 @@ internal class DualActuator_TraitProxy : openplx.Vehicles.Excavator.Interfaces.A
   /// </summary>
   public virtual openplx.Physics3D.Interactions.MateConnector left_arm_actuator_connector() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_Interfaces_Arm_DualActuator_TraitProxy_left_arm_actuator_connector(swigCPtr);
-    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
+    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual openplx.Physics3D.Interactions.MateConnector right_arm_actuator_connector() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_Interfaces_Arm_DualActuator_TraitProxy_right_arm_actuator_connector(swigCPtr);
-    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
+    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -96,7 +96,7 @@ internal class DualActuator_TraitProxy : openplx.Vehicles.Excavator.Interfaces.A
   /// </summary>
   internal static openplx.Core.Object asObject(DualActuator source) {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_Interfaces_Arm_DualActuator_TraitProxy_asObject((source == null ? new HandleRef(null, IntPtr.Zero) : source.GetInterfaceCPtr()));
-    openplx.Core.Object ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
+    openplx.Core.Object ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -75,14 +75,14 @@ internal class DualJoint_TraitProxy : openplx.Vehicles.Excavator.Interfaces.Arm.
   /// </summary>
   public virtual openplx.Physics3D.Interactions.MateConnector left_arm_connector() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_Interfaces_Arm_DualJoint_TraitProxy_left_arm_connector(swigCPtr);
-    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
+    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual openplx.Physics3D.Interactions.MateConnector right_arm_connector() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_Interfaces_Arm_DualJoint_TraitProxy_right_arm_connector(swigCPtr);
-    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
+    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -93,7 +93,7 @@ internal class DualJoint_TraitProxy : openplx.Vehicles.Excavator.Interfaces.Arm.
   /// </summary>
   internal static openplx.Core.Object asObject(DualJoint source) {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_Interfaces_Arm_DualJoint_TraitProxy_asObject((source == null ? new HandleRef(null, IntPtr.Zero) : source.GetInterfaceCPtr()));
-    openplx.Core.Object ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
+    openplx.Core.Object ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

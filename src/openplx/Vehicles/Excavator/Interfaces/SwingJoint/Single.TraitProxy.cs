@@ -71,7 +71,7 @@ internal class Single_TraitProxy : openplx.Vehicles.Excavator.Interfaces.SwingJo
 
   public virtual openplx.Physics3D.Interactions.MateConnector swing_connector() {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_Interfaces_SwingJoint_Single_TraitProxy_swing_connector(swigCPtr);
-    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
+    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -82,7 +82,7 @@ internal class Single_TraitProxy : openplx.Vehicles.Excavator.Interfaces.SwingJo
   /// </summary>
   internal static openplx.Core.Object asObject(Single source) {
     IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Excavator_Interfaces_SwingJoint_Single_TraitProxy_asObject((source == null ? new HandleRef(null, IntPtr.Zero) : source.GetInterfaceCPtr()));
-    openplx.Core.Object ret = (cPtr == IntPtr.Zero) ? null : openplx.CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
+    openplx.Core.Object ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -108,8 +108,8 @@ public class LinearSpringDamper : Base {
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.Core.RuntimeContext context) {
-    VehiclesSWIGPINVOKE.openplx_Vehicles_Suspensions_SingleMate_Interactions_LinearSpringDamper_triggerOnInit(swigCPtr, global::openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
+    VehiclesSWIGPINVOKE.openplx_Vehicles_Suspensions_SingleMate_Interactions_LinearSpringDamper_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -24,7 +24,7 @@ public class ZLink : openplx.MachineModeling.Connections.Base, openplx.Vehicles.
   /// The pointer is upcast natively before it reaches the base, which is always told it owns
   /// memory. Whether the ZLink itself is freed depends only on cMemoryOwn, stored below.
   /// </summary>
-  internal ZLink(global::System.IntPtr cPtr, bool cMemoryOwn) : base(global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_SWIGSmartPtrUpcast(cPtr), true) {
+  internal ZLink(global::System.IntPtr cPtr, bool cMemoryOwn) : base(global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_SWIGSmartPtrUpcast(cPtr), true) {
     swigCMemOwnDerived = cMemoryOwn;
     swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
   }
@@ -67,7 +67,7 @@ public class ZLink : openplx.MachineModeling.Connections.Base, openplx.Vehicles.
           // Cleared before the native delete, so a later or reentrant call cannot free the same
           // object twice.
           swigCMemOwnDerived = false;
-          global::openplx.VehiclesSWIGPINVOKE.delete_openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink(swigCPtr);
+          global::VehiclesSWIGPINVOKE.delete_openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink(swigCPtr);
         }
         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
@@ -82,15 +82,15 @@ public class ZLink : openplx.MachineModeling.Connections.Base, openplx.Vehicles.
   /// </summary>
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   global::System.Runtime.InteropServices.HandleRef global::openplx.Vehicles.WheelLoader.Connections.Equipment.Traits.DualJoint.GetInterfaceCPtr() {
-    return new global::System.Runtime.InteropServices.HandleRef(this, global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_DualJoint_GetInterfaceCPtr(swigCPtr.Handle));
+    return new global::System.Runtime.InteropServices.HandleRef(this, global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_DualJoint_GetInterfaceCPtr(swigCPtr.Handle));
   }
 
   /// <summary>
   /// Creates a new native ZLink that this wrapper owns and must dispose. A failure during native
   /// construction surfaces as the pending exception thrown here.
   /// </summary>
-  public ZLink() : this(global::openplx.VehiclesSWIGPINVOKE.new_openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink(), true) {
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public ZLink() : this(global::VehiclesSWIGPINVOKE.new_openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink(), true) {
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -100,16 +100,16 @@ public class ZLink : openplx.MachineModeling.Connections.Base, openplx.Vehicles.
   /// propagates.
   /// </summary>
   public virtual global::openplx.Physics3D.System loader_arm() {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_loader_arm(swigCPtr);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_loader_arm(swigCPtr);
     global::openplx.Physics3D.System ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.Physics3D.System>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual global::openplx.Vehicles.WheelLoader.Components.Equipment.Base equipment() {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_equipment(swigCPtr);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_equipment(swigCPtr);
     global::openplx.Vehicles.WheelLoader.Components.Equipment.Base ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.Vehicles.WheelLoader.Components.Equipment.Base>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -118,8 +118,8 @@ public class ZLink : openplx.MachineModeling.Connections.Base, openplx.Vehicles.
   /// can interrupt the return.
   /// </summary>
   public virtual double initial_angle() {
-    double ret = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_initial_angle(swigCPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    double ret = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_initial_angle(swigCPtr);
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -128,28 +128,28 @@ public class ZLink : openplx.MachineModeling.Connections.Base, openplx.Vehicles.
   /// exceed max or that initial_angle lies between them.
   /// </summary>
   public virtual double max_angle() {
-    double ret = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_max_angle(swigCPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    double ret = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_max_angle(swigCPtr);
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual double min_angle() {
-    double ret = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_min_angle(swigCPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    double ret = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_min_angle(swigCPtr);
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual global::openplx.MachineModeling.Connections.Pivot.Hinge left_equipment_connection() {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_left_equipment_connection(swigCPtr);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_left_equipment_connection(swigCPtr);
     global::openplx.MachineModeling.Connections.Pivot.Hinge ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.MachineModeling.Connections.Pivot.Hinge>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual global::openplx.MachineModeling.Connections.Pivot.Hinge right_equipment_connection() {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_right_equipment_connection(swigCPtr);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_right_equipment_connection(swigCPtr);
     global::openplx.MachineModeling.Connections.Pivot.Hinge ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.MachineModeling.Connections.Pivot.Hinge>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -158,9 +158,9 @@ public class ZLink : openplx.MachineModeling.Connections.Base, openplx.Vehicles.
   /// side yields a zero pointer.
   /// </summary>
   public virtual global::openplx.Physics.Signals.AngleOutput equipment_tilt_angle() {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_equipment_tilt_angle(swigCPtr);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_equipment_tilt_angle(swigCPtr);
     global::openplx.Physics.Signals.AngleOutput ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.Physics.Signals.AngleOutput>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -169,44 +169,44 @@ public class ZLink : openplx.MachineModeling.Connections.Base, openplx.Vehicles.
   /// bodies, three internal hinges, the cylinder and the collision settings.
   /// </summary>
   public global::openplx.MachineModeling.Components.Primitive.Base chassis_frame() {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_chassis_frame(swigCPtr);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_chassis_frame(swigCPtr);
     global::openplx.MachineModeling.Components.Primitive.Base ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.MachineModeling.Components.Primitive.Base>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public global::openplx.MachineModeling.Components.Primitive.Base bellcrank() {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_bellcrank(swigCPtr);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_bellcrank(swigCPtr);
     global::openplx.MachineModeling.Components.Primitive.Base ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.MachineModeling.Components.Primitive.Base>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public global::openplx.MachineModeling.Components.Primitive.Base link() {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_link(swigCPtr);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_link(swigCPtr);
     global::openplx.MachineModeling.Components.Primitive.Base ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.MachineModeling.Components.Primitive.Base>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public global::openplx.MachineModeling.Connections.Pivot.Hinge bellcrank_to_link_connection() {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_bellcrank_to_link_connection(swigCPtr);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_bellcrank_to_link_connection(swigCPtr);
     global::openplx.MachineModeling.Connections.Pivot.Hinge ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.MachineModeling.Connections.Pivot.Hinge>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public global::openplx.MachineModeling.Connections.Pivot.Hinge bellcrank_to_loader_arm_connection() {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_bellcrank_to_loader_arm_connection(swigCPtr);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_bellcrank_to_loader_arm_connection(swigCPtr);
     global::openplx.MachineModeling.Connections.Pivot.Hinge ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.MachineModeling.Connections.Pivot.Hinge>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public global::openplx.MachineModeling.Connections.Pivot.Hinge link_to_equipment_connection() {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_link_to_equipment_connection(swigCPtr);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_link_to_equipment_connection(swigCPtr);
     global::openplx.MachineModeling.Connections.Pivot.Hinge ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.MachineModeling.Connections.Pivot.Hinge>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -215,9 +215,9 @@ public class ZLink : openplx.MachineModeling.Connections.Base, openplx.Vehicles.
   /// pointer is zero.
   /// </summary>
   public global::openplx.MachineModeling.Actuators.Linear.Connections.Cylinder.DualHinge tilt() {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_tilt(swigCPtr);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_tilt(swigCPtr);
     global::openplx.MachineModeling.Actuators.Linear.Connections.Cylinder.DualHinge ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.MachineModeling.Actuators.Linear.Connections.Cylinder.DualHinge>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -226,16 +226,16 @@ public class ZLink : openplx.MachineModeling.Connections.Base, openplx.Vehicles.
   /// fetches its own and may return null.
   /// </summary>
   public global::openplx.Simulation.CollisionGroup no_z_link_collisions() {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_no_z_link_collisions(swigCPtr);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_no_z_link_collisions(swigCPtr);
     global::openplx.Simulation.CollisionGroup ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.Simulation.CollisionGroup>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public global::openplx.Simulation.DisableCollisionPair disable_z_link_collision_pairs() {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_disable_z_link_collision_pairs(swigCPtr);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_disable_z_link_collision_pairs(swigCPtr);
     global::openplx.Simulation.DisableCollisionPair ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.Simulation.DisableCollisionPair>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -245,8 +245,8 @@ public class ZLink : openplx.MachineModeling.Connections.Base, openplx.Vehicles.
   /// value is sent as a zero handle.
   /// </summary>
   public override void setDynamic(string key, global::openplx.Core.Any value) {
-    global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_setDynamic(swigCPtr, key, global::openplx.Core.Any.swigRelease(value));
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_setDynamic(swigCPtr, key, global::openplx.Core.Any.swigRelease(value));
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -254,8 +254,8 @@ public class ZLink : openplx.MachineModeling.Connections.Base, openplx.Vehicles.
   /// disposing it.
   /// </summary>
   public override global::openplx.Core.Any getDynamic(string key) {
-    global::openplx.Core.Any ret = new global::openplx.Core.Any(global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_getDynamic(swigCPtr, key), true);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::openplx.Core.Any ret = new global::openplx.Core.Any(global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_getDynamic(swigCPtr, key), true);
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -264,8 +264,8 @@ public class ZLink : openplx.MachineModeling.Connections.Base, openplx.Vehicles.
   /// result is owned by the caller, as in getDynamic.
   /// </summary>
   public override global::openplx.Core.Any callDynamic(string key, global::std.AnyVector args) {
-    global::openplx.Core.Any ret = new global::openplx.Core.Any(global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_callDynamic(swigCPtr, key, global::std.AnyVector.getCPtr(args)), true);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::openplx.Core.Any ret = new global::openplx.Core.Any(global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_callDynamic(swigCPtr, key, global::std.AnyVector.getCPtr(args)), true);
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -273,8 +273,8 @@ public class ZLink : openplx.MachineModeling.Connections.Base, openplx.Vehicles.
   /// output is passed by handle and written by native code in place. It stays owned by the caller.
   /// </summary>
   public override void extractObjectFieldsTo(global::std.ObjectVector output) {
-    global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_extractObjectFieldsTo(swigCPtr, global::std.ObjectVector.getCPtr(output));
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_extractObjectFieldsTo(swigCPtr, global::std.ObjectVector.getCPtr(output));
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -282,8 +282,8 @@ public class ZLink : openplx.MachineModeling.Connections.Base, openplx.Vehicles.
   /// and Any pairs.
   /// </summary>
   public override void extractEntriesTo(global::std.StringAnyPairVector output) {
-    global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_extractEntriesTo(swigCPtr, global::std.StringAnyPairVector.getCPtr(output));
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_extractEntriesTo(swigCPtr, global::std.StringAnyPairVector.getCPtr(output));
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -291,8 +291,8 @@ public class ZLink : openplx.MachineModeling.Connections.Base, openplx.Vehicles.
   /// initialization is rethrown after the call.
   /// </summary>
   public override void triggerOnInit(global::openplx.RuntimeContext context) {
-    global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_ZLink_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
 }

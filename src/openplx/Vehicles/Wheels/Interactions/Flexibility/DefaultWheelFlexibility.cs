@@ -72,28 +72,28 @@ public class DefaultWheelFlexibility : openplx.Core.Object {
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_Interactions_Flexibility_DefaultWheelFlexibility_along_axial(swigCPtr);
     // A zero pointer gives null. A nonzero one is wrapped as its actual DefaultFlexibility
     // subtype.
-    openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Physics.Interactions.Flexibility.DefaultFlexibility)global::openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
+    openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Physics.Interactions.Flexibility.DefaultFlexibility)global::CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public openplx.Physics.Interactions.Flexibility.DefaultFlexibility along_radial() {
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_Interactions_Flexibility_DefaultWheelFlexibility_along_radial(swigCPtr);
-    openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Physics.Interactions.Flexibility.DefaultFlexibility)global::openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
+    openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Physics.Interactions.Flexibility.DefaultFlexibility)global::CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public openplx.Physics.Interactions.Flexibility.DefaultFlexibility around_axial() {
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_Interactions_Flexibility_DefaultWheelFlexibility_around_axial(swigCPtr);
-    openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Physics.Interactions.Flexibility.DefaultFlexibility)global::openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
+    openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Physics.Interactions.Flexibility.DefaultFlexibility)global::CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public openplx.Physics.Interactions.Flexibility.DefaultFlexibility around_radial() {
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_Interactions_Flexibility_DefaultWheelFlexibility_around_radial(swigCPtr);
-    openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Physics.Interactions.Flexibility.DefaultFlexibility)global::openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
+    openplx.Physics.Interactions.Flexibility.DefaultFlexibility ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Physics.Interactions.Flexibility.DefaultFlexibility)global::CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.DefaultFlexibility>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -129,8 +129,8 @@ public class DefaultWheelFlexibility : openplx.Core.Object {
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_Interactions_Flexibility_DefaultWheelFlexibility_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_Interactions_Flexibility_DefaultWheelFlexibility_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }

@@ -83,28 +83,28 @@ public class LinearElasticWheelFlexibility : DefaultWheelFlexibility {
   public openplx.Physics.Interactions.Flexibility.LinearElastic along_axial() {
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_Interactions_Flexibility_LinearElasticWheelFlexibility_along_axial(swigCPtr);
     // Null for a zero pointer; otherwise wrapped as the pointer's actual LinearElastic subtype.
-    openplx.Physics.Interactions.Flexibility.LinearElastic ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Physics.Interactions.Flexibility.LinearElastic)global::openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.LinearElastic>(cPtr);
+    openplx.Physics.Interactions.Flexibility.LinearElastic ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Physics.Interactions.Flexibility.LinearElastic)global::CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.LinearElastic>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public openplx.Physics.Interactions.Flexibility.LinearElastic along_radial() {
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_Interactions_Flexibility_LinearElasticWheelFlexibility_along_radial(swigCPtr);
-    openplx.Physics.Interactions.Flexibility.LinearElastic ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Physics.Interactions.Flexibility.LinearElastic)global::openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.LinearElastic>(cPtr);
+    openplx.Physics.Interactions.Flexibility.LinearElastic ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Physics.Interactions.Flexibility.LinearElastic)global::CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.LinearElastic>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public openplx.Physics.Interactions.Flexibility.LinearElastic around_axial() {
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_Interactions_Flexibility_LinearElasticWheelFlexibility_around_axial(swigCPtr);
-    openplx.Physics.Interactions.Flexibility.LinearElastic ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Physics.Interactions.Flexibility.LinearElastic)global::openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.LinearElastic>(cPtr);
+    openplx.Physics.Interactions.Flexibility.LinearElastic ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Physics.Interactions.Flexibility.LinearElastic)global::CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.LinearElastic>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public openplx.Physics.Interactions.Flexibility.LinearElastic around_radial() {
     global::System.IntPtr cPtr = VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_Interactions_Flexibility_LinearElasticWheelFlexibility_around_radial(swigCPtr);
-    openplx.Physics.Interactions.Flexibility.LinearElastic ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Physics.Interactions.Flexibility.LinearElastic)global::openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.LinearElastic>(cPtr);
+    openplx.Physics.Interactions.Flexibility.LinearElastic ret = (cPtr == global::System.IntPtr.Zero) ? null : (openplx.Physics.Interactions.Flexibility.LinearElastic)global::CoreSWIG.CreateDowncastable<openplx.Physics.Interactions.Flexibility.LinearElastic>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -139,8 +139,8 @@ public class LinearElasticWheelFlexibility : DefaultWheelFlexibility {
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_Interactions_Flexibility_LinearElasticWheelFlexibility_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    VehiclesSWIGPINVOKE.openplx_Vehicles_Wheels_Interactions_Flexibility_LinearElasticWheelFlexibility_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }

@@ -132,7 +132,7 @@ namespace openplx.MachineModeling.Components.Composite.Arm.Interfaces
   /// </summary>
   public virtual openplx.Physics3D.Interactions.MateConnector start_connector() {
     IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Composite_Arm_Interfaces_OuterEnds_TraitProxy_start_connector(swigCPtr);
-    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
+    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
     // Native errors are recorded during the call and surface only here, after the wrapper has been
     // built, so the caller sees an exception instead of the value.
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
@@ -144,7 +144,7 @@ namespace openplx.MachineModeling.Components.Composite.Arm.Interfaces
   /// </summary>
   public virtual openplx.Physics3D.Interactions.MateConnector end_connector() {
     IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Composite_Arm_Interfaces_OuterEnds_TraitProxy_end_connector(swigCPtr);
-    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
+    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -155,7 +155,7 @@ namespace openplx.MachineModeling.Components.Composite.Arm.Interfaces
   /// </summary>
   internal static new openplx.Core.Object asObject(HandleRef openplxTraitProxySource) {
     IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Composite_Arm_Interfaces_OuterEnds_TraitProxy_asObject(openplxTraitProxySource);
-    openplx.Core.Object ret = (cPtr == IntPtr.Zero) ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
+    openplx.Core.Object ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -249,7 +249,7 @@ namespace openplx.MachineModeling.Components.Composite.Arm.Interfaces
   /// </summary>
   public virtual openplx.Physics3D.Interactions.MateConnector from_actuator() {
     IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Composite_Arm_Interfaces_SingleActuator_TraitProxy_from_actuator(swigCPtr);
-    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
+    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -260,7 +260,7 @@ namespace openplx.MachineModeling.Components.Composite.Arm.Interfaces
   /// </summary>
   internal static new openplx.Core.Object asObject(HandleRef openplxTraitProxySource) {
     IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Composite_Arm_Interfaces_SingleActuator_TraitProxy_asObject(openplxTraitProxySource);
-    openplx.Core.Object ret = (cPtr == IntPtr.Zero) ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
+    openplx.Core.Object ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -352,14 +352,14 @@ namespace openplx.MachineModeling.Components.Composite.Arm.Interfaces
   /// </summary>
   public virtual openplx.Physics3D.Interactions.MateConnector to_actuator() {
     IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Composite_Arm_Interfaces_SingleEndActuator_TraitProxy_to_actuator(swigCPtr);
-    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
+    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   internal static new openplx.Core.Object asObject(HandleRef openplxTraitProxySource) {
     IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Composite_Arm_Interfaces_SingleEndActuator_TraitProxy_asObject(openplxTraitProxySource);
-    openplx.Core.Object ret = (cPtr == IntPtr.Zero) ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
+    openplx.Core.Object ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -446,14 +446,14 @@ namespace openplx.MachineModeling.Components.Composite.Arm.Interfaces
   /// </summary>
   public virtual openplx.Physics3D.Interactions.MateConnector to() {
     IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Composite_Arm_Interfaces_SingleEndJoint_TraitProxy_to(swigCPtr);
-    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
+    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   internal static new openplx.Core.Object asObject(HandleRef openplxTraitProxySource) {
     IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Composite_Arm_Interfaces_SingleEndJoint_TraitProxy_asObject(openplxTraitProxySource);
-    openplx.Core.Object ret = (cPtr == IntPtr.Zero) ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
+    openplx.Core.Object ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -539,14 +539,14 @@ namespace openplx.MachineModeling.Components.Composite.Arm.Interfaces
   /// </summary>
   public virtual openplx.Physics3D.Interactions.MateConnector from() {
     IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Composite_Arm_Interfaces_SingleJoint_TraitProxy_from(swigCPtr);
-    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
+    openplx.Physics3D.Interactions.MateConnector ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Interactions.MateConnector>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   internal static new openplx.Core.Object asObject(HandleRef openplxTraitProxySource) {
     IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Composite_Arm_Interfaces_SingleJoint_TraitProxy_asObject(openplxTraitProxySource);
-    openplx.Core.Object ret = (cPtr == IntPtr.Zero) ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
+    openplx.Core.Object ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -672,7 +672,7 @@ HandleRef openplx.Physics3D.Bodies.Flexible.Configuration.CurveResolution.GetInt
   /// </summary>
   public Kinematics kinematics() {
     IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Cable_Body_kinematics(swigCPtr);
-    Kinematics ret = (cPtr == IntPtr.Zero) ? null : openplx.Core.CoreSWIG.CreateDowncastable<Kinematics>(cPtr);
+    Kinematics ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<Kinematics>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -682,7 +682,7 @@ HandleRef openplx.Physics3D.Bodies.Flexible.Configuration.CurveResolution.GetInt
   /// </summary>
   public openplx.Physics.Geometries.Material material() {
     IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Cable_Body_material(swigCPtr);
-    openplx.Physics.Geometries.Material ret = (cPtr == IntPtr.Zero) ? null : openplx.Core.CoreSWIG.CreateDowncastable<openplx.Physics.Geometries.Material>(cPtr);
+    openplx.Physics.Geometries.Material ret = (cPtr == IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics.Geometries.Material>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

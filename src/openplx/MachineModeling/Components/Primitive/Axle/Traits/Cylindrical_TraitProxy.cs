@@ -82,7 +82,7 @@ internal class Cylindrical_TraitProxy : global::System.IDisposable, Cylindrical 
     // A null source becomes a zero handle and a zero result becomes null, so null in gives null
     // out.
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Primitive_Axle_Traits_Cylindrical_TraitProxy_asObject((source == null) ? new HandleRef(null, IntPtr.Zero) : source.GetInterfaceCPtr());
-    openplx.Core.Object ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.MachineModeling.CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
+    openplx.Core.Object ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

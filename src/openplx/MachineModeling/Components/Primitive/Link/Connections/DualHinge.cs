@@ -125,8 +125,8 @@ public class DualHinge : DualMate {
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.MachineModeling.RuntimeContext context) {
-    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Primitive_Link_Connections_DualHinge_triggerOnInit(swigCPtr, global::openplx.MachineModeling.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
+    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Primitive_Link_Connections_DualHinge_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -166,9 +166,9 @@ public class DualMate : openplx.MachineModeling.Connections.Base, openplx.Machin
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::openplx.MachineModeling.RuntimeContext context) {
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
     // context is passed as a borrowed pointer; a null context becomes a zero handle.
-    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Primitive_Link_Connections_DualMate_triggerOnInit(swigCPtr, global::openplx.MachineModeling.RuntimeContext.getCPtr(context));
+    MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Primitive_Link_Connections_DualMate_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

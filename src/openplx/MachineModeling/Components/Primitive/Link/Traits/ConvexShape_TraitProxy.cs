@@ -72,14 +72,14 @@ internal class ConvexShape_TraitProxy : ConvexShape, IDisposable {
 
   public virtual openplx.Math.Vec3 in_between_axis() {
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Primitive_Link_Traits_ConvexShape_TraitProxy_in_between_axis(swigCPtr);
-    openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<openplx.Math.Vec3>(cPtr);
+    openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Math.Vec3>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual openplx.Math.Vec3 cross_axis() {
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Primitive_Link_Traits_ConvexShape_TraitProxy_cross_axis(swigCPtr);
-    openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<openplx.Math.Vec3>(cPtr);
+    openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Math.Vec3>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -99,7 +99,7 @@ internal class ConvexShape_TraitProxy : ConvexShape, IDisposable {
   internal static openplx.Core.Object asObject(ConvexShape source) {
     // A null source passes a zero handle. A zero result comes back as null.
     global::System.IntPtr cPtr = MachineModelingSWIGPINVOKE.openplx_MachineModeling_Components_Primitive_Link_Traits_ConvexShape_TraitProxy_asObject(source == null ? new HandleRef(null, IntPtr.Zero) : source.GetInterfaceCPtr());
-    openplx.Core.Object ret = (cPtr == global::System.IntPtr.Zero) ? null : global::openplx.CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
+    openplx.Core.Object ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
     if (MachineModelingSWIGPINVOKE.SWIGPendingException.Pending) throw MachineModelingSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }}

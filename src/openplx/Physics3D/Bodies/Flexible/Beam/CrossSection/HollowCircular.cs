@@ -7,8 +7,8 @@
  */
 namespace openplx.Physics3D.Bodies.Flexible.Beam.CrossSection {
 
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 
 public class HollowCircular : openplx.Physics3D.Bodies.Flexible.Beam.CrossSection.Base {
   private HandleRef swigCPtr;

@@ -3,9 +3,9 @@ using System;
 using System.Runtime.InteropServices;
 using openplx.Core;
 using std;
-using openplx.Eigen;
-using Eigen;
-using openplx.Collision.Scene;
+// using openplx.Eigen; (no such namespace)
+// using Eigen; (no such namespace)
+// using openplx.Collision.Scene; (no such namespace)
 
 /// <summary>
 /// Wrapper for the native CFrame base. It keeps its own handle and ownership flag alongside those
@@ -81,7 +81,7 @@ public class Base : openplx.Vehicles.Bulldozer.Connections.Blade.Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Components.Primitive.Base ret = (openplx.MachineModeling.Components.Primitive.Base)openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Primitive.Base>(cPtr);
+    openplx.MachineModeling.Components.Primitive.Base ret = (openplx.MachineModeling.Components.Primitive.Base)global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Primitive.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -92,7 +92,7 @@ public class Base : openplx.Vehicles.Bulldozer.Connections.Blade.Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Components.Primitive.Base ret = (openplx.MachineModeling.Components.Primitive.Base)openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Primitive.Base>(cPtr);
+    openplx.MachineModeling.Components.Primitive.Base ret = (openplx.MachineModeling.Components.Primitive.Base)global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Primitive.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -103,7 +103,7 @@ public class Base : openplx.Vehicles.Bulldozer.Connections.Blade.Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Components.Primitive.Base ret = (openplx.MachineModeling.Components.Primitive.Base)openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Primitive.Base>(cPtr);
+    openplx.MachineModeling.Components.Primitive.Base ret = (openplx.MachineModeling.Components.Primitive.Base)global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Primitive.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -114,7 +114,7 @@ public class Base : openplx.Vehicles.Bulldozer.Connections.Blade.Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Connections.Base ret = (openplx.MachineModeling.Connections.Base)openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Base>(cPtr);
+    openplx.MachineModeling.Connections.Base ret = (openplx.MachineModeling.Connections.Base)global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -125,7 +125,7 @@ public class Base : openplx.Vehicles.Bulldozer.Connections.Blade.Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Connections.Base ret = (openplx.MachineModeling.Connections.Base)openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Base>(cPtr);
+    openplx.MachineModeling.Connections.Base ret = (openplx.MachineModeling.Connections.Base)global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -136,7 +136,7 @@ public class Base : openplx.Vehicles.Bulldozer.Connections.Blade.Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Connections.Base ret = (openplx.MachineModeling.Connections.Base)openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Base>(cPtr);
+    openplx.MachineModeling.Connections.Base ret = (openplx.MachineModeling.Connections.Base)global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -147,7 +147,7 @@ public class Base : openplx.Vehicles.Bulldozer.Connections.Blade.Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Components.Primitive.Link.Base ret = (openplx.MachineModeling.Components.Primitive.Link.Base)openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Primitive.Link.Base>(cPtr);
+    openplx.MachineModeling.Components.Primitive.Link.Base ret = (openplx.MachineModeling.Components.Primitive.Link.Base)global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Primitive.Link.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -158,7 +158,7 @@ public class Base : openplx.Vehicles.Bulldozer.Connections.Blade.Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Components.Primitive.Link.Connections.DualMate ret = (openplx.MachineModeling.Components.Primitive.Link.Connections.DualMate)openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Primitive.Link.Connections.DualMate>(cPtr);
+    openplx.MachineModeling.Components.Primitive.Link.Connections.DualMate ret = (openplx.MachineModeling.Components.Primitive.Link.Connections.DualMate)global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Components.Primitive.Link.Connections.DualMate>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -197,7 +197,7 @@ public class Base : openplx.Vehicles.Bulldozer.Connections.Blade.Base {
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
   
-  public override void triggerOnInit(openplx.Collision.Scene.RuntimeContext context) {
+  public override void triggerOnInit(openplx.RuntimeContext context) {
     VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozer_Connections_Blade_CFrame_Base_triggerOnInit(swigCPtr, RuntimeContext.getCPtr(context));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -3,9 +3,9 @@ using System;
 using System.Runtime.InteropServices;
 using openplx.Core;
 using std;
-using openplx.Eigen;
-using Eigen;
-using openplx.Collision.Scene;
+// using openplx.Eigen; (no such namespace)
+// using Eigen; (no such namespace)
+// using openplx.Collision.Scene; (no such namespace)
 
 /// <summary>
 /// Lift adds left and right lift actuators and their connections. It narrows the centre connection
@@ -81,7 +81,7 @@ public class Lift : Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Actuators.Linear.Base ret = (openplx.MachineModeling.Actuators.Linear.Base)openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Base>(cPtr);
+    openplx.MachineModeling.Actuators.Linear.Base ret = (openplx.MachineModeling.Actuators.Linear.Base)global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -92,7 +92,7 @@ public class Lift : Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Actuators.Linear.Base ret = (openplx.MachineModeling.Actuators.Linear.Base)openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Base>(cPtr);
+    openplx.MachineModeling.Actuators.Linear.Base ret = (openplx.MachineModeling.Actuators.Linear.Base)global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -103,7 +103,7 @@ public class Lift : Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Actuators.Linear.Connections.Base ret = (openplx.MachineModeling.Actuators.Linear.Connections.Base)openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Connections.Base>(cPtr);
+    openplx.MachineModeling.Actuators.Linear.Connections.Base ret = (openplx.MachineModeling.Actuators.Linear.Connections.Base)global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Connections.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -114,7 +114,7 @@ public class Lift : Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Actuators.Linear.Connections.Base ret = (openplx.MachineModeling.Actuators.Linear.Connections.Base)openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Connections.Base>(cPtr);
+    openplx.MachineModeling.Actuators.Linear.Connections.Base ret = (openplx.MachineModeling.Actuators.Linear.Connections.Base)global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Connections.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -129,7 +129,7 @@ public class Lift : Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Connections.BallSocket.Base ret = (openplx.MachineModeling.Connections.BallSocket.Base)openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.BallSocket.Base>(cPtr);
+    openplx.MachineModeling.Connections.BallSocket.Base ret = (openplx.MachineModeling.Connections.BallSocket.Base)global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.BallSocket.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -144,7 +144,7 @@ public class Lift : Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Connections.Pivot.Hinge ret = (openplx.MachineModeling.Connections.Pivot.Hinge)openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Pivot.Hinge>(cPtr);
+    openplx.MachineModeling.Connections.Pivot.Hinge ret = (openplx.MachineModeling.Connections.Pivot.Hinge)global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Pivot.Hinge>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -158,7 +158,7 @@ public class Lift : Base {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Connections.Pivot.Hinge ret = (openplx.MachineModeling.Connections.Pivot.Hinge)openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Pivot.Hinge>(cPtr);
+    openplx.MachineModeling.Connections.Pivot.Hinge ret = (openplx.MachineModeling.Connections.Pivot.Hinge)global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Connections.Pivot.Hinge>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -194,7 +194,7 @@ public class Lift : Base {
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
   
-  public override void triggerOnInit(openplx.Collision.Scene.RuntimeContext context) {
+  public override void triggerOnInit(openplx.RuntimeContext context) {
     VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozer_Connections_Blade_CFrame_Lift_triggerOnInit(swigCPtr, RuntimeContext.getCPtr(context));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }

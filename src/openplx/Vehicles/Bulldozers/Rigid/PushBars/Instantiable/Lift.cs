@@ -96,7 +96,7 @@ public class Lift : openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.Vehicles.Bulldozers.Components.Blades.Base ret = openplx.Core.CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozers.Components.Blades.Base>(cPtr);;
+    openplx.Vehicles.Bulldozers.Components.Blades.Base ret = global::CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozers.Components.Blades.Base>(cPtr);;
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -107,7 +107,7 @@ public class Lift : openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.Vehicles.Bulldozers.Components.Chassis.Rigid ret = openplx.Core.CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozers.Components.Chassis.Rigid>(cPtr);;
+    openplx.Vehicles.Bulldozers.Components.Chassis.Rigid ret = global::CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozers.Components.Chassis.Rigid>(cPtr);;
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -118,7 +118,7 @@ public class Lift : openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.Vehicles.Bulldozers.Components.PushBars.Base ret = openplx.Core.CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozers.Components.PushBars.Base>(cPtr);;
+    openplx.Vehicles.Bulldozers.Components.PushBars.Base ret = global::CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozers.Components.PushBars.Base>(cPtr);;
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -129,7 +129,7 @@ public class Lift : openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.Vehicles.Bulldozers.Components.PushBars.Base ret = openplx.Core.CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozers.Components.PushBars.Base>(cPtr);;
+    openplx.Vehicles.Bulldozers.Components.PushBars.Base ret = global::CoreSWIG.CreateDowncastable<openplx.Vehicles.Bulldozers.Components.PushBars.Base>(cPtr);;
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -164,8 +164,8 @@ public class Lift : openplx.Vehicles.Bulldozers.Rigid.PushBars.Lift {
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
-    VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozers_Rigid_PushBars_Instantiable_Lift_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(openplx.RuntimeContext context) {
+    VehiclesSWIGPINVOKE.openplx_Vehicles_Bulldozers_Rigid_PushBars_Instantiable_Lift_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

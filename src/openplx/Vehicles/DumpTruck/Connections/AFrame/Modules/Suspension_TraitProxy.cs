@@ -4,21 +4,21 @@ using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using openplx.Math;
-using openplx.Math.Vector;
-using openplx.Math.Matrix;
+// using openplx.Math.Vector; (no such namespace)
+// using openplx.Math.Matrix; (no such namespace)
 using openplx.Core;
 using openplx.Physics;
 using openplx.Physics.Bodies;
-using openplx.Physics.Sensors;
-using openplx.Physics.Contacts;
-using openplx.Physics.Materials;
-using openplx.Physics.Assemblies;
-using openplx.Physics.Motors;
+// using openplx.Physics.Sensors; (no such namespace)
+// using openplx.Physics.Contacts; (no such namespace)
+// using openplx.Physics.Materials; (no such namespace)
+// using openplx.Physics.Assemblies; (no such namespace)
+// using openplx.Physics.Motors; (no such namespace)
 using openplx.Physics.Geometries;
-using openplx.Physics.Constraints;
-using openplx.Physics.Collide;
+// using openplx.Physics.Constraints; (no such namespace)
+// using openplx.Physics.Collide; (no such namespace)
 using openplx.MachineModeling.Actuators.Linear.Connections.Cylinder;
-using openplx.MachineModeling.PowerLines;
+// using openplx.MachineModeling.PowerLines; (no such namespace)
 
 internal class Suspension_TraitProxy : Suspension, IDisposable {
   private HandleRef swigCPtr;

@@ -87,8 +87,8 @@ public class Base : openplx.Core.Object {
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(global::RuntimeContext context) {
-    VehiclesSWIGPINVOKE.openplx_Vehicles_TrackSystem_Components_Tracks_LinkVariation_Base_triggerOnInit(swigCPtr, global::RuntimeContext.getCPtr(context));
+  public override void triggerOnInit(global::openplx.RuntimeContext context) {
+    VehiclesSWIGPINVOKE.openplx_Vehicles_TrackSystem_Components_Tracks_LinkVariation_Base_triggerOnInit(swigCPtr, global::openplx.RuntimeContext.getCPtr(context));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }

@@ -166,10 +166,10 @@ public class Base : openplx.Vehicles.WheelLoader.Components.Equipment.Base {
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerOnInit(openplx.Core.RuntimeContext context) {
+  public override void triggerOnInit(openplx.RuntimeContext context) {
     // Forwards the runtime context handle to the bucket's native init trigger and rethrows any
     // error that call leaves pending.
-    VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Components_Equipment_Bucket_Base_triggerOnInit(swigCPtr, openplx.Core.RuntimeContext.getCPtr(context));
+    VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Components_Equipment_Bucket_Base_triggerOnInit(swigCPtr, openplx.RuntimeContext.getCPtr(context));
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }

@@ -74,7 +74,7 @@ internal class DualJoint_TraitProxy : global::openplx.Vehicles.WheelLoader.Conne
       if (swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwnBase) {
           swigCMemOwnBase = false;
-          global::openplx.VehiclesSWIGPINVOKE.delete_openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy(swigCPtr);
+          global::VehiclesSWIGPINVOKE.delete_openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy(swigCPtr);
         }
         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
@@ -87,7 +87,7 @@ internal class DualJoint_TraitProxy : global::openplx.Vehicles.WheelLoader.Conne
   /// </summary>
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   global::System.Runtime.InteropServices.HandleRef global::openplx.Vehicles.WheelLoader.Connections.Equipment.Traits.DualJoint.GetInterfaceCPtr() {
-    return new global::System.Runtime.InteropServices.HandleRef(this, global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_DualJoint_GetInterfaceCPtr(swigCPtr.Handle));
+    return new global::System.Runtime.InteropServices.HandleRef(this, global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_DualJoint_GetInterfaceCPtr(swigCPtr.Handle));
   }
 
   /// <summary>
@@ -95,16 +95,16 @@ internal class DualJoint_TraitProxy : global::openplx.Vehicles.WheelLoader.Conne
   /// pending exception rethrown before returning.
   /// </summary>
   public virtual global::openplx.Physics3D.System loader_arm() {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_loader_arm(swigCPtr);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_loader_arm(swigCPtr);
     global::openplx.Physics3D.System ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.Physics3D.System>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual global::openplx.Vehicles.WheelLoader.Components.Equipment.Base equipment() {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_equipment(swigCPtr);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_equipment(swigCPtr);
     global::openplx.Vehicles.WheelLoader.Components.Equipment.Base ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.Vehicles.WheelLoader.Components.Equipment.Base>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -113,20 +113,20 @@ internal class DualJoint_TraitProxy : global::openplx.Vehicles.WheelLoader.Conne
   /// range checks in this class.
   /// </summary>
   public virtual double initial_angle() {
-    double ret = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_initial_angle(swigCPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    double ret = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_initial_angle(swigCPtr);
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual double max_angle() {
-    double ret = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_max_angle(swigCPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    double ret = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_max_angle(swigCPtr);
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual double min_angle() {
-    double ret = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_min_angle(swigCPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    double ret = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_min_angle(swigCPtr);
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -135,16 +135,16 @@ internal class DualJoint_TraitProxy : global::openplx.Vehicles.WheelLoader.Conne
   /// be null.
   /// </summary>
   public virtual global::openplx.MachineModeling.Connections.Pivot.Hinge left_equipment_connection() {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_left_equipment_connection(swigCPtr);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_left_equipment_connection(swigCPtr);
     global::openplx.MachineModeling.Connections.Pivot.Hinge ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.MachineModeling.Connections.Pivot.Hinge>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual global::openplx.MachineModeling.Connections.Pivot.Hinge right_equipment_connection() {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_right_equipment_connection(swigCPtr);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_right_equipment_connection(swigCPtr);
     global::openplx.MachineModeling.Connections.Pivot.Hinge ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.MachineModeling.Connections.Pivot.Hinge>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -152,9 +152,9 @@ internal class DualJoint_TraitProxy : global::openplx.Vehicles.WheelLoader.Conne
   /// Returns the AngleOutput signal object, or null when the native pointer is zero.
   /// </summary>
   public virtual global::openplx.Physics.Signals.AngleOutput equipment_tilt_angle() {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_equipment_tilt_angle(swigCPtr);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_equipment_tilt_angle(swigCPtr);
     global::openplx.Physics.Signals.AngleOutput ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.Physics.Signals.AngleOutput>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -163,9 +163,9 @@ internal class DualJoint_TraitProxy : global::openplx.Vehicles.WheelLoader.Conne
   /// when the native side gives a zero pointer and rethrows pending native errors.
   /// </summary>
   internal static global::openplx.Core.Object asObject(global::System.Runtime.InteropServices.HandleRef openplxTraitProxySource) {
-    global::System.IntPtr cPtr = global::openplx.VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_asObject(openplxTraitProxySource);
+    global::System.IntPtr cPtr = global::VehiclesSWIGPINVOKE.openplx_Vehicles_WheelLoader_Connections_Equipment_Traits_DualJoint_TraitProxy_asObject(openplxTraitProxySource);
     global::openplx.Core.Object ret = (cPtr == global::System.IntPtr.Zero) ? null : CoreSWIG.CreateDowncastable<global::openplx.Core.Object>(cPtr);
-    if (global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::openplx.VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (global::VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw global::VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -3,9 +3,9 @@ using System;
 using System.Runtime.InteropServices;
 using openplx.Core;
 using std;
-using openplx.Eigen;
-using Eigen;
-using openplx.Collision.Scene;
+// using openplx.Eigen; (no such namespace)
+// using Eigen; (no such namespace)
+// using openplx.Collision.Scene; (no such namespace)
 using System.ComponentModel;
 
 /// <summary>
@@ -86,7 +86,7 @@ internal class Pitch_TraitProxy : Pitch, global::System.IDisposable {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Actuators.Linear.Base ret = (openplx.MachineModeling.Actuators.Linear.Base)openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Base>(cPtr);
+    openplx.MachineModeling.Actuators.Linear.Base ret = (openplx.MachineModeling.Actuators.Linear.Base)global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -97,7 +97,7 @@ internal class Pitch_TraitProxy : Pitch, global::System.IDisposable {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.MachineModeling.Actuators.Linear.Base ret = (openplx.MachineModeling.Actuators.Linear.Base)openplx.Core.CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Base>(cPtr);
+    openplx.MachineModeling.Actuators.Linear.Base ret = (openplx.MachineModeling.Actuators.Linear.Base)global::CoreSWIG.CreateDowncastable<openplx.MachineModeling.Actuators.Linear.Base>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -110,7 +110,7 @@ internal class Pitch_TraitProxy : Pitch, global::System.IDisposable {
       if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
       return null;
     }
-    openplx.Core.Object ret = (openplx.Core.Object)openplx.Core.CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
+    openplx.Core.Object ret = (openplx.Core.Object)global::CoreSWIG.CreateDowncastable<openplx.Core.Object>(cPtr);
     if (VehiclesSWIGPINVOKE.SWIGPendingException.Pending) throw VehiclesSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

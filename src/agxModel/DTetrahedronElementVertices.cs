@@ -1,0 +1,55 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agxModel {
+
+public class DTetrahedronElementVertices : agx.CSBase, IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public DTetrahedronElementVertices(IntPtr cPtr, bool cMemoryOwn) : base(false) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(DTetrahedronElementVertices obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected void ReconfigureSwigPointer(IntPtr cPtr) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef swigRelease(DTetrahedronElementVertices obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwn)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  ~DTetrahedronElementVertices() {
+    Dispose(false);
+  }
+
+  public override void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+        swigCMemOwn = false;
+        agxModelSWIGPINVOKE.delete_DTetrahedronElementVertices(swigCPtr);
+      }
+    }
+  }
+}
+
+}

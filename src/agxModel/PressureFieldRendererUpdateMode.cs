@@ -1,0 +1,6 @@
+namespace agxModel {
+
+public enum PressureFieldRendererUpdateMode {
+}
+
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agxModel {
+
+public class VacuumSystem : agx.Referenced {
+  private HandleRef swigCPtr;
+
+  public VacuumSystem(IntPtr cPtr, bool cMemoryOwn) : base(agxModelSWIGPINVOKE.VacuumSystem_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(VacuumSystem obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected new void ReconfigureSwigPointer(IntPtr cPtr) {
+    swigCPtr = new HandleRef(this, cPtr);
+    base.ReconfigureSwigPointer(agxModelSWIGPINVOKE.VacuumSystem_SWIGUpcast(cPtr));
+  }
+
+  public static new HandleRef swigRelease(VacuumSystem obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwn)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (isReferencedClass()) {
+        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+          swigCMemOwn = false;
+          try {
+            unreference();
+          } catch (AccessViolationException) {
+          }
+        }
+      } else {
+        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+          swigCMemOwn = false;
+          agxModelSWIGPINVOKE.delete_VacuumSystem(swigCPtr);
+        }
+      }
+      base.Dispose(disposing);
+    }
+  }
+}
+
+}

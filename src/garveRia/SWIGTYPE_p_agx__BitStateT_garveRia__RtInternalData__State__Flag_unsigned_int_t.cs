@@ -1,0 +1,22 @@
+namespace garveRia {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_agx__BitStateT_garveRia__RtInternalData__State__Flag_unsigned_int_t {
+  private HandleRef swigCPtr;
+
+  public SWIGTYPE_p_agx__BitStateT_garveRia__RtInternalData__State__Flag_unsigned_int_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_agx__BitStateT_garveRia__RtInternalData__State__Flag_unsigned_int_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  public static HandleRef getCPtr(SWIGTYPE_p_agx__BitStateT_garveRia__RtInternalData__State__Flag_unsigned_int_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,27 @@
+namespace obriVan {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_std__vectorT_osg__ref_ptrT_obriVan__ShaderGeometry_t_t {
+  private HandleRef swigCPtr;
+
+  public SWIGTYPE_p_std__vectorT_osg__ref_ptrT_obriVan__ShaderGeometry_t_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_std__vectorT_osg__ref_ptrT_obriVan__ShaderGeometry_t_t() {
+    // An empty wrapper holds a zero pointer with no owning object, the same handle getCPtr gives
+    // for null.
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  public static HandleRef getCPtr(SWIGTYPE_p_std__vectorT_osg__ref_ptrT_obriVan__ShaderGeometry_t_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public static HandleRef swigRelease(SWIGTYPE_p_std__vectorT_osg__ref_ptrT_obriVan__ShaderGeometry_t_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+}

@@ -1,0 +1,48 @@
+namespace openplx.MachineModeling.Rippers.Connections {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Wraps a ripper connection (the base of Rippers.Connections.FixedMount.Base and PowerAngle.Base). Its pointer and ownership flag are kept apart from the base's.
+/// </summary>
+public class Base : openplx.MachineModeling.Connections.Base {
+  private HandleRef swigCPtr;
+  private bool swigCMemOwnDerived;
+
+  internal Base(IntPtr cPtr, bool cMemoryOwn) : base(MachineModelingSWIGPINVOKE.openplx_MachineModeling_Rippers_Connections_Base_SWIGSmartPtrUpcast(cPtr), true) {
+    swigCMemOwnDerived = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(Base obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  internal static HandleRef swigRelease(Base obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwnDerived)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwnDerived = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwnDerived) {
+          swigCMemOwnDerived = false;
+          MachineModelingSWIGPINVOKE.delete_openplx_MachineModeling_Rippers_Connections_Base(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+}
+}

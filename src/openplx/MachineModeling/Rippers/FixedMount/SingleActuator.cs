@@ -1,0 +1,48 @@
+namespace openplx.MachineModeling.Rippers.FixedMount {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Wraps a fixed-mount ripper with one actuator (returned by Rippers.Connections.FixedMount.SingleActuator.ripper()). Its pointer and ownership flag are kept apart from the base's.
+/// </summary>
+public class SingleActuator : Base {
+  private HandleRef swigCPtr;
+  private bool swigCMemOwnDerived;
+
+  internal SingleActuator(IntPtr cPtr, bool cMemoryOwn) : base(MachineModelingSWIGPINVOKE.openplx_MachineModeling_Rippers_FixedMount_SingleActuator_SWIGSmartPtrUpcast(cPtr), true) {
+    swigCMemOwnDerived = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(SingleActuator obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  internal static HandleRef swigRelease(SingleActuator obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwnDerived)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwnDerived = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwnDerived) {
+          swigCMemOwnDerived = false;
+          MachineModelingSWIGPINVOKE.delete_openplx_MachineModeling_Rippers_FixedMount_SingleActuator(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+}
+}

@@ -1,0 +1,48 @@
+namespace openplx.Physics3D.Bodies.Flexible.Volume {
+
+using global::System;
+using global::System.Runtime.InteropServices;
+
+/// <summary>
+/// Wraps the kinematics of a flexible volume (held in std.Physics3DBodiesFlexibleVolumeKinematicsVector). Its pointer and ownership flag are kept apart from the base's.
+/// </summary>
+public class Kinematics : openplx.Physics3D.Bodies.Kinematics {
+  private HandleRef swigCPtr;
+  private bool swigCMemOwnDerived;
+
+  internal Kinematics(IntPtr cPtr, bool cMemoryOwn) : base(Physics3DSWIGPINVOKE.openplx_Physics3D_Bodies_Flexible_Volume_Kinematics_SWIGSmartPtrUpcast(cPtr), true) {
+    swigCMemOwnDerived = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(Kinematics obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  internal static HandleRef swigRelease(Kinematics obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwnDerived)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwnDerived = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwnDerived) {
+          swigCMemOwnDerived = false;
+          Physics3DSWIGPINVOKE.delete_openplx_Physics3D_Bodies_Flexible_Volume_Kinematics(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+}
+}

@@ -1,0 +1,48 @@
+namespace openplx.Physics3D.Interactions {
+
+using global::System;
+using global::System.Runtime.InteropServices;
+
+/// <summary>
+/// Wraps a merge interaction (held in std.OptionalPhysics3DInteractionsMerge). Its pointer and ownership flag are kept apart from the base's.
+/// </summary>
+public class Merge : openplx.Core.Object {
+  private HandleRef swigCPtr;
+  private bool swigCMemOwnDerived;
+
+  internal Merge(IntPtr cPtr, bool cMemoryOwn) : base(Physics3DSWIGPINVOKE.openplx_Physics3D_Interactions_Merge_SWIGSmartPtrUpcast(cPtr), true) {
+    swigCMemOwnDerived = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(Merge obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  internal static HandleRef swigRelease(Merge obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwnDerived)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwnDerived = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwnDerived) {
+          swigCMemOwnDerived = false;
+          Physics3DSWIGPINVOKE.delete_openplx_Physics3D_Interactions_Merge(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+}
+}
