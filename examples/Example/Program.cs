@@ -23,9 +23,8 @@ static class Program {
       Console.WriteLine($"as JSON: {arm.toJson()}");
     }
 
-    // Step a small scene by hand: a box dropped from 2 m onto a ground box, its height over time.
+    // Step a small scene by hand: a free box falling from 2 m, its height over time.
     var simulation = new ralneVo.Simulation();
-    simulation.add(new agxCollide.Geometry(new agxCollide.Box(5, 5, 0.5)));
     var box = new RigidBody();
     box.add(new agxCollide.Geometry(new agxCollide.Box(0.5, 0.5, 0.5)));
     box.setPosition(new Vec3(0, 0, 2));

@@ -1,9 +1,15 @@
 using agx;
 using agxCollide;
+using agxModel;
 using agxNet;
 using obriVan;
+using agxPowerLine;
 using agxRender;
+using garveRia;
+using agxTerrain;
 using bralaVia;
+using agxVehicle;
+using evmeTor;
 using System;
 using System.Runtime.InteropServices;
 

@@ -300,16 +300,16 @@ internal partial class agxIOSWIGPINVOKE {
   public static extern void JoystickListener_addNotificationSwigExplicitJoystickListener(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxIO_JoystickListener_axisUpdate")]
-  public static extern IntPtr JoystickListener_axisUpdate(HandleRef jarg1, HandleRef jarg2, int jarg3);
+  public static extern bool JoystickListener_axisUpdate(HandleRef jarg1, HandleRef jarg2, int jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxIO_JoystickListener_axisUpdateSwigExplicitJoystickListener")]
-  public static extern IntPtr JoystickListener_axisUpdateSwigExplicitJoystickListener(HandleRef jarg1, HandleRef jarg2, int jarg3);
+  public static extern bool JoystickListener_axisUpdateSwigExplicitJoystickListener(HandleRef jarg1, HandleRef jarg2, int jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxIO_JoystickListener_buttonChanged")]
-  public static extern IntPtr JoystickListener_buttonChanged(HandleRef jarg1, HandleRef jarg2, int jarg3, bool jarg4);
+  public static extern bool JoystickListener_buttonChanged(HandleRef jarg1, HandleRef jarg2, int jarg3, bool jarg4);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxIO_JoystickListener_buttonChangedSwigExplicitJoystickListener")]
-  public static extern IntPtr JoystickListener_buttonChangedSwigExplicitJoystickListener(HandleRef jarg1, HandleRef jarg2, int jarg3, bool jarg4);
+  public static extern bool JoystickListener_buttonChangedSwigExplicitJoystickListener(HandleRef jarg1, HandleRef jarg2, int jarg3, bool jarg4);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxIO_JoystickListener_director_connect")]
   public static extern void JoystickListener_director_connect(HandleRef jarg1, agxIO.JoystickListener.SwigDelegateJoystickListener_0 jarg2, agxIO.JoystickListener.SwigDelegateJoystickListener_1 jarg3, agxIO.JoystickListener.SwigDelegateJoystickListener_2 jarg4, agxIO.JoystickListener.SwigDelegateJoystickListener_3 jarg5, agxIO.JoystickListener.SwigDelegateJoystickListener_4 jarg6, agxIO.JoystickListener.SwigDelegateJoystickListener_5 jarg7);
@@ -321,10 +321,10 @@ internal partial class agxIOSWIGPINVOKE {
   public static extern int JoystickListener_getMask(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxIO_JoystickListener_povMoved")]
-  public static extern IntPtr JoystickListener_povMoved(HandleRef jarg1, HandleRef jarg2, int jarg3);
+  public static extern bool JoystickListener_povMoved(HandleRef jarg1, HandleRef jarg2, int jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxIO_JoystickListener_povMovedSwigExplicitJoystickListener")]
-  public static extern IntPtr JoystickListener_povMovedSwigExplicitJoystickListener(HandleRef jarg1, HandleRef jarg2, int jarg3);
+  public static extern bool JoystickListener_povMovedSwigExplicitJoystickListener(HandleRef jarg1, HandleRef jarg2, int jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxIO_JoystickListener_removeNotification")]
   public static extern void JoystickListener_removeNotification(HandleRef jarg1);
@@ -336,10 +336,10 @@ internal partial class agxIOSWIGPINVOKE {
   public static extern void JoystickListener_setMask(HandleRef jarg1, int jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxIO_JoystickListener_sliderMoved")]
-  public static extern IntPtr JoystickListener_sliderMoved(HandleRef jarg1, HandleRef jarg2, int jarg3);
+  public static extern bool JoystickListener_sliderMoved(HandleRef jarg1, HandleRef jarg2, int jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxIO_JoystickListener_sliderMovedSwigExplicitJoystickListener")]
-  public static extern IntPtr JoystickListener_sliderMovedSwigExplicitJoystickListener(HandleRef jarg1, HandleRef jarg2, int jarg3);
+  public static extern bool JoystickListener_sliderMovedSwigExplicitJoystickListener(HandleRef jarg1, HandleRef jarg2, int jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxIO_JoystickManager_SWIGUpcast")]
   public static extern IntPtr JoystickManager_SWIGUpcast(IntPtr jarg1);

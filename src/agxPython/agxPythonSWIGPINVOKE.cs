@@ -477,10 +477,10 @@ internal partial class agxPythonSWIGPINVOKE {
   public static extern void ScriptIDEInterpreter_director_connect(HandleRef jarg1, agxPython.ScriptIDEInterpreter.SwigDelegateScriptIDEInterpreter_0 jarg2, agxPython.ScriptIDEInterpreter.SwigDelegateScriptIDEInterpreter_1 jarg3, agxPython.ScriptIDEInterpreter.SwigDelegateScriptIDEInterpreter_2 jarg4, agxPython.ScriptIDEInterpreter.SwigDelegateScriptIDEInterpreter_3 jarg5, agxPython.ScriptIDEInterpreter.SwigDelegateScriptIDEInterpreter_4 jarg6, agxPython.ScriptIDEInterpreter.SwigDelegateScriptIDEInterpreter_5 jarg7, agxPython.ScriptIDEInterpreter.SwigDelegateScriptIDEInterpreter_6 jarg8, agxPython.ScriptIDEInterpreter.SwigDelegateScriptIDEInterpreter_7 jarg9);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPython_ScriptIDEInterpreter_isEnabled")]
-  public static extern IntPtr ScriptIDEInterpreter_isEnabled(HandleRef jarg1);
+  public static extern bool ScriptIDEInterpreter_isEnabled(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPython_ScriptIDEInterpreter_isEnabledSwigExplicitScriptIDEInterpreter")]
-  public static extern IntPtr ScriptIDEInterpreter_isEnabledSwigExplicitScriptIDEInterpreter(HandleRef jarg1);
+  public static extern bool ScriptIDEInterpreter_isEnabledSwigExplicitScriptIDEInterpreter(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPython_ScriptIDEInterpreter_onAbort")]
   public static extern void ScriptIDEInterpreter_onAbort(HandleRef jarg1);

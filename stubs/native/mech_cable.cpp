@@ -13,6 +13,9 @@
 SWIG_MODULE(agxCable)
 SWIG_MODULE(evmeTor)
 
+// The types live in their own namespace, apart from the other stand-ins' types of the same names.
+namespace mech {
+
 // ---- agxCable: properties
 enum { BEND, TWIST, STRETCH, ALL_DIRECTIONS };
 
@@ -155,3 +158,5 @@ EXPORT double CSharp_evmeTor_Winch_getTotalPulledInLength(Winch *w) {
   for (auto &p : w->pulledIn) total += p.second;
   return total;
 }
+
+}  // namespace mech

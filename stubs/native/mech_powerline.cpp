@@ -14,6 +14,9 @@ SWIG_MODULE(agxPowerLine)
 SWIG_MODULE(agxDriveTrain)
 SWIG_MODULE(agxHydraulics)
 
+// The types live in their own namespace, apart from the other stand-ins' types of the same names.
+namespace mech {
+
 enum Kind { ROTATIONAL, FLOW };
 
 struct Connector;
@@ -138,3 +141,5 @@ EXPORT void *CSharp_agxHydraulics_Pump_SWIGUpcast(void *p) { return p; }
 
 EXPORT void *CSharp_agxHydraulics_new_Pipe__SWIG_0(double, double, double) { return new Unit(FLOW); }
 EXPORT void *CSharp_agxHydraulics_new_Pump__SWIG_1(double) { return new Connector(ROTATIONAL, FLOW); }
+
+}  // namespace mech

@@ -14,6 +14,8 @@
 
 SWIG_MODULE(ralneVo)
 
+namespace sim {  // this stand-in's own types, apart from the other stand-ins'
+
 struct Box : Counted { Vec3 halfExtents; };
 struct Body;
 struct Geometry : Counted {
@@ -308,3 +310,5 @@ EXPORT void CSharp_ralneVo_Simulation_stepForward(Simulation *s) {
       for (const char *e : events) c->text(&s->controller, e);
   }
 }
+
+}  // namespace sim

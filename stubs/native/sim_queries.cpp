@@ -7,6 +7,8 @@
 #include <algorithm>
 #include <cmath>
 
+namespace sim {  // this stand-in's own types, apart from the other stand-ins'
+
 static const double EPSILON = 1e-10;
 
 static Vec3 sub(Vec3 a, Vec3 b) { return {a.x - b.x, a.y - b.y, a.z - b.z}; }
@@ -107,3 +109,5 @@ EXPORT int CSharp_agxCollide_BoundingAABB_testSphereOverlap(Bound *b, Vec3 c, do
   Vec3 q{std::clamp(c.x, b->lo.x, b->hi.x), std::clamp(c.y, b->lo.y, b->hi.y), std::clamp(c.z, b->lo.z, b->hi.z)};
   return length(sub(c, q)) <= r;
 }
+
+}  // namespace sim

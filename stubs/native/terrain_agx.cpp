@@ -3,6 +3,7 @@
 // agx.Vec3Vector (the points of a path) and the upcasts of agx.Constraint and agx.Interaction.
 // They are weak symbols, so a fuller agx stand-in may define them instead.
 #include "terrain_objects.h"
+#include <mutex>
 #include <set>
 #include <vector>
 
@@ -13,23 +14,31 @@ static std::set<const void *> &counted() {
   return all;
 }
 
-Counted::Counted() { counted().insert(this); }
-Counted::~Counted() { counted().erase(this); }
+// Finalizers release objects on the collector's thread while tests create others: one lock guards
+// the set and the counts (recursive, as the last release deletes and so erases).
+static std::recursive_mutex countedLock;
+
+Counted::Counted() { std::lock_guard<std::recursive_mutex> hold(countedLock); counted().insert(this); }
+Counted::~Counted() { std::lock_guard<std::recursive_mutex> hold(countedLock); counted().erase(this); }
 
 void countedRef(Counted *o) {
+  std::lock_guard<std::recursive_mutex> hold(countedLock);
   if (o) ++o->refs;
 }
 
 void countedUnref(Counted *o) {
+  std::lock_guard<std::recursive_mutex> hold(countedLock);
   if (o && --o->refs == 0) delete o;
 }
 
 // Pointers that these stand-ins did not make are left alone.
 WEAK void CSharp_agx_Referenced_reference(void *p) {
+  std::lock_guard<std::recursive_mutex> hold(countedLock);
   if (counted().count(p)) countedRef(static_cast<Counted *>(p));
 }
 
 WEAK void CSharp_agx_Referenced_unreference(void *p) {
+  std::lock_guard<std::recursive_mutex> hold(countedLock);
   if (counted().count(p)) countedUnref(static_cast<Counted *>(p));
 }
 

@@ -71,7 +71,7 @@ namespace openplx.Terrain {
   public openplx.Physics3D.Bodies.RigidBody body() {
     global::System.IntPtr cPtr = TerrainSWIGPINVOKE.openplx_Terrain_Shovel_body(swigCPtr);
     // A zero pointer gives null, so callers must handle a shovel with no body.
-    global::openplx.Physics3D.Bodies.RigidBody ret = (cPtr == global::System.IntPtr.Zero) ? null : Core.CoreSWIG.CreateDowncastable<openplx.Physics3D.Bodies.RigidBody>(cPtr);
+    global::openplx.Physics3D.Bodies.RigidBody ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics3D.Bodies.RigidBody>(cPtr);
     // Native errors are recorded during the call and rethrown here, discarding any result already
     // wrapped.
     if (TerrainSWIGPINVOKE.SWIGPendingException.Pending) throw TerrainSWIGPINVOKE.SWIGPendingException.Retrieve();
@@ -81,7 +81,7 @@ namespace openplx.Terrain {
 
   public openplx.Math.Line top_edge() {
     global::System.IntPtr cPtr = TerrainSWIGPINVOKE.openplx_Terrain_Shovel_top_edge(swigCPtr);
-    global::openplx.Math.Line ret = (cPtr == global::System.IntPtr.Zero) ? null : Core.CoreSWIG.CreateDowncastable<openplx.Math.Line>(cPtr);
+    global::openplx.Math.Line ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Math.Line>(cPtr);
     if (TerrainSWIGPINVOKE.SWIGPendingException.Pending) throw TerrainSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -89,7 +89,7 @@ namespace openplx.Terrain {
 
   public openplx.Math.Line cutting_edge() {
     global::System.IntPtr cPtr = TerrainSWIGPINVOKE.openplx_Terrain_Shovel_cutting_edge(swigCPtr);
-    global::openplx.Math.Line ret = (cPtr == global::System.IntPtr.Zero) ? null : Core.CoreSWIG.CreateDowncastable<openplx.Math.Line>(cPtr);
+    global::openplx.Math.Line ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Math.Line>(cPtr);
     if (TerrainSWIGPINVOKE.SWIGPendingException.Pending) throw TerrainSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -104,7 +104,7 @@ namespace openplx.Terrain {
 
   public openplx.Math.Vec3 tooth_direction() {
     global::System.IntPtr cPtr = TerrainSWIGPINVOKE.openplx_Terrain_Shovel_tooth_direction(swigCPtr);
-    global::openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : Core.CoreSWIG.CreateDowncastable<openplx.Math.Vec3>(cPtr);
+    global::openplx.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Math.Vec3>(cPtr);
     if (TerrainSWIGPINVOKE.SWIGPendingException.Pending) throw TerrainSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -146,7 +146,7 @@ namespace openplx.Terrain {
   /// </summary>
   public openplx.Physics.Signals.MassOutput total_soil_mass_output() {
     global::System.IntPtr cPtr = TerrainSWIGPINVOKE.openplx_Terrain_Shovel_total_soil_mass_output(swigCPtr);
-    global::openplx.Physics.Signals.MassOutput ret = (cPtr == global::System.IntPtr.Zero) ? null : Core.CoreSWIG.CreateDowncastable<openplx.Physics.Signals.MassOutput>(cPtr);
+    global::openplx.Physics.Signals.MassOutput ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics.Signals.MassOutput>(cPtr);
     if (TerrainSWIGPINVOKE.SWIGPendingException.Pending) throw TerrainSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -154,7 +154,7 @@ namespace openplx.Terrain {
 
   public openplx.Physics.Signals.MassOutput inner_soil_mass_output() {
     global::System.IntPtr cPtr = TerrainSWIGPINVOKE.openplx_Terrain_Shovel_inner_soil_mass_output(swigCPtr);
-    global::openplx.Physics.Signals.MassOutput ret = (cPtr == global::System.IntPtr.Zero) ? null : Core.CoreSWIG.CreateDowncastable<openplx.Physics.Signals.MassOutput>(cPtr);
+    global::openplx.Physics.Signals.MassOutput ret = (cPtr == global::System.IntPtr.Zero) ? null : global::CoreSWIG.CreateDowncastable<openplx.Physics.Signals.MassOutput>(cPtr);
     if (TerrainSWIGPINVOKE.SWIGPendingException.Pending) throw TerrainSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
