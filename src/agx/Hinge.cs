@@ -80,6 +80,13 @@ public class Hinge : Constraint1DOF, IPoolable {
     swigCMemOwn = owner;
     ReconfigureSwigPointer(ptr);
   }
+
+  /// <summary>
+  /// A hinge between two bodies, about the z axis of the attachment frames.
+  /// </summary>
+  public Hinge(RigidBody rb1, Frame rb1AttachmentFrame, RigidBody rb2, Frame rb2AttachmentFrame) : this(agxSWIGPINVOKE.new_Hinge__SWIG_0(RigidBody.getCPtr(rb1), Frame.getCPtr(rb1AttachmentFrame), RigidBody.getCPtr(rb2), Frame.getCPtr(rb2AttachmentFrame)), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
 }
 
 }

@@ -113,6 +113,17 @@ public class RigidBody : Referenced, IPoolable {
     return ret;
   }
 
+  /// <summary>
+  /// The body's own frame (the body's pose), for example to attach a sensor to the body. The body
+  /// keeps it: the wrapper does not own it.
+  /// </summary>
+  public Frame getFrame() {
+    IntPtr cPtr = agxSWIGPINVOKE.RigidBody_getFrame(swigCPtr);
+    Frame ret = (cPtr == IntPtr.Zero) ? null : new Frame(cPtr, false);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   public bool add(agxCollide.Geometry geometry) {
     bool ret = agxSWIGPINVOKE.RigidBody_add(swigCPtr, agxCollide.Geometry.getCPtr(geometry));
     if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();

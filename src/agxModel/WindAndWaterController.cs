@@ -1215,6 +1215,1688 @@ public class WindAndWaterController : ralneVo.StepEventListener {
     private SwigDelegateWindGenerator_0 swigDelegate0;
     private SwigDelegateWindGenerator_1 swigDelegate1;
   }
+
+  /// <summary>
+  /// Groups an enable flag, a wind generator and an air density.
+  /// </summary>
+  public class WindWrapper : agx.CSBase, global::System.IDisposable {
+    private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+    protected bool swigCMemOwn;
+
+    public WindWrapper(global::System.IntPtr cPtr, bool cMemoryOwn) : 
+        base(false) {
+      swigCMemOwn = cMemoryOwn;
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    }
+
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(WindWrapper obj) {
+      return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    protected void ReconfigureSwigPointer(global::System.IntPtr cPtr){
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    }
+
+
+    /// <summary>
+    /// Hash and equality use the native address. Two wrappers around the same native object are
+    /// equal and hash alike, even though they are different C# objects.
+    /// </summary>
+    public override int GetHashCode() {
+      return swigCPtr.Handle.GetHashCode();
+    }
+
+    public override bool Equals(object rhs) {
+      WindWrapper arg = rhs as WindWrapper;
+      if (arg != null)
+        return this.swigCPtr.Handle == arg.swigCPtr.Handle;
+      // Arguments of another type fall back to the base comparison.
+      return base.Equals(rhs);
+    }
+
+    /// <summary>
+    /// Null on the left is handled here, since o1.Equals would throw on it. Two nulls compare
+    /// equal.
+    /// </summary>
+    public static bool operator == (WindWrapper o1, WindWrapper o2) {
+      return object.ReferenceEquals(o1, null) ? object.ReferenceEquals(o2, null) : o1.Equals(o2);
+    }
+
+    public static bool operator != (WindWrapper o1, WindWrapper o2) {
+      return !(o1 == o2);
+    }
+
+    public static global::System.Runtime.InteropServices.HandleRef swigRelease(WindWrapper obj) {
+      if (obj != null) {
+        if (!obj.swigCMemOwn)
+          throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+        global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+        obj.swigCMemOwn = false;
+        obj.Dispose();
+        return ptr;
+      } else {
+        return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+
+    /// <summary>
+    /// Finalizer path with disposing false. An owning wrapper still releases the native object
+    /// here.
+    /// </summary>
+    ~WindWrapper() {
+      Dispose(false);
+    }
+
+    public void Dispose() {
+      Dispose(true);
+      // After an explicit Dispose, the finalizer has nothing left to do.
+      global::System.GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// This class holds its own ownership flag and finalizer instead of inheriting them. An
+    /// owning wrapper deletes the native object directly, and only once, because the flag is
+    /// cleared first.
+    /// </summary>
+    protected virtual void Dispose(bool disposing) {
+      lock(this) {
+        if(isReferencedClass()) {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            try {
+              unreference();
+            } catch(global::System.AccessViolationException) {
+              //since SWIG 4.0.2 we need a catch here, just for the case when the simulation has already been released and the objects with it
+            }
+          }
+        } else {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            agxModelSWIGPINVOKE.delete_WindAndWaterController_WindWrapper(swigCPtr);
+          }
+        }
+      }
+    }
+
+    /// <summary>
+    /// Creates an owning native wrapper. A null windGenerator is passed as a null pointer.
+    /// </summary>
+    public WindWrapper(bool enable, WindAndWaterController.WindGenerator windGenerator, double airDensity) : this(agxModelSWIGPINVOKE.new_WindAndWaterController_WindWrapper(enable, WindAndWaterController.WindGenerator.getCPtr(windGenerator), airDensity), true) {
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    public double getDensity() {
+      double ret = agxModelSWIGPINVOKE.WindAndWaterController_WindWrapper_getDensity(swigCPtr);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public agx.Vec3 getVelocity(agx.Vec3 worldPoint) {
+      agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_WindWrapper_getVelocity(swigCPtr, worldPoint);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public bool getEnable() {
+      bool ret = agxModelSWIGPINVOKE.WindAndWaterController_WindWrapper_getEnable(swigCPtr);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+  }
+
+  /// <summary>
+  /// Holds an aerodynamic and a hydrodynamic parameter set. It is the base for ObjectData and
+  /// WireLinkedStructureData.
+  /// </summary>
+  public class WindAndWaterData : agx.Referenced {
+    private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+
+    public WindAndWaterData(global::System.IntPtr cPtr, bool cMemoryOwn) : base(agxModelSWIGPINVOKE.WindAndWaterController_WindAndWaterData_SWIGUpcast(cPtr), cMemoryOwn) {
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    }
+
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(WindAndWaterData obj) {
+      return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    protected void ReconfigureSwigPointer(global::System.IntPtr cPtr){
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+      base.ReconfigureSwigPointer(agxModelSWIGPINVOKE.WindAndWaterController_WindAndWaterData_SWIGUpcast(cPtr));
+    }
+
+
+    public static new global::System.Runtime.InteropServices.HandleRef swigRelease(WindAndWaterData obj) {
+      if (obj != null) {
+        if (!obj.swigCMemOwn)
+          throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+        global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+        obj.swigCMemOwn = false;
+        obj.Dispose();
+        return ptr;
+      } else {
+        return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+
+    /// <summary>
+    /// Same pattern. ObjectData and WireLinkedStructureData chain into this with the flag already
+    /// cleared.
+    /// </summary>
+    protected override void Dispose(bool disposing) {
+      lock(this) {
+        if(isReferencedClass()) {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            try {
+              unreference();
+            } catch(global::System.AccessViolationException) {
+              //since SWIG 4.0.2 we need a catch here, just for the case when the simulation has already been released and the objects with it
+            }
+          }
+        } else {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            throw new global::System.MethodAccessException("C++ destructor does not have public access");
+          }
+        }
+        base.Dispose(disposing);
+      }
+    }
+
+    /// <summary>
+    /// Owns the new native object. Null parameter sets cross as null pointers.
+    /// </summary>
+    public WindAndWaterData(AerodynamicsParameters aeroParams, HydrodynamicsParameters hydroParams) : this(agxModelSWIGPINVOKE.new_WindAndWaterController_WindAndWaterData(AerodynamicsParameters.getCPtr(aeroParams), HydrodynamicsParameters.getCPtr(hydroParams)), true) {
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    /// <summary>
+    /// Returns a non-owning wrapper, or null when the native side returns none.
+    /// </summary>
+    public AerodynamicsParameters getAerodynamicsParameters() {
+      global::System.IntPtr cPtr = agxModelSWIGPINVOKE.WindAndWaterController_WindAndWaterData_getAerodynamicsParameters(swigCPtr);
+      AerodynamicsParameters ret = (cPtr == global::System.IntPtr.Zero) ? null : new AerodynamicsParameters(cPtr, false);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public HydrodynamicsParameters getHydrodynamicsParameters() {
+      global::System.IntPtr cPtr = agxModelSWIGPINVOKE.WindAndWaterController_WindAndWaterData_getHydrodynamicsParameters(swigCPtr);
+      HydrodynamicsParameters ret = (cPtr == global::System.IntPtr.Zero) ? null : new HydrodynamicsParameters(cPtr, false);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+  }
+
+  /// <summary>
+  /// Per-shape state: the shape, water and wind, gravity, a pressure field renderer and a
+  /// triangle range, along with the forces, torques, added mass and buoyancy results.
+  /// </summary>
+  public class ObjectData : WindAndWaterData {
+    private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+
+    public ObjectData(global::System.IntPtr cPtr, bool cMemoryOwn) : base(agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_SWIGUpcast(cPtr), cMemoryOwn) {
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    }
+
+    public static new global::System.Runtime.InteropServices.HandleRef getCPtr(ObjectData obj) {
+      return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    protected void ReconfigureSwigPointer(global::System.IntPtr cPtr){
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+      base.ReconfigureSwigPointer(agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_SWIGUpcast(cPtr));
+    }
+
+
+    public static new global::System.Runtime.InteropServices.HandleRef swigRelease(ObjectData obj) {
+      if (obj != null) {
+        if (!obj.swigCMemOwn)
+          throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+        global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+        obj.swigCMemOwn = false;
+        obj.Dispose();
+        return ptr;
+      } else {
+        return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+
+    /// <summary>
+    /// The flag is cleared before the reference is dropped or the exception is thrown, so
+    /// WindAndWaterData.Dispose does nothing more.
+    /// </summary>
+    protected override void Dispose(bool disposing) {
+      lock(this) {
+        if(isReferencedClass()) {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            try {
+              unreference();
+            } catch(global::System.AccessViolationException) {
+              //since SWIG 4.0.2 we need a catch here, just for the case when the simulation has already been released and the objects with it
+            }
+          }
+        } else {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            throw new global::System.MethodAccessException("C++ destructor does not have public access");
+          }
+        }
+        base.Dispose(disposing);
+      }
+    }
+
+    /// <summary>
+    /// The triangle counts and start indices are unsigned 64-bit. Null wrappers cross as null
+    /// pointers.
+    /// </summary>
+    public ObjectData(agxCollide.Shape shape, AerodynamicsParameters aeroParams, HydrodynamicsParameters hydroParams, WaterWrapper water, WindAndWaterController.WindWrapper wind, agx.Vec3 gravity, PressureFieldRenderer pressureFieldRenderer, ulong numTriangles, ulong startIndexT, ulong startIndexV, bool enableCenterOfBuoyancy) : this(agxModelSWIGPINVOKE.new_WindAndWaterController_ObjectData(agxCollide.Shape.getCPtr(shape), AerodynamicsParameters.getCPtr(aeroParams), HydrodynamicsParameters.getCPtr(hydroParams), WaterWrapper.getCPtr(water), WindAndWaterController.WindWrapper.getCPtr(wind), gravity, PressureFieldRenderer.getCPtr(pressureFieldRenderer), numTriangles, startIndexT, startIndexV, enableCenterOfBuoyancy), true) {
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    public ulong getStartIndexT() {
+      ulong ret = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getStartIndexT(swigCPtr);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public ulong getNumTriangles() {
+      ulong ret = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getNumTriangles(swigCPtr);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    /// <summary>
+    /// The overloads pick the density from a flag, a triangle or a vertex.
+    /// </summary>
+    public double getDensity(bool belowSurface) {
+      double ret = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getDensity__SWIG_0(swigCPtr, belowSurface);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public double getDensity(TriangleData tData) {
+      double ret = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getDensity__SWIG_1(swigCPtr, TriangleData.getCPtr(tData));
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public double getDensity(VertexData vData) {
+      double ret = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getDensity__SWIG_2(swigCPtr, VertexData.getCPtr(vData));
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public double getDensityWater() {
+      double ret = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getDensityWater(swigCPtr);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public double getDensityAir() {
+      double ret = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getDensityAir(swigCPtr);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public agx.Vec3 getGravity() {
+      agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getGravity(swigCPtr);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public agx.Vec3 getForce() {
+      agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getForce(swigCPtr);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    /// <summary>
+    /// The type crosses as an int, so it must be one of the values before Count.
+    /// </summary>
+    public agx.Vec3 getForceComponent(WindAndWaterController.ForceType type) {
+      agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getForceComponent(swigCPtr, (int)type);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    /// <summary>
+    /// The returned vector wrapper does not own its native vector, so disposing it frees nothing.
+    /// It is indexed by the int values of ForceType.
+    /// </summary>
+    public agx.Vec3Vector getForceComponents() {
+      agx.Vec3Vector ret = new agx.Vec3Vector(agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getForceComponents(swigCPtr), false);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public agx.Vec3 forceComponent(WindAndWaterController.ForceType type) {
+      agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_forceComponent(swigCPtr, (int)type);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public agx.Vec3 getTorque() {
+      agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getTorque(swigCPtr);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public agx.Vec3 getTorqueComponent(WindAndWaterController.ForceType type) {
+      agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getTorqueComponent(swigCPtr, (int)type);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    /// <summary>
+    /// A non-owning wrapper, indexed like getForceComponents.
+    /// </summary>
+    public agx.Vec3Vector getTorqueComponents() {
+      agx.Vec3Vector ret = new agx.Vec3Vector(agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getTorqueComponents(swigCPtr), false);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public agx.Vec3 torqueComponent(WindAndWaterController.ForceType type) {
+      agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_torqueComponent(swigCPtr, (int)type);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    /// <summary>
+    /// The Matrix3x3 wrapper is non-owning, so disposing it leaves the native matrix in place.
+    /// </summary>
+    public agx.Matrix3x3 getAddedMass() {
+      agx.Matrix3x3 ret = new agx.Matrix3x3(agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getAddedMass(swigCPtr), false);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public agx.Matrix3x3 addedMass() {
+      agx.Matrix3x3 ret = new agx.Matrix3x3(agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_addedMass(swigCPtr), false);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    /// <summary>
+    /// A non-owning Matrix3x3 wrapper.
+    /// </summary>
+    public agx.Matrix3x3 getAddedInertia() {
+      agx.Matrix3x3 ret = new agx.Matrix3x3(agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getAddedInertia(swigCPtr), false);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public agx.Matrix3x3 addedInertia() {
+      agx.Matrix3x3 ret = new agx.Matrix3x3(agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_addedInertia(swigCPtr), false);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    /// <summary>
+    /// Returns an opaque handle to a native bool, not a C# bool. It is non-owning.
+    /// </summary>
+    public SWIGTYPE_p_bool containsAddedMass() {
+      SWIGTYPE_p_bool ret = new SWIGTYPE_p_bool(agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_containsAddedMass__SWIG_0(swigCPtr), false);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public agxCollide.Shape getShape() {
+      global::System.IntPtr cPtr = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getShape(swigCPtr);
+      // The pending check comes before a pooled wrapper is taken, so a failed call does not
+      // consume a pool item.
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxCollide.Shape ret = null;
+      if (cPtr != global::System.IntPtr.Zero) {
+        // A non-owning pooled wrapper. Disposing it leaves the shape alive.
+        ret = agxCollide.Shape.GetObjectPool().GetItem();
+        ret.ReconfigurePooledObject(cPtr, false);
+      }
+      return ret;
+    }
+
+    public agxCollide.Geometry getGeometry() {
+      global::System.IntPtr cPtr = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getGeometry(swigCPtr);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      agxCollide.Geometry ret = null;
+      if (cPtr != global::System.IntPtr.Zero) {
+        // A non-owning pooled wrapper. The geometry stays owned on the native side.
+        ret = agxCollide.Geometry.GetObjectPool().GetItem();
+        ret.ReconfigurePooledObject(cPtr, false);
+      }
+      return ret;
+    }
+    /// <summary>
+    /// A non-owning wrapper, or null.
+    /// </summary>
+    public WaterWrapper getWater() {
+      global::System.IntPtr cPtr = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getWater(swigCPtr);
+      WaterWrapper ret = (cPtr == global::System.IntPtr.Zero) ? null : new WaterWrapper(cPtr, false);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public PressureFieldRenderer getPressureFieldRenderer() {
+      global::System.IntPtr cPtr = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getPressureFieldRenderer(swigCPtr);
+      PressureFieldRenderer ret = (cPtr == global::System.IntPtr.Zero) ? null : new PressureFieldRenderer(cPtr, false);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public agx.Vec3 getCenterOfBuoyancy() {
+      agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getCenterOfBuoyancy(swigCPtr);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public agx.Vec3 centerOfBuoyancy() {
+      agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_centerOfBuoyancy(swigCPtr);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public double getVolumeInWater() {
+      double ret = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getVolumeInWater(swigCPtr);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    /// <summary>
+    /// An opaque handle to a native double, non-owning. getVolumeInWater returns the plain value.
+    /// </summary>
+    public SWIGTYPE_p_double volumeInWater() {
+      SWIGTYPE_p_double ret = new SWIGTYPE_p_double(agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_volumeInWater(swigCPtr), false);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public bool getEnableCenterOfBuoyancy() {
+      bool ret = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_getEnableCenterOfBuoyancy(swigCPtr);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    /// <summary>
+    /// A non-owning wrapper around this object's triangle body interface.
+    /// </summary>
+    public TriangleBodyInterface bodyInterface() {
+      TriangleBodyInterface ret = new TriangleBodyInterface(agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_bodyInterface__SWIG_0(swigCPtr), false);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    /// <summary>
+    /// Three callbacks, each a native std::function that takes a TriangleData and returns a Vec3.
+    /// They are held as opaque pointers that C# can pass along but not call.
+    /// </summary>
+    public class TriangleBodyInterface : agx.CSBase, global::System.IDisposable {
+      private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+      protected bool swigCMemOwn;
+
+      public TriangleBodyInterface(global::System.IntPtr cPtr, bool cMemoryOwn) : 
+          base(false) {
+        swigCMemOwn = cMemoryOwn;
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+      }
+
+      public static global::System.Runtime.InteropServices.HandleRef getCPtr(TriangleBodyInterface obj) {
+        return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+      }
+
+      protected void ReconfigureSwigPointer(global::System.IntPtr cPtr){
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+      }
+
+
+      /// <summary>
+      /// Hashing by native address matches Equals, so wrappers can serve as dictionary keys for
+      /// the native object.
+      /// </summary>
+      public override int GetHashCode() {
+        return swigCPtr.Handle.GetHashCode();
+      }
+
+      public override bool Equals(object rhs) {
+        TriangleBodyInterface arg = rhs as TriangleBodyInterface;
+        if (arg != null)
+          return this.swigCPtr.Handle == arg.swigCPtr.Handle;
+        return base.Equals(rhs);
+      }
+
+      /// <summary>
+      /// Null-safe on both sides.
+      /// </summary>
+      public static bool operator == (TriangleBodyInterface o1, TriangleBodyInterface o2) {
+        return object.ReferenceEquals(o1, null) ? object.ReferenceEquals(o2, null) : o1.Equals(o2);
+      }
+
+      public static bool operator != (TriangleBodyInterface o1, TriangleBodyInterface o2) {
+        return !(o1 == o2);
+      }
+
+      public static global::System.Runtime.InteropServices.HandleRef swigRelease(TriangleBodyInterface obj) {
+        if (obj != null) {
+          if (!obj.swigCMemOwn)
+            throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+          global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+          obj.swigCMemOwn = false;
+          obj.Dispose();
+          return ptr;
+        } else {
+          return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+        }
+      }
+
+      ~TriangleBodyInterface() {
+        Dispose(false);
+      }
+
+      public void Dispose() {
+        Dispose(true);
+        global::System.GC.SuppressFinalize(this);
+      }
+
+      /// <summary>
+      /// An owning wrapper deletes the native interface object once. The flag is cleared first so
+      /// the finalizer does not repeat it.
+      /// </summary>
+      protected virtual void Dispose(bool disposing) {
+        lock(this) {
+          if(isReferencedClass()) {
+            if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+              swigCMemOwn = false;
+              try {
+                unreference();
+              } catch(global::System.AccessViolationException) {
+                //since SWIG 4.0.2 we need a catch here, just for the case when the simulation has already been released and the objects with it
+              }
+            }
+          } else {
+            if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+              swigCMemOwn = false;
+              agxModelSWIGPINVOKE.delete_WindAndWaterController_ObjectData_TriangleBodyInterface(swigCPtr);
+            }
+          }
+        }
+      }
+
+      /// <summary>
+      /// The getter returns a non-owning opaque handle, or null when the native side returns
+      /// none.
+      /// </summary>
+      public SWIGTYPE_p_std__functionT_agx__Vec3TT_double_t_fagxModel__TriangleData_const_RF_t getCmPosition {
+        set {
+          agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_TriangleBodyInterface_getCmPosition_set(swigCPtr, SWIGTYPE_p_std__functionT_agx__Vec3TT_double_t_fagxModel__TriangleData_const_RF_t.getCPtr(value));
+          if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+        } 
+        get {
+          global::System.IntPtr cPtr = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_TriangleBodyInterface_getCmPosition_get(swigCPtr);
+          SWIGTYPE_p_std__functionT_agx__Vec3TT_double_t_fagxModel__TriangleData_const_RF_t ret = (cPtr == global::System.IntPtr.Zero) ? null : new SWIGTYPE_p_std__functionT_agx__Vec3TT_double_t_fagxModel__TriangleData_const_RF_t(cPtr, false);
+          if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+          return ret;
+        } 
+      }
+
+      public SWIGTYPE_p_std__functionT_agx__Vec3TT_double_t_fagxModel__TriangleData_const_RF_t getVelocity {
+        set {
+          agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_TriangleBodyInterface_getVelocity_set(swigCPtr, SWIGTYPE_p_std__functionT_agx__Vec3TT_double_t_fagxModel__TriangleData_const_RF_t.getCPtr(value));
+          if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+        } 
+        get {
+          global::System.IntPtr cPtr = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_TriangleBodyInterface_getVelocity_get(swigCPtr);
+          SWIGTYPE_p_std__functionT_agx__Vec3TT_double_t_fagxModel__TriangleData_const_RF_t ret = (cPtr == global::System.IntPtr.Zero) ? null : new SWIGTYPE_p_std__functionT_agx__Vec3TT_double_t_fagxModel__TriangleData_const_RF_t(cPtr, false);
+          if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+          return ret;
+        } 
+      }
+
+      public SWIGTYPE_p_std__functionT_agx__Vec3TT_double_t_fagxModel__TriangleData_const_RF_t getAngularVelocity {
+        set {
+          agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_TriangleBodyInterface_getAngularVelocity_set(swigCPtr, SWIGTYPE_p_std__functionT_agx__Vec3TT_double_t_fagxModel__TriangleData_const_RF_t.getCPtr(value));
+          if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+        } 
+        get {
+          global::System.IntPtr cPtr = agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_TriangleBodyInterface_getAngularVelocity_get(swigCPtr);
+          SWIGTYPE_p_std__functionT_agx__Vec3TT_double_t_fagxModel__TriangleData_const_RF_t ret = (cPtr == global::System.IntPtr.Zero) ? null : new SWIGTYPE_p_std__functionT_agx__Vec3TT_double_t_fagxModel__TriangleData_const_RF_t(cPtr, false);
+          if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+          return ret;
+        } 
+      }
+
+      /// <summary>
+      /// Owns the new native interface object.
+      /// </summary>
+      public TriangleBodyInterface() : this(agxModelSWIGPINVOKE.new_WindAndWaterController_ObjectData_TriangleBodyInterface(), true) {
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      }
+
+    }
+
+  }
+
+  /// <summary>
+  /// Two wire nodes, the water geometry and gravity.
+  /// </summary>
+  public class WirePair : agx.CSBase, global::System.IDisposable {
+    private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+    protected bool swigCMemOwn;
+
+    public WirePair(global::System.IntPtr cPtr, bool cMemoryOwn) : 
+        base(false) {
+      swigCMemOwn = cMemoryOwn;
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    }
+
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(WirePair obj) {
+      return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    protected void ReconfigureSwigPointer(global::System.IntPtr cPtr){
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    }
+
+
+    /// <summary>
+    /// Equality and hash use the native address, as for the other plain wrappers.
+    /// </summary>
+    public override int GetHashCode() {
+      return swigCPtr.Handle.GetHashCode();
+    }
+
+    public override bool Equals(object rhs) {
+      WirePair arg = rhs as WirePair;
+      if (arg != null)
+        return this.swigCPtr.Handle == arg.swigCPtr.Handle;
+      return base.Equals(rhs);
+    }
+
+    public static bool operator == (WirePair o1, WirePair o2) {
+      return object.ReferenceEquals(o1, null) ? object.ReferenceEquals(o2, null) : o1.Equals(o2);
+    }
+
+    public static bool operator != (WirePair o1, WirePair o2) {
+      return !(o1 == o2);
+    }
+
+    public static global::System.Runtime.InteropServices.HandleRef swigRelease(WirePair obj) {
+      if (obj != null) {
+        if (!obj.swigCMemOwn)
+          throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+        global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+        obj.swigCMemOwn = false;
+        obj.Dispose();
+        return ptr;
+      } else {
+        return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+
+    ~WirePair() {
+      Dispose(false);
+    }
+
+    public void Dispose() {
+      Dispose(true);
+      global::System.GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Deletes the native pair once when owned. Wrappers made by non-owning getters never delete.
+    /// </summary>
+    protected virtual void Dispose(bool disposing) {
+      lock(this) {
+        if(isReferencedClass()) {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            try {
+              unreference();
+            } catch(global::System.AccessViolationException) {
+              //since SWIG 4.0.2 we need a catch here, just for the case when the simulation has already been released and the objects with it
+            }
+          }
+        } else {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            agxModelSWIGPINVOKE.delete_WindAndWaterController_WirePair(swigCPtr);
+          }
+        }
+      }
+    }
+
+    public WirePair() : this(agxModelSWIGPINVOKE.new_WindAndWaterController_WirePair__SWIG_0(), true) {
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    /// <summary>
+    /// Owns the new native pair. The node and water wrappers are passed as pointers.
+    /// </summary>
+    public WirePair(evmeTor.WireNode node1, evmeTor.WireNode node2, agxCollide.Geometry water, agx.Vec3 gravity) : this(agxModelSWIGPINVOKE.new_WindAndWaterController_WirePair__SWIG_1(evmeTor.WireNode.getCPtr(node1), evmeTor.WireNode.getCPtr(node2), agxCollide.Geometry.getCPtr(water), gravity), true) {
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    public evmeTor.WireNode node1 {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_WirePair_node1_set(swigCPtr, evmeTor.WireNode.getCPtr(value));
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        global::System.IntPtr cPtr = agxModelSWIGPINVOKE.WindAndWaterController_WirePair_node1_get(swigCPtr);
+        evmeTor.WireNode ret = (cPtr == global::System.IntPtr.Zero) ? null : new evmeTor.WireNode(cPtr, false);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public evmeTor.WireNode node2 {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_WirePair_node2_set(swigCPtr, evmeTor.WireNode.getCPtr(value));
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        global::System.IntPtr cPtr = agxModelSWIGPINVOKE.WindAndWaterController_WirePair_node2_get(swigCPtr);
+        evmeTor.WireNode ret = (cPtr == global::System.IntPtr.Zero) ? null : new evmeTor.WireNode(cPtr, false);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public agxCollide.Geometry water {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_WirePair_water_set(swigCPtr, agxCollide.Geometry.getCPtr(value));
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        global::System.IntPtr cPtr = agxModelSWIGPINVOKE.WindAndWaterController_WirePair_water_get(swigCPtr);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+        agxCollide.Geometry ret = null;
+        if (cPtr != global::System.IntPtr.Zero) {
+          // A pooled, non-owning wrapper around the water geometry.
+          ret = agxCollide.Geometry.GetObjectPool().GetItem();
+          ret.ReconfigurePooledObject(cPtr, false);
+        }
+        return ret;
+      } 
+    }
+
+    /// <summary>
+    /// Read-only from C#, with no setter exposed.
+    /// </summary>
+    public agx.Vec3 gravity {
+      get {
+        agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_WirePair_gravity_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+  }
+
+  /// <summary>
+  /// A segment between two points with a rigid body, velocities, fluid density, gravity and
+  /// volume.
+  /// </summary>
+  public class Segment : agx.CSBase, global::System.IDisposable {
+    private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+    protected bool swigCMemOwn;
+
+    public Segment(global::System.IntPtr cPtr, bool cMemoryOwn) : 
+        base(false) {
+      swigCMemOwn = cMemoryOwn;
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    }
+
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(Segment obj) {
+      return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    protected void ReconfigureSwigPointer(global::System.IntPtr cPtr){
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    }
+
+
+    /// <summary>
+    /// Two Segment wrappers are equal when they wrap the same native segment.
+    /// </summary>
+    public override int GetHashCode() {
+      return swigCPtr.Handle.GetHashCode();
+    }
+
+    public override bool Equals(object rhs) {
+      Segment arg = rhs as Segment;
+      if (arg != null)
+        return this.swigCPtr.Handle == arg.swigCPtr.Handle;
+      return base.Equals(rhs);
+    }
+
+    public static bool operator == (Segment o1, Segment o2) {
+      return object.ReferenceEquals(o1, null) ? object.ReferenceEquals(o2, null) : o1.Equals(o2);
+    }
+
+    public static bool operator != (Segment o1, Segment o2) {
+      return !(o1 == o2);
+    }
+
+    public static global::System.Runtime.InteropServices.HandleRef swigRelease(Segment obj) {
+      if (obj != null) {
+        if (!obj.swigCMemOwn)
+          throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+        global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+        obj.swigCMemOwn = false;
+        obj.Dispose();
+        return ptr;
+      } else {
+        return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+
+    ~Segment() {
+      Dispose(false);
+    }
+
+    public void Dispose() {
+      Dispose(true);
+      global::System.GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// An owning Segment deletes its native object once. Segments obtained without ownership are
+    /// left alone.
+    /// </summary>
+    protected virtual void Dispose(bool disposing) {
+      lock(this) {
+        if(isReferencedClass()) {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            try {
+              unreference();
+            } catch(global::System.AccessViolationException) {
+              //since SWIG 4.0.2 we need a catch here, just for the case when the simulation has already been released and the objects with it
+            }
+          }
+        } else {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            agxModelSWIGPINVOKE.delete_WindAndWaterController_Segment(swigCPtr);
+          }
+        }
+      }
+    }
+
+    /// <summary>
+    /// Owns the new native segment.
+    /// </summary>
+    public Segment(agx.RigidBody rb, agx.Vec3 point1, agx.Vec3 point2, agx.Vec3 velocity, agx.Vec3 velocityOfFluid, double fluidDensity, agx.Vec3 gravity, double volume) : this(agxModelSWIGPINVOKE.new_WindAndWaterController_Segment(agx.RigidBody.getCPtr(rb), point1, point2, velocity, velocityOfFluid, fluidDensity, gravity, volume), true) {
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    public agx.RigidBodyRef rb {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_Segment_rb_set(swigCPtr, agx.RigidBodyRef.getCPtr(value));
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        global::System.IntPtr cPtr = agxModelSWIGPINVOKE.WindAndWaterController_Segment_rb_get(swigCPtr);
+        // The error check comes before a pooled wrapper is taken.
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+        agx.RigidBodyRef ret = null;
+        if (cPtr != global::System.IntPtr.Zero) {
+          // A pooled RigidBodyRef wrapper that does not own the native reference object.
+          ret = agx.RigidBodyRef.GetObjectPool().GetItem();
+          ret.ReconfigurePooledObject(cPtr, false);
+        }
+        return ret;
+      } 
+    }
+
+    public agx.Vec3 point1 {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_Segment_point1_set(swigCPtr, value);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_Segment_point1_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public agx.Vec3 point2 {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_Segment_point2_set(swigCPtr, value);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_Segment_point2_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public agx.Vec3 velocity {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_Segment_velocity_set(swigCPtr, value);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_Segment_velocity_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public agx.Vec3 velocityOfFluid {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_Segment_velocityOfFluid_set(swigCPtr, value);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_Segment_velocityOfFluid_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public double fluidDensity {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_Segment_fluidDensity_set(swigCPtr, value);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        double ret = agxModelSWIGPINVOKE.WindAndWaterController_Segment_fluidDensity_get(swigCPtr);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public agx.Vec3 gravity {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_Segment_gravity_set(swigCPtr, value);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_Segment_gravity_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public double volume {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_Segment_volume_set(swigCPtr, value);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        double ret = agxModelSWIGPINVOKE.WindAndWaterController_Segment_volume_get(swigCPtr);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+  }
+
+  /// <summary>
+  /// A radius plus separate lists of water and air segments.
+  /// </summary>
+  public class WireLinkedStructureData : WindAndWaterData {
+    private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+
+    public WireLinkedStructureData(global::System.IntPtr cPtr, bool cMemoryOwn) : base(agxModelSWIGPINVOKE.WindAndWaterController_WireLinkedStructureData_SWIGUpcast(cPtr), cMemoryOwn) {
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    }
+
+    public static new global::System.Runtime.InteropServices.HandleRef getCPtr(WireLinkedStructureData obj) {
+      return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    protected void ReconfigureSwigPointer(global::System.IntPtr cPtr){
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+      base.ReconfigureSwigPointer(agxModelSWIGPINVOKE.WindAndWaterController_WireLinkedStructureData_SWIGUpcast(cPtr));
+    }
+
+
+    public static new global::System.Runtime.InteropServices.HandleRef swigRelease(WireLinkedStructureData obj) {
+      if (obj != null) {
+        if (!obj.swigCMemOwn)
+          throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+        global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+        obj.swigCMemOwn = false;
+        obj.Dispose();
+        return ptr;
+      } else {
+        return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+
+    /// <summary>
+    /// Same ownership rules as ObjectData.
+    /// </summary>
+    protected override void Dispose(bool disposing) {
+      lock(this) {
+        if(isReferencedClass()) {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            try {
+              unreference();
+            } catch(global::System.AccessViolationException) {
+              //since SWIG 4.0.2 we need a catch here, just for the case when the simulation has already been released and the objects with it
+            }
+          }
+        } else {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            throw new global::System.MethodAccessException("C++ destructor does not have public access");
+          }
+        }
+        base.Dispose(disposing);
+      }
+    }
+
+    public WireLinkedStructureData(double radius, AerodynamicsParameters aeroParams, HydrodynamicsParameters hydroParams) : this(agxModelSWIGPINVOKE.new_WindAndWaterController_WireLinkedStructureData(radius, AerodynamicsParameters.getCPtr(aeroParams), HydrodynamicsParameters.getCPtr(hydroParams)), true) {
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    public double getRadius() {
+      double ret = agxModelSWIGPINVOKE.WindAndWaterController_WireLinkedStructureData_getRadius(swigCPtr);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    /// <summary>
+    /// Goes into the water list only. Air segments use addAirSegment.
+    /// </summary>
+    public void addWaterSegment(WindAndWaterController.Segment segment) {
+      agxModelSWIGPINVOKE.WindAndWaterController_WireLinkedStructureData_addWaterSegment(swigCPtr, WindAndWaterController.Segment.getCPtr(segment));
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    public void addAirSegment(WindAndWaterController.Segment segment) {
+      agxModelSWIGPINVOKE.WindAndWaterController_WireLinkedStructureData_addAirSegment(swigCPtr, WindAndWaterController.Segment.getCPtr(segment));
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    /// <summary>
+    /// A non-owning opaque vector handle.
+    /// </summary>
+    public SWIGTYPE_p_agx__VectorT_agxModel__WindAndWaterController__Segment_t getAirSegments() {
+      SWIGTYPE_p_agx__VectorT_agxModel__WindAndWaterController__Segment_t ret = new SWIGTYPE_p_agx__VectorT_agxModel__WindAndWaterController__Segment_t(agxModelSWIGPINVOKE.WindAndWaterController_WireLinkedStructureData_getAirSegments(swigCPtr), false);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public SWIGTYPE_p_agx__VectorT_agxModel__WindAndWaterController__Segment_t getWaterSegments() {
+      SWIGTYPE_p_agx__VectorT_agxModel__WindAndWaterController__Segment_t ret = new SWIGTYPE_p_agx__VectorT_agxModel__WindAndWaterController__Segment_t(agxModelSWIGPINVOKE.WindAndWaterController_WireLinkedStructureData_getWaterSegments(swigCPtr), false);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+  }
+
+  /// <summary>
+  /// World force and torque, plus the added mass and inertia in the body frame.
+  /// </summary>
+  public class DynamicsData : agx.CSBase, global::System.IDisposable {
+    private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+    protected bool swigCMemOwn;
+
+    public DynamicsData(global::System.IntPtr cPtr, bool cMemoryOwn) : 
+        base(false) {
+      swigCMemOwn = cMemoryOwn;
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    }
+
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(DynamicsData obj) {
+      return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    protected void ReconfigureSwigPointer(global::System.IntPtr cPtr){
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    }
+
+
+    /// <summary>
+    /// Equality and hash use the native address.
+    /// </summary>
+    public override int GetHashCode() {
+      return swigCPtr.Handle.GetHashCode();
+    }
+
+    public override bool Equals(object rhs) {
+      DynamicsData arg = rhs as DynamicsData;
+      if (arg != null)
+        return this.swigCPtr.Handle == arg.swigCPtr.Handle;
+      return base.Equals(rhs);
+    }
+
+    public static bool operator == (DynamicsData o1, DynamicsData o2) {
+      return object.ReferenceEquals(o1, null) ? object.ReferenceEquals(o2, null) : o1.Equals(o2);
+    }
+
+    public static bool operator != (DynamicsData o1, DynamicsData o2) {
+      return !(o1 == o2);
+    }
+
+    public static global::System.Runtime.InteropServices.HandleRef swigRelease(DynamicsData obj) {
+      if (obj != null) {
+        if (!obj.swigCMemOwn)
+          throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+        global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+        obj.swigCMemOwn = false;
+        obj.Dispose();
+        return ptr;
+      } else {
+        return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+
+    ~DynamicsData() {
+      Dispose(false);
+    }
+
+    public void Dispose() {
+      Dispose(true);
+      global::System.GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// DynamicsData returned by calculateDynamicsData is owned, so this deletes it. Disposing
+    /// early frees it before the finalizer runs.
+    /// </summary>
+    protected virtual void Dispose(bool disposing) {
+      lock(this) {
+        if(isReferencedClass()) {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            try {
+              unreference();
+            } catch(global::System.AccessViolationException) {
+              //since SWIG 4.0.2 we need a catch here, just for the case when the simulation has already been released and the objects with it
+            }
+          }
+        } else {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            agxModelSWIGPINVOKE.delete_WindAndWaterController_DynamicsData(swigCPtr);
+          }
+        }
+      }
+    }
+
+    public DynamicsData() : this(agxModelSWIGPINVOKE.new_WindAndWaterController_DynamicsData(), true) {
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    /// <summary>
+    /// The native call writes both results into the ref arguments.
+    /// </summary>
+    public void getAddedMassAndInertiaDiagonalCoefficients(agx.RigidBody rb, ref agx.Vec3 addedMassDiagonalCoefficients, ref agx.Vec3 addedInertiaDiagonalCoefficients) {
+      agxModelSWIGPINVOKE.WindAndWaterController_DynamicsData_getAddedMassAndInertiaDiagonalCoefficients(swigCPtr, agx.RigidBody.getCPtr(rb), ref addedMassDiagonalCoefficients, ref addedInertiaDiagonalCoefficients);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    public agx.Vec3 worldForce {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_DynamicsData_worldForce_set(swigCPtr, value);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_DynamicsData_worldForce_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public agx.Vec3 worldTorque {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_DynamicsData_worldTorque_set(swigCPtr, value);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_DynamicsData_worldTorque_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    /// <summary>
+    /// The getter returns a non-owning matrix wrapper or null. The setter passes the matrix by
+    /// pointer.
+    /// </summary>
+    public agx.Matrix3x3 bodyFrameAddedMass {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_DynamicsData_bodyFrameAddedMass_set(swigCPtr, agx.Matrix3x3.getCPtr(value));
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        global::System.IntPtr cPtr = agxModelSWIGPINVOKE.WindAndWaterController_DynamicsData_bodyFrameAddedMass_get(swigCPtr);
+        agx.Matrix3x3 ret = (cPtr == global::System.IntPtr.Zero) ? null : new agx.Matrix3x3(cPtr, false);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public agx.Matrix3x3 bodyFrameAddedInertia {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_DynamicsData_bodyFrameAddedInertia_set(swigCPtr, agx.Matrix3x3.getCPtr(value));
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        global::System.IntPtr cPtr = agxModelSWIGPINVOKE.WindAndWaterController_DynamicsData_bodyFrameAddedInertia_get(swigCPtr);
+        agx.Matrix3x3 ret = (cPtr == global::System.IntPtr.Zero) ? null : new agx.Matrix3x3(cPtr, false);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+  }
+
+  /// <summary>
+  /// Wire totals kept apart for water and air: force, segment count and length.
+  /// </summary>
+  public class DynamicsWireData : agx.CSBase, global::System.IDisposable {
+    private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+    protected bool swigCMemOwn;
+
+    public DynamicsWireData(global::System.IntPtr cPtr, bool cMemoryOwn) : 
+        base(false) {
+      swigCMemOwn = cMemoryOwn;
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    }
+
+    public static global::System.Runtime.InteropServices.HandleRef getCPtr(DynamicsWireData obj) {
+      return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    protected void ReconfigureSwigPointer(global::System.IntPtr cPtr){
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    }
+
+
+    /// <summary>
+    /// Equality and hash use the native address.
+    /// </summary>
+    public override int GetHashCode() {
+      return swigCPtr.Handle.GetHashCode();
+    }
+
+    public override bool Equals(object rhs) {
+      DynamicsWireData arg = rhs as DynamicsWireData;
+      if (arg != null)
+        return this.swigCPtr.Handle == arg.swigCPtr.Handle;
+      return base.Equals(rhs);
+    }
+
+    public static bool operator == (DynamicsWireData o1, DynamicsWireData o2) {
+      return object.ReferenceEquals(o1, null) ? object.ReferenceEquals(o2, null) : o1.Equals(o2);
+    }
+
+    public static bool operator != (DynamicsWireData o1, DynamicsWireData o2) {
+      return !(o1 == o2);
+    }
+
+    public static global::System.Runtime.InteropServices.HandleRef swigRelease(DynamicsWireData obj) {
+      if (obj != null) {
+        if (!obj.swigCMemOwn)
+          throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+        global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+        obj.swigCMemOwn = false;
+        obj.Dispose();
+        return ptr;
+      } else {
+        return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+
+    ~DynamicsWireData() {
+      Dispose(false);
+    }
+
+    public void Dispose() {
+      Dispose(true);
+      global::System.GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Deletes the native wire data once when owned. DynamicsLinkedStructureData reaches here
+    /// with the flag already cleared.
+    /// </summary>
+    protected virtual void Dispose(bool disposing) {
+      lock(this) {
+        if(isReferencedClass()) {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            try {
+              unreference();
+            } catch(global::System.AccessViolationException) {
+              //since SWIG 4.0.2 we need a catch here, just for the case when the simulation has already been released and the objects with it
+            }
+          }
+        } else {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            agxModelSWIGPINVOKE.delete_WindAndWaterController_DynamicsWireData(swigCPtr);
+          }
+        }
+      }
+    }
+
+    public agx.Vec3 waterForce {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_DynamicsWireData_waterForce_set(swigCPtr, value);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_DynamicsWireData_waterForce_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public agx.Vec3 airForce {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_DynamicsWireData_airForce_set(swigCPtr, value);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_DynamicsWireData_airForce_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public uint numWaterSegments {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_DynamicsWireData_numWaterSegments_set(swigCPtr, value);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        uint ret = agxModelSWIGPINVOKE.WindAndWaterController_DynamicsWireData_numWaterSegments_get(swigCPtr);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public uint numAirSegments {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_DynamicsWireData_numAirSegments_set(swigCPtr, value);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        uint ret = agxModelSWIGPINVOKE.WindAndWaterController_DynamicsWireData_numAirSegments_get(swigCPtr);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public double lengthWater {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_DynamicsWireData_lengthWater_set(swigCPtr, value);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        double ret = agxModelSWIGPINVOKE.WindAndWaterController_DynamicsWireData_lengthWater_get(swigCPtr);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public double lengthAir {
+      set {
+        agxModelSWIGPINVOKE.WindAndWaterController_DynamicsWireData_lengthAir_set(swigCPtr, value);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        double ret = agxModelSWIGPINVOKE.WindAndWaterController_DynamicsWireData_lengthAir_get(swigCPtr);
+        if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public DynamicsWireData() : this(agxModelSWIGPINVOKE.new_WindAndWaterController_DynamicsWireData(), true) {
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+  }
+
+  /// <summary>
+  /// Wire totals for a linked structure.
+  /// </summary>
+  public class DynamicsLinkedStructureData : DynamicsWireData {
+    private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+
+    public DynamicsLinkedStructureData(global::System.IntPtr cPtr, bool cMemoryOwn) : base(agxModelSWIGPINVOKE.WindAndWaterController_DynamicsLinkedStructureData_SWIGUpcast(cPtr), cMemoryOwn) {
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    }
+
+    public static new global::System.Runtime.InteropServices.HandleRef getCPtr(DynamicsLinkedStructureData obj) {
+      return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    protected void ReconfigureSwigPointer(global::System.IntPtr cPtr){
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+      base.ReconfigureSwigPointer(agxModelSWIGPINVOKE.WindAndWaterController_DynamicsLinkedStructureData_SWIGUpcast(cPtr));
+    }
+
+
+    public static new global::System.Runtime.InteropServices.HandleRef swigRelease(DynamicsLinkedStructureData obj) {
+      if (obj != null) {
+        if (!obj.swigCMemOwn)
+          throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+        global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+        obj.swigCMemOwn = false;
+        obj.Dispose();
+        return ptr;
+      } else {
+        return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+
+    /// <summary>
+    /// This deletes through the derived entry point, then calls the base Dispose. The flag is
+    /// shared with DynamicsWireData and already false, so the native object is deleted only once.
+    /// </summary>
+    protected override void Dispose(bool disposing) {
+      lock(this) {
+        if(isReferencedClass()) {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            try {
+              unreference();
+            } catch(global::System.AccessViolationException) {
+              //since SWIG 4.0.2 we need a catch here, just for the case when the simulation has already been released and the objects with it
+            }
+          }
+        } else {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            agxModelSWIGPINVOKE.delete_WindAndWaterController_DynamicsLinkedStructureData(swigCPtr);
+          }
+        }
+        // Reached after the derived release. The base only finishes its own bookkeeping.
+        base.Dispose(disposing);
+      }
+    }
+
+    public DynamicsLinkedStructureData() : this(agxModelSWIGPINVOKE.new_WindAndWaterController_DynamicsLinkedStructureData(), true) {
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+  }
+
+  /// <summary>
+  /// Hooks run at each step stage for one force type.
+  /// </summary>
+  public class Algorithm : agx.Referenced {
+    private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+
+    public Algorithm(global::System.IntPtr cPtr, bool cMemoryOwn) : base(agxModelSWIGPINVOKE.WindAndWaterController_Algorithm_SWIGUpcast(cPtr), cMemoryOwn) {
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    }
+
+    public static new global::System.Runtime.InteropServices.HandleRef getCPtr(Algorithm obj) {
+      return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    protected void ReconfigureSwigPointer(global::System.IntPtr cPtr){
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+      base.ReconfigureSwigPointer(agxModelSWIGPINVOKE.WindAndWaterController_Algorithm_SWIGUpcast(cPtr));
+    }
+
+
+    public static new global::System.Runtime.InteropServices.HandleRef swigRelease(Algorithm obj) {
+      if (obj != null) {
+        if (!obj.swigCMemOwn)
+          throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+        global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
+        obj.swigCMemOwn = false;
+        obj.Dispose();
+        return ptr;
+      } else {
+        return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+
+    /// <summary>
+    /// The non-reference-counted branch deletes directly. The base Dispose then finds the flag
+    /// cleared.
+    /// </summary>
+    protected override void Dispose(bool disposing) {
+      lock(this) {
+        if(isReferencedClass()) {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            try {
+              unreference();
+            } catch(global::System.AccessViolationException) {
+              //since SWIG 4.0.2 we need a catch here, just for the case when the simulation has already been released and the objects with it
+            }
+          }
+        } else {
+          if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
+            swigCMemOwn = false;
+            agxModelSWIGPINVOKE.delete_WindAndWaterController_Algorithm(swigCPtr);
+          }
+        }
+        base.Dispose(disposing);
+      }
+    }
+
+    public
+    virtual void preCollide(WindAndWaterController arg0) {
+      agxModelSWIGPINVOKE.WindAndWaterController_Algorithm_preCollide(swigCPtr, WindAndWaterController.getCPtr(arg0));
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    public
+    virtual void pre(WindAndWaterController arg0) {
+      agxModelSWIGPINVOKE.WindAndWaterController_Algorithm_pre(swigCPtr, WindAndWaterController.getCPtr(arg0));
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    public
+    virtual void post(WindAndWaterController arg0) {
+      agxModelSWIGPINVOKE.WindAndWaterController_Algorithm_post(swigCPtr, WindAndWaterController.getCPtr(arg0));
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    /// <summary>
+    /// Receives one ObjectData and an opaque handle to a vector of triangle data.
+    /// </summary>
+    public
+    virtual void updateInteraction(WindAndWaterController.ObjectData arg0, SWIGTYPE_p_agx__VectorT_agxModel__GlobalTriangleData_t arg1) {
+      agxModelSWIGPINVOKE.WindAndWaterController_Algorithm_updateInteraction(swigCPtr, WindAndWaterController.ObjectData.getCPtr(arg0), SWIGTYPE_p_agx__VectorT_agxModel__GlobalTriangleData_t.getCPtr(arg1));
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    /// <summary>
+    /// The native int is cast straight to ForceType with no range check.
+    /// </summary>
+    public
+    virtual WindAndWaterController.ForceType getForceType() {
+      WindAndWaterController.ForceType ret = (WindAndWaterController.ForceType)agxModelSWIGPINVOKE.WindAndWaterController_Algorithm_getForceType(swigCPtr);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public Algorithm() : this(agxModelSWIGPINVOKE.new_WindAndWaterController_Algorithm(), true) {
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+  }
+
+  public
+  virtual void setEnableAerodynamics(bool enable) {
+    agxModelSWIGPINVOKE.WindAndWaterController_setEnableAerodynamics__SWIG_1(swigCPtr, enable);
+    if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public
+  virtual bool setWaterWrapper(agxCollide.Geometry geometry, WaterWrapper waterWrapper) {
+    bool ret = agxModelSWIGPINVOKE.WindAndWaterController_setWaterWrapper(swigCPtr, agxCollide.Geometry.getCPtr(geometry), WaterWrapper.getCPtr(waterWrapper));
+    if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Static, with no controller needed. The TrimeshRef is owned by the caller. The tessellation
+  /// crosses as its int value.
+  /// </summary>
+  public static agxCollide.TrimeshRef createPrimitiveMesh(agxCollide.Shape shape, WindAndWaterParameters.ShapeTessellation tessellation) {
+    agxCollide.TrimeshRef ret = new agxCollide.TrimeshRef(agxModelSWIGPINVOKE.WindAndWaterController_createPrimitiveMesh(agxCollide.Shape.getCPtr(shape), (int)tessellation), true);
+    if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The result is owned by the caller.
+  /// </summary>
+  public DynamicsWireData calculateWireDynamicsData(agxCollide.Geometry waterGeometry, evmeTor.Wire wire) {
+    DynamicsWireData ret = new DynamicsWireData(agxModelSWIGPINVOKE.WindAndWaterController_calculateWireDynamicsData(swigCPtr, agxCollide.Geometry.getCPtr(waterGeometry), evmeTor.Wire.getCPtr(wire)), true);
+    if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The result is owned. Its wire totals are read through the DynamicsWireData properties.
+  /// </summary>
+  public DynamicsLinkedStructureData calculateLinkedStructureDynamicsData(agxCollide.Geometry waterGeometry, ralneVo.LinkedStructure linkedStructure, agxCollide.Space space) {
+    DynamicsLinkedStructureData ret = new DynamicsLinkedStructureData(agxModelSWIGPINVOKE.WindAndWaterController_calculateLinkedStructureDynamicsData(swigCPtr, agxCollide.Geometry.getCPtr(waterGeometry), ralneVo.LinkedStructure.getCPtr(linkedStructure), agxCollide.Space.getCPtr(space)), true);
+    if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public agx.Vec3 getForceComponent(agxCollide.Geometry geometry, WindAndWaterController.ForceType type) {
+    agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_getForceComponent__SWIG_0(swigCPtr, agxCollide.Geometry.getCPtr(geometry), (int)type);
+    if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public agx.Vec3 getForceComponent(agx.RigidBody body, WindAndWaterController.ForceType type) {
+    agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_getForceComponent__SWIG_1(swigCPtr, agx.RigidBody.getCPtr(body), (int)type);
+    if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public agx.Vec3 getTorqueComponent(agxCollide.Geometry geometry, WindAndWaterController.ForceType type) {
+    agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_getTorqueComponent__SWIG_0(swigCPtr, agxCollide.Geometry.getCPtr(geometry), (int)type);
+    if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public agx.Vec3 getTorqueComponent(agx.RigidBody body, WindAndWaterController.ForceType type) {
+    agx.Vec3 ret = agxModelSWIGPINVOKE.WindAndWaterController_getTorqueComponent__SWIG_1(swigCPtr, agx.RigidBody.getCPtr(body), (int)type);
+    if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Each value is passed to native code as its int position: OTHER 0, PRESSURE_DRAG 1,
+  /// VISCOUS_DRAG 2, LIFT 3, BUOYANCY 4. Count is 5, the number of entries before it, and is not
+  /// a force type itself. Reordering or inserting values changes what every (int)type cast means
+  /// on the native side.
+  /// </summary>
+  public enum ForceType {
+    OTHER,
+    PRESSURE_DRAG,
+    VISCOUS_DRAG,
+    LIFT,
+    BUOYANCY,
+    Count
+  }
+
 }
 
 }

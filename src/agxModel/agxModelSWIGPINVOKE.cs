@@ -237,7 +237,7 @@ internal partial class agxModelSWIGPINVOKE {
   public static extern void ActiveTriangleOutputData_dynamicPressure_set(HandleRef jarg1, double jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_AddedMassAlgorithm_updateInteraction")]
-  public static extern void AddedMassAlgorithm_updateInteraction(HandleRef jarg1, IntPtr jarg2, HandleRef jarg3);
+  public static extern void AddedMassAlgorithm_updateInteraction(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_AerodynamicsParameters_SWIGUpcast")]
   public static extern IntPtr AerodynamicsParameters_SWIGUpcast(IntPtr jarg1);
@@ -372,7 +372,7 @@ internal partial class agxModelSWIGPINVOKE {
   public static extern void BodyTransform_second_set(HandleRef jarg1, agx.AffineMatrix4x4 jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_BuoyancyAlgorithm_calculate")]
-  public static extern void BuoyancyAlgorithm_calculate(HandleRef jarg1, HandleRef jarg2, IntPtr jarg3, ref agx.Vec3 jarg4, ref agx.Vec3 jarg5);
+  public static extern void BuoyancyAlgorithm_calculate(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, ref agx.Vec3 jarg4, ref agx.Vec3 jarg5);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_BuoyancyAlgorithm_getForceType")]
   public static extern IntPtr BuoyancyAlgorithm_getForceType(HandleRef jarg1);
@@ -381,16 +381,16 @@ internal partial class agxModelSWIGPINVOKE {
   public static extern void BuoyancyAlgorithm_pre(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_BuoyancyAlgorithm_updateInteraction")]
-  public static extern void BuoyancyAlgorithm_updateInteraction(HandleRef jarg1, IntPtr jarg2, HandleRef jarg3);
+  public static extern void BuoyancyAlgorithm_updateInteraction(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_CenterOfBuoyancyAlgorithm_calculate")]
-  public static extern void CenterOfBuoyancyAlgorithm_calculate(HandleRef jarg1, HandleRef jarg2, IntPtr jarg3, ref agx.Vec3 jarg4, ref double jarg5);
+  public static extern void CenterOfBuoyancyAlgorithm_calculate(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, ref agx.Vec3 jarg4, ref double jarg5);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_CenterOfBuoyancyAlgorithm_triangleIterator")]
   public static extern void CenterOfBuoyancyAlgorithm_triangleIterator(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_CenterOfBuoyancyAlgorithm_updateInteraction")]
-  public static extern void CenterOfBuoyancyAlgorithm_updateInteraction(HandleRef jarg1, IntPtr jarg2, HandleRef jarg3);
+  public static extern void CenterOfBuoyancyAlgorithm_updateInteraction(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_CircularBeam_SWIGUpcast")]
   public static extern IntPtr CircularBeam_SWIGUpcast(IntPtr jarg1);
@@ -2781,13 +2781,13 @@ internal partial class agxModelSWIGPINVOKE {
   public static extern IntPtr KinematicChain_SWIGUpcast(IntPtr jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_LiftForceAlgorithm_calculate")]
-  public static extern void LiftForceAlgorithm_calculate(HandleRef jarg1, HandleRef jarg2, IntPtr jarg3, ref agx.Vec3 jarg4, ref agx.Vec3 jarg5);
+  public static extern void LiftForceAlgorithm_calculate(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, ref agx.Vec3 jarg4, ref agx.Vec3 jarg5);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_LiftForceAlgorithm_getForceType")]
   public static extern IntPtr LiftForceAlgorithm_getForceType(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_LiftForceAlgorithm_updateInteraction")]
-  public static extern void LiftForceAlgorithm_updateInteraction(HandleRef jarg1, IntPtr jarg2, HandleRef jarg3);
+  public static extern void LiftForceAlgorithm_updateInteraction(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_NodeAttachmentRef_Assign__SWIG_0")]
   public static extern IntPtr NodeAttachmentRef_Assign__SWIG_0(HandleRef jarg1, HandleRef jarg2);
@@ -3813,13 +3813,13 @@ internal partial class agxModelSWIGPINVOKE {
   public static extern void VertexData_worldVelocity_set(HandleRef jarg1, agx.Vec3 jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_ViscousDragForceAlgorithm_calculate")]
-  public static extern void ViscousDragForceAlgorithm_calculate(HandleRef jarg1, HandleRef jarg2, IntPtr jarg3, ref agx.Vec3 jarg4, ref agx.Vec3 jarg5);
+  public static extern void ViscousDragForceAlgorithm_calculate(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, ref agx.Vec3 jarg4, ref agx.Vec3 jarg5);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_ViscousDragForceAlgorithm_getForceType")]
   public static extern IntPtr ViscousDragForceAlgorithm_getForceType(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_ViscousDragForceAlgorithm_updateInteraction")]
-  public static extern void ViscousDragForceAlgorithm_updateInteraction(HandleRef jarg1, IntPtr jarg2, HandleRef jarg3);
+  public static extern void ViscousDragForceAlgorithm_updateInteraction(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WaterWrapperRefVector_Add")]
   public static extern void WaterWrapperRefVector_Add(HandleRef jarg1, HandleRef jarg2);
@@ -3990,250 +3990,250 @@ internal partial class agxModelSWIGPINVOKE {
   public static extern IntPtr WindAndWaterController_Algorithm_SWIGUpcast(IntPtr jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Algorithm_getForceType")]
-  public static extern IntPtr WindAndWaterController_Algorithm_getForceType(IntPtr jarg1);
+  public static extern int WindAndWaterController_Algorithm_getForceType(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Algorithm_post")]
-  public static extern IntPtr WindAndWaterController_Algorithm_post(IntPtr jarg1);
+  public static extern void WindAndWaterController_Algorithm_post(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Algorithm_pre")]
-  public static extern IntPtr WindAndWaterController_Algorithm_pre(IntPtr jarg1);
+  public static extern void WindAndWaterController_Algorithm_pre(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Algorithm_preCollide")]
-  public static extern IntPtr WindAndWaterController_Algorithm_preCollide(IntPtr jarg1);
+  public static extern void WindAndWaterController_Algorithm_preCollide(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Algorithm_updateInteraction")]
-  public static extern IntPtr WindAndWaterController_Algorithm_updateInteraction(IntPtr jarg1);
+  public static extern void WindAndWaterController_Algorithm_updateInteraction(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsData_bodyFrameAddedInertia_get")]
-  public static extern IntPtr WindAndWaterController_DynamicsData_bodyFrameAddedInertia_get(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_DynamicsData_bodyFrameAddedInertia_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsData_bodyFrameAddedInertia_set")]
-  public static extern IntPtr WindAndWaterController_DynamicsData_bodyFrameAddedInertia_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_DynamicsData_bodyFrameAddedInertia_set(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsData_bodyFrameAddedMass_get")]
-  public static extern IntPtr WindAndWaterController_DynamicsData_bodyFrameAddedMass_get(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_DynamicsData_bodyFrameAddedMass_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsData_bodyFrameAddedMass_set")]
-  public static extern IntPtr WindAndWaterController_DynamicsData_bodyFrameAddedMass_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_DynamicsData_bodyFrameAddedMass_set(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsData_getAddedMassAndInertiaDiagonalCoefficients")]
-  public static extern IntPtr WindAndWaterController_DynamicsData_getAddedMassAndInertiaDiagonalCoefficients(IntPtr jarg1);
+  public static extern void WindAndWaterController_DynamicsData_getAddedMassAndInertiaDiagonalCoefficients(HandleRef jarg1, HandleRef jarg2, ref agx.Vec3 jarg3, ref agx.Vec3 jarg4);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsData_worldForce_get")]
-  public static extern IntPtr WindAndWaterController_DynamicsData_worldForce_get(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_DynamicsData_worldForce_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsData_worldForce_set")]
-  public static extern IntPtr WindAndWaterController_DynamicsData_worldForce_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_DynamicsData_worldForce_set(HandleRef jarg1, agx.Vec3 jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsData_worldTorque_get")]
-  public static extern IntPtr WindAndWaterController_DynamicsData_worldTorque_get(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_DynamicsData_worldTorque_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsData_worldTorque_set")]
-  public static extern IntPtr WindAndWaterController_DynamicsData_worldTorque_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_DynamicsData_worldTorque_set(HandleRef jarg1, agx.Vec3 jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsLinkedStructureData_SWIGUpcast")]
   public static extern IntPtr WindAndWaterController_DynamicsLinkedStructureData_SWIGUpcast(IntPtr jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsWireData_airForce_get")]
-  public static extern IntPtr WindAndWaterController_DynamicsWireData_airForce_get(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_DynamicsWireData_airForce_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsWireData_airForce_set")]
-  public static extern IntPtr WindAndWaterController_DynamicsWireData_airForce_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_DynamicsWireData_airForce_set(HandleRef jarg1, agx.Vec3 jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsWireData_lengthAir_get")]
-  public static extern IntPtr WindAndWaterController_DynamicsWireData_lengthAir_get(IntPtr jarg1);
+  public static extern double WindAndWaterController_DynamicsWireData_lengthAir_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsWireData_lengthAir_set")]
-  public static extern IntPtr WindAndWaterController_DynamicsWireData_lengthAir_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_DynamicsWireData_lengthAir_set(HandleRef jarg1, double jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsWireData_lengthWater_get")]
-  public static extern IntPtr WindAndWaterController_DynamicsWireData_lengthWater_get(IntPtr jarg1);
+  public static extern double WindAndWaterController_DynamicsWireData_lengthWater_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsWireData_lengthWater_set")]
-  public static extern IntPtr WindAndWaterController_DynamicsWireData_lengthWater_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_DynamicsWireData_lengthWater_set(HandleRef jarg1, double jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsWireData_numAirSegments_get")]
-  public static extern IntPtr WindAndWaterController_DynamicsWireData_numAirSegments_get(IntPtr jarg1);
+  public static extern uint WindAndWaterController_DynamicsWireData_numAirSegments_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsWireData_numAirSegments_set")]
-  public static extern IntPtr WindAndWaterController_DynamicsWireData_numAirSegments_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_DynamicsWireData_numAirSegments_set(HandleRef jarg1, uint jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsWireData_numWaterSegments_get")]
-  public static extern IntPtr WindAndWaterController_DynamicsWireData_numWaterSegments_get(IntPtr jarg1);
+  public static extern uint WindAndWaterController_DynamicsWireData_numWaterSegments_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsWireData_numWaterSegments_set")]
-  public static extern IntPtr WindAndWaterController_DynamicsWireData_numWaterSegments_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_DynamicsWireData_numWaterSegments_set(HandleRef jarg1, uint jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsWireData_waterForce_get")]
-  public static extern IntPtr WindAndWaterController_DynamicsWireData_waterForce_get(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_DynamicsWireData_waterForce_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_DynamicsWireData_waterForce_set")]
-  public static extern IntPtr WindAndWaterController_DynamicsWireData_waterForce_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_DynamicsWireData_waterForce_set(HandleRef jarg1, agx.Vec3 jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_SWIGUpcast")]
   public static extern IntPtr WindAndWaterController_ObjectData_SWIGUpcast(IntPtr jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_TriangleBodyInterface_getAngularVelocity_get")]
-  public static extern IntPtr WindAndWaterController_ObjectData_TriangleBodyInterface_getAngularVelocity_get(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_ObjectData_TriangleBodyInterface_getAngularVelocity_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_TriangleBodyInterface_getAngularVelocity_set")]
-  public static extern IntPtr WindAndWaterController_ObjectData_TriangleBodyInterface_getAngularVelocity_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_ObjectData_TriangleBodyInterface_getAngularVelocity_set(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_TriangleBodyInterface_getCmPosition_get")]
-  public static extern IntPtr WindAndWaterController_ObjectData_TriangleBodyInterface_getCmPosition_get(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_ObjectData_TriangleBodyInterface_getCmPosition_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_TriangleBodyInterface_getCmPosition_set")]
-  public static extern IntPtr WindAndWaterController_ObjectData_TriangleBodyInterface_getCmPosition_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_ObjectData_TriangleBodyInterface_getCmPosition_set(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_TriangleBodyInterface_getVelocity_get")]
-  public static extern IntPtr WindAndWaterController_ObjectData_TriangleBodyInterface_getVelocity_get(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_ObjectData_TriangleBodyInterface_getVelocity_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_TriangleBodyInterface_getVelocity_set")]
-  public static extern IntPtr WindAndWaterController_ObjectData_TriangleBodyInterface_getVelocity_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_ObjectData_TriangleBodyInterface_getVelocity_set(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_addedInertia")]
-  public static extern IntPtr WindAndWaterController_ObjectData_addedInertia(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_ObjectData_addedInertia(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_addedMass")]
-  public static extern IntPtr WindAndWaterController_ObjectData_addedMass(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_ObjectData_addedMass(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_bodyInterface__SWIG_0")]
-  public static extern IntPtr WindAndWaterController_ObjectData_bodyInterface__SWIG_0(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_ObjectData_bodyInterface__SWIG_0(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_centerOfBuoyancy")]
-  public static extern IntPtr WindAndWaterController_ObjectData_centerOfBuoyancy(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_ObjectData_centerOfBuoyancy(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_containsAddedMass__SWIG_0")]
-  public static extern IntPtr WindAndWaterController_ObjectData_containsAddedMass__SWIG_0(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_ObjectData_containsAddedMass__SWIG_0(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_forceComponent")]
-  public static extern IntPtr WindAndWaterController_ObjectData_forceComponent(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_ObjectData_forceComponent(HandleRef jarg1, int jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getAddedInertia")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getAddedInertia(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_ObjectData_getAddedInertia(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getAddedMass")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getAddedMass(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_ObjectData_getAddedMass(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getCenterOfBuoyancy")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getCenterOfBuoyancy(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_ObjectData_getCenterOfBuoyancy(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getDensityAir")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getDensityAir(IntPtr jarg1);
+  public static extern double WindAndWaterController_ObjectData_getDensityAir(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getDensityWater")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getDensityWater(IntPtr jarg1);
+  public static extern double WindAndWaterController_ObjectData_getDensityWater(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getDensity__SWIG_0")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getDensity__SWIG_0(IntPtr jarg1);
+  public static extern double WindAndWaterController_ObjectData_getDensity__SWIG_0(HandleRef jarg1, bool jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getDensity__SWIG_1")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getDensity__SWIG_1(IntPtr jarg1);
+  public static extern double WindAndWaterController_ObjectData_getDensity__SWIG_1(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getDensity__SWIG_2")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getDensity__SWIG_2(IntPtr jarg1);
+  public static extern double WindAndWaterController_ObjectData_getDensity__SWIG_2(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getEnableCenterOfBuoyancy")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getEnableCenterOfBuoyancy(IntPtr jarg1);
+  public static extern bool WindAndWaterController_ObjectData_getEnableCenterOfBuoyancy(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getForce")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getForce(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_ObjectData_getForce(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getForceComponent")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getForceComponent(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_ObjectData_getForceComponent(HandleRef jarg1, int jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getForceComponents")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getForceComponents(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_ObjectData_getForceComponents(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getGeometry")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getGeometry(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_ObjectData_getGeometry(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getGravity")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getGravity(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_ObjectData_getGravity(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getNumTriangles")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getNumTriangles(IntPtr jarg1);
+  public static extern ulong WindAndWaterController_ObjectData_getNumTriangles(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getPressureFieldRenderer")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getPressureFieldRenderer(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_ObjectData_getPressureFieldRenderer(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getShape")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getShape(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_ObjectData_getShape(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getStartIndexT")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getStartIndexT(IntPtr jarg1);
+  public static extern ulong WindAndWaterController_ObjectData_getStartIndexT(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getTorque")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getTorque(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_ObjectData_getTorque(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getTorqueComponent")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getTorqueComponent(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_ObjectData_getTorqueComponent(HandleRef jarg1, int jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getTorqueComponents")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getTorqueComponents(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_ObjectData_getTorqueComponents(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getVolumeInWater")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getVolumeInWater(IntPtr jarg1);
+  public static extern double WindAndWaterController_ObjectData_getVolumeInWater(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_getWater")]
-  public static extern IntPtr WindAndWaterController_ObjectData_getWater(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_ObjectData_getWater(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_torqueComponent")]
-  public static extern IntPtr WindAndWaterController_ObjectData_torqueComponent(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_ObjectData_torqueComponent(HandleRef jarg1, int jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_ObjectData_volumeInWater")]
-  public static extern IntPtr WindAndWaterController_ObjectData_volumeInWater(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_ObjectData_volumeInWater(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_SWIGUpcast")]
   public static extern IntPtr WindAndWaterController_SWIGUpcast(IntPtr jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Segment_fluidDensity_get")]
-  public static extern IntPtr WindAndWaterController_Segment_fluidDensity_get(IntPtr jarg1);
+  public static extern double WindAndWaterController_Segment_fluidDensity_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Segment_fluidDensity_set")]
-  public static extern IntPtr WindAndWaterController_Segment_fluidDensity_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_Segment_fluidDensity_set(HandleRef jarg1, double jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Segment_gravity_get")]
-  public static extern IntPtr WindAndWaterController_Segment_gravity_get(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_Segment_gravity_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Segment_gravity_set")]
-  public static extern IntPtr WindAndWaterController_Segment_gravity_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_Segment_gravity_set(HandleRef jarg1, agx.Vec3 jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Segment_point1_get")]
-  public static extern IntPtr WindAndWaterController_Segment_point1_get(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_Segment_point1_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Segment_point1_set")]
-  public static extern IntPtr WindAndWaterController_Segment_point1_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_Segment_point1_set(HandleRef jarg1, agx.Vec3 jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Segment_point2_get")]
-  public static extern IntPtr WindAndWaterController_Segment_point2_get(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_Segment_point2_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Segment_point2_set")]
-  public static extern IntPtr WindAndWaterController_Segment_point2_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_Segment_point2_set(HandleRef jarg1, agx.Vec3 jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Segment_rb_get")]
-  public static extern IntPtr WindAndWaterController_Segment_rb_get(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_Segment_rb_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Segment_rb_set")]
-  public static extern IntPtr WindAndWaterController_Segment_rb_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_Segment_rb_set(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Segment_velocityOfFluid_get")]
-  public static extern IntPtr WindAndWaterController_Segment_velocityOfFluid_get(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_Segment_velocityOfFluid_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Segment_velocityOfFluid_set")]
-  public static extern IntPtr WindAndWaterController_Segment_velocityOfFluid_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_Segment_velocityOfFluid_set(HandleRef jarg1, agx.Vec3 jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Segment_velocity_get")]
-  public static extern IntPtr WindAndWaterController_Segment_velocity_get(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_Segment_velocity_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Segment_velocity_set")]
-  public static extern IntPtr WindAndWaterController_Segment_velocity_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_Segment_velocity_set(HandleRef jarg1, agx.Vec3 jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Segment_volume_get")]
-  public static extern IntPtr WindAndWaterController_Segment_volume_get(IntPtr jarg1);
+  public static extern double WindAndWaterController_Segment_volume_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_Segment_volume_set")]
-  public static extern IntPtr WindAndWaterController_Segment_volume_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_Segment_volume_set(HandleRef jarg1, double jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WaterFlowGenerator_SWIGUpcast")]
   public static extern IntPtr WindAndWaterController_WaterFlowGenerator_SWIGUpcast(IntPtr jarg1);
@@ -4242,10 +4242,10 @@ internal partial class agxModelSWIGPINVOKE {
   public static extern IntPtr WindAndWaterController_WindAndWaterData_SWIGUpcast(IntPtr jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WindAndWaterData_getAerodynamicsParameters")]
-  public static extern IntPtr WindAndWaterController_WindAndWaterData_getAerodynamicsParameters(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_WindAndWaterData_getAerodynamicsParameters(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WindAndWaterData_getHydrodynamicsParameters")]
-  public static extern IntPtr WindAndWaterController_WindAndWaterData_getHydrodynamicsParameters(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_WindAndWaterData_getHydrodynamicsParameters(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WindAndWaterFlowGenerator_SWIGUpcast")]
   public static extern IntPtr WindAndWaterController_WindAndWaterFlowGenerator_SWIGUpcast(IntPtr jarg1);
@@ -4263,52 +4263,52 @@ internal partial class agxModelSWIGPINVOKE {
   public static extern void WindAndWaterController_WindGenerator_prepareSwigExplicitWindGenerator(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WindWrapper_getDensity")]
-  public static extern IntPtr WindAndWaterController_WindWrapper_getDensity(IntPtr jarg1);
+  public static extern double WindAndWaterController_WindWrapper_getDensity(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WindWrapper_getEnable")]
-  public static extern IntPtr WindAndWaterController_WindWrapper_getEnable(IntPtr jarg1);
+  public static extern bool WindAndWaterController_WindWrapper_getEnable(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WindWrapper_getVelocity")]
-  public static extern IntPtr WindAndWaterController_WindWrapper_getVelocity(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_WindWrapper_getVelocity(HandleRef jarg1, agx.Vec3 jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WireLinkedStructureData_SWIGUpcast")]
   public static extern IntPtr WindAndWaterController_WireLinkedStructureData_SWIGUpcast(IntPtr jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WireLinkedStructureData_addAirSegment")]
-  public static extern IntPtr WindAndWaterController_WireLinkedStructureData_addAirSegment(IntPtr jarg1);
+  public static extern void WindAndWaterController_WireLinkedStructureData_addAirSegment(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WireLinkedStructureData_addWaterSegment")]
-  public static extern IntPtr WindAndWaterController_WireLinkedStructureData_addWaterSegment(IntPtr jarg1);
+  public static extern void WindAndWaterController_WireLinkedStructureData_addWaterSegment(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WireLinkedStructureData_getAirSegments")]
-  public static extern IntPtr WindAndWaterController_WireLinkedStructureData_getAirSegments(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_WireLinkedStructureData_getAirSegments(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WireLinkedStructureData_getRadius")]
-  public static extern IntPtr WindAndWaterController_WireLinkedStructureData_getRadius(IntPtr jarg1);
+  public static extern double WindAndWaterController_WireLinkedStructureData_getRadius(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WireLinkedStructureData_getWaterSegments")]
-  public static extern IntPtr WindAndWaterController_WireLinkedStructureData_getWaterSegments(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_WireLinkedStructureData_getWaterSegments(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WirePair_gravity_get")]
-  public static extern IntPtr WindAndWaterController_WirePair_gravity_get(IntPtr jarg1);
+  public static extern agx.Vec3 WindAndWaterController_WirePair_gravity_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WirePair_node1_get")]
-  public static extern IntPtr WindAndWaterController_WirePair_node1_get(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_WirePair_node1_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WirePair_node1_set")]
-  public static extern IntPtr WindAndWaterController_WirePair_node1_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_WirePair_node1_set(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WirePair_node2_get")]
-  public static extern IntPtr WindAndWaterController_WirePair_node2_get(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_WirePair_node2_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WirePair_node2_set")]
-  public static extern IntPtr WindAndWaterController_WirePair_node2_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_WirePair_node2_set(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WirePair_water_get")]
-  public static extern IntPtr WindAndWaterController_WirePair_water_get(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_WirePair_water_get(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WirePair_water_set")]
-  public static extern IntPtr WindAndWaterController_WirePair_water_set(IntPtr jarg1);
+  public static extern void WindAndWaterController_WirePair_water_set(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_addWater")]
   public static extern IntPtr WindAndWaterController_addWater(IntPtr jarg1);
@@ -4341,13 +4341,13 @@ internal partial class agxModelSWIGPINVOKE {
   public static extern IntPtr WindAndWaterController_calculateDynamicsData__SWIG_3(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, agx.Vec3 jarg4);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_calculateLinkedStructureDynamicsData")]
-  public static extern IntPtr WindAndWaterController_calculateLinkedStructureDynamicsData(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_calculateLinkedStructureDynamicsData(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_calculateWireDynamicsData")]
-  public static extern IntPtr WindAndWaterController_calculateWireDynamicsData(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_calculateWireDynamicsData(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_createPrimitiveMesh")]
-  public static extern IntPtr WindAndWaterController_createPrimitiveMesh(IntPtr jarg1);
+  public static extern IntPtr WindAndWaterController_createPrimitiveMesh(HandleRef jarg1, int jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_find")]
   public static extern IntPtr WindAndWaterController_find(HandleRef jarg1, HandleRef jarg2);
@@ -4547,6 +4547,11 @@ internal partial class agxModelSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_setEnableAerodynamics__SWIG_1")]
   public static extern bool WindAndWaterController_setEnableAerodynamics__SWIG_1(HandleRef jarg1, HandleRef jarg2, bool jarg3);
 
+  // The same entry point as called by setEnableAerodynamics(bool), the overload that
+  // WindAndWaterController.cs took over from WindAndWaterController.2.cs.
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_setEnableAerodynamics__SWIG_1")]
+  public static extern void WindAndWaterController_setEnableAerodynamics__SWIG_1(HandleRef jarg1, bool jarg2);
+
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_setEnableAerodynamics__SWIG_2")]
   public static extern bool WindAndWaterController_setEnableAerodynamics__SWIG_2(HandleRef jarg1, HandleRef jarg2, bool jarg3);
 
@@ -4578,7 +4583,7 @@ internal partial class agxModelSWIGPINVOKE {
   public static extern bool WindAndWaterController_setWaterFlowGenerator(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_setWaterWrapper")]
-  public static extern IntPtr WindAndWaterController_setWaterWrapper(IntPtr jarg1);
+  public static extern bool WindAndWaterController_setWaterWrapper(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_setWindGenerator")]
   public static extern void WindAndWaterController_setWindGenerator(HandleRef jarg1, HandleRef jarg2);
@@ -4803,28 +4808,28 @@ internal partial class agxModelSWIGPINVOKE {
   public static extern void delete_WaterWrapperRefVector(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_WindAndWaterController_Algorithm")]
-  public static extern IntPtr delete_WindAndWaterController_Algorithm(IntPtr jarg1);
+  public static extern void delete_WindAndWaterController_Algorithm(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_WindAndWaterController_DynamicsData")]
-  public static extern IntPtr delete_WindAndWaterController_DynamicsData(IntPtr jarg1);
+  public static extern void delete_WindAndWaterController_DynamicsData(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_WindAndWaterController_DynamicsLinkedStructureData")]
-  public static extern IntPtr delete_WindAndWaterController_DynamicsLinkedStructureData(IntPtr jarg1);
+  public static extern void delete_WindAndWaterController_DynamicsLinkedStructureData(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_WindAndWaterController_DynamicsWireData")]
-  public static extern IntPtr delete_WindAndWaterController_DynamicsWireData(IntPtr jarg1);
+  public static extern void delete_WindAndWaterController_DynamicsWireData(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_WindAndWaterController_ObjectData_TriangleBodyInterface")]
-  public static extern IntPtr delete_WindAndWaterController_ObjectData_TriangleBodyInterface(IntPtr jarg1);
+  public static extern void delete_WindAndWaterController_ObjectData_TriangleBodyInterface(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_WindAndWaterController_Segment")]
-  public static extern IntPtr delete_WindAndWaterController_Segment(IntPtr jarg1);
+  public static extern void delete_WindAndWaterController_Segment(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_WindAndWaterController_WindWrapper")]
-  public static extern IntPtr delete_WindAndWaterController_WindWrapper(IntPtr jarg1);
+  public static extern void delete_WindAndWaterController_WindWrapper(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_delete_WindAndWaterController_WirePair")]
-  public static extern IntPtr delete_WindAndWaterController_WirePair(IntPtr jarg1);
+  public static extern void delete_WindAndWaterController_WirePair(HandleRef jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_getShapeLength")]
   public static extern double getShapeLength(HandleRef jarg1);
@@ -5361,34 +5366,34 @@ internal partial class agxModelSWIGPINVOKE {
   public static extern IntPtr new_WindAndWaterController_DynamicsWireData();
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_new_WindAndWaterController_ObjectData")]
-  public static extern IntPtr new_WindAndWaterController_ObjectData(IntPtr jarg1);
+  public static extern IntPtr new_WindAndWaterController_ObjectData(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, HandleRef jarg5, agx.Vec3 jarg6, HandleRef jarg7, ulong jarg8, ulong jarg9, ulong jarg10, bool jarg11);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_new_WindAndWaterController_ObjectData_TriangleBodyInterface")]
   public static extern IntPtr new_WindAndWaterController_ObjectData_TriangleBodyInterface();
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_new_WindAndWaterController_Segment")]
-  public static extern IntPtr new_WindAndWaterController_Segment(IntPtr jarg1);
+  public static extern IntPtr new_WindAndWaterController_Segment(HandleRef jarg1, agx.Vec3 jarg2, agx.Vec3 jarg3, agx.Vec3 jarg4, agx.Vec3 jarg5, double jarg6, agx.Vec3 jarg7, double jarg8);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_new_WindAndWaterController_WaterFlowGenerator")]
   public static extern IntPtr new_WindAndWaterController_WaterFlowGenerator();
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_new_WindAndWaterController_WindAndWaterData")]
-  public static extern IntPtr new_WindAndWaterController_WindAndWaterData(IntPtr jarg1);
+  public static extern IntPtr new_WindAndWaterController_WindAndWaterData(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_new_WindAndWaterController_WindGenerator")]
   public static extern IntPtr new_WindAndWaterController_WindGenerator();
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_new_WindAndWaterController_WindWrapper")]
-  public static extern IntPtr new_WindAndWaterController_WindWrapper(IntPtr jarg1);
+  public static extern IntPtr new_WindAndWaterController_WindWrapper(bool jarg1, HandleRef jarg2, double jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_new_WindAndWaterController_WireLinkedStructureData")]
-  public static extern IntPtr new_WindAndWaterController_WireLinkedStructureData(IntPtr jarg1);
+  public static extern IntPtr new_WindAndWaterController_WireLinkedStructureData(double jarg1, HandleRef jarg2, HandleRef jarg3);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_new_WindAndWaterController_WirePair__SWIG_0")]
   public static extern IntPtr new_WindAndWaterController_WirePair__SWIG_0();
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_new_WindAndWaterController_WirePair__SWIG_1")]
-  public static extern IntPtr new_WindAndWaterController_WirePair__SWIG_1(IntPtr jarg1);
+  public static extern IntPtr new_WindAndWaterController_WirePair__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, agx.Vec3 jarg4);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_BeamModel_SWIGUpcast")]
   public static extern IntPtr BeamModel_SWIGUpcast(IntPtr jarg1);

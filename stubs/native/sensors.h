@@ -9,6 +9,8 @@
 
 #define MODULE "garveRia"
 
+namespace sensors {  // the sensor stand-in's own types, apart from the other stand-ins'
+
 // garveRia.SystemNode: every sensor, output handler and output has a name.
 struct Node : Counted {
   std::string name;
@@ -45,3 +47,5 @@ template <typename F> void handlerWrite(Handler *handler, unsigned elements, F v
     out->elements = elements;
   }
 }
+
+}  // namespace sensors

@@ -6,6 +6,8 @@
 #include "sensors.h"
 #include <cstring>
 
+using namespace sensors;
+
 #define UPCAST(X) \
   EXPORT void *CSharp_garveRia_##X##_SWIGUpcast(void *p) { return p; }
 UPCAST(IMUOutputHandler) UPCAST(IMUOutput) UPCAST(IMUOutputSixDoF)
@@ -73,7 +75,9 @@ EXPORT int CSharp_garveRia_IMUOutput_copyValues(Output *out, double *dst, unsign
 }
 
 // Encoder and odometer outputs read back through a view of one field's values.
+namespace sensors {
 struct MonoaxialView { std::vector<double> values; };
+}
 static MonoaxialView *view(Output *out, int field) {
   MonoaxialView *v = new MonoaxialView();
   size_t n = out->fields.size();
@@ -131,8 +135,10 @@ EXPORT void *CSharp_garveRia_new_CameraDepthOutput() {
   out->fields = {0};
   return out;
 }
+namespace sensors {
 struct FloatImage { std::vector<float> pixels; };
 struct FloatPixel { float value; };
+}
 EXPORT void *CSharp_garveRia_ICameraOutput_view1F32(Output *out) {
   FloatImage *image = new FloatImage();
   image->pixels.assign(out->values.begin(), out->values.end());
