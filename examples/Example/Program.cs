@@ -35,6 +35,28 @@ static class Program {
         Console.WriteLine($"t = {simulation.getTimeStamp():F2} s: box height z = {box.getPosition().z:F3} m");
     }
 
+    // Load a model source into a simulation, send its input a lift of 2 m/s, step, and read the
+    // ball's height from the body and from the model's output signal.
+    var plant = new ralneVo.Simulation();
+    using (var loaded = agxOpenPLXSWIG.load_from_string(plant,
+        "Drop is Physics3D.System:\n" +
+        "    ball is Physics3D.Bodies.RigidBody:\n" +
+        "        kinematics is Physics3D.Bodies.RigidBodyKinematics:\n" +
+        "            local_transform is Math.AffineTransform:\n" +
+        "                position is Math.Vec3:\n" +
+        "                    z: 10\n" +
+        "    lift is Physics.Signals.LinearVelocity1DInput:\n" +
+        "        source: ball\n" +
+        "    height is Physics.Signals.Position1DOutput:\n" +
+        "        source: ball\n", new agxopenplx.OptParams().withSignalQueues())) {
+      var lift = (openplx.Physics.Signals.Input)loaded.scene().getObject("lift");
+      loaded.getInputSignalQueue().send(openplx.Physics.Signals.RealInputSignal.create(2, lift));
+      for (int step = 0; step < 12; ++step) plant.stepForward();
+      var ball = loaded.assembly().getRigidBody("ball");
+      var height = (openplx.Physics.Signals.ValueOutputSignal)loaded.getOutputSignalQueue().popSignals()[0];
+      Console.WriteLine($"model {loaded.scene().getName()} at t = {plant.getTimeStamp():F2} s: ball z = {ball.getPosition().z:F3} m, output {height.source().getName()} = {height.as_real():F3} m");
+    }
+
     agxSWIG.shutdown();
     Console.WriteLine($"runtime shut down: {agxSWIG.isShutdown()}");
   }

@@ -21,6 +21,14 @@ public class Vec3Vector : CSBase, IDisposable {
     if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
+  public int Count {
+    get {
+      uint ret = agxSWIGPINVOKE.Vec3Vector_size(swigCPtr);
+      if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
+      return (int)ret;
+    }
+  }
+
   public static HandleRef getCPtr(Vec3Vector obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

@@ -19,6 +19,9 @@ internal partial class agxSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agx_delete_Int32Vector")]
   public static extern void delete_Int32Vector(HandleRef jarg1);
 
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agx_Vec3Vector_size")]
+  public static extern uint Vec3Vector_size(HandleRef jarg1);
+
 }
 
 }

@@ -1262,6 +1262,12 @@ internal partial class agxPowerLineSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_new_PowerLine")]
   public static extern IntPtr new_PowerLine();
 
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_PowerLineRef")]
+  public static extern void delete_PowerLineRef(HandleRef jarg1);
+
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_delete_UnitRef")]
+  public static extern void delete_UnitRef(HandleRef jarg1);
+
 }
 
 }

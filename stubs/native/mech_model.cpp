@@ -105,7 +105,9 @@ WEAK const char *CSharp_ralneVo_Assembly_getName(Counted *a) {
   auto *u = dynamic_cast<UrdfAssembly *>(a);
   return u ? u->name.c_str() : "";
 }
-WEAK void *CSharp_ralneVo_Assembly_getRigidBody__SWIG_1(Counted *a, const char *name) {
+// The overload with the recursive flag: the one without it (__SWIG_1) is p7_load.cpp's, for the
+// assemblies that the agx-openplx bridge makes. A read model has no sub-assemblies to recurse into.
+WEAK void *CSharp_ralneVo_Assembly_getRigidBody__SWIG_0(Counted *a, const char *name, int) {
   auto *u = dynamic_cast<UrdfAssembly *>(a);
   return u ? lookup(u->bodies, name) : nullptr;
 }

@@ -154,8 +154,8 @@ public class MechanismTests {
       using ralneVo.AssemblyRef robot = UrdfReader.read(path);
       ralneVo.Assembly arm = robot.get();
       Assert.Equal("arm", arm.getName());
-      Assert.NotNull(arm.getRigidBody("upper"));
-      Assert.Null(arm.getRigidBody("wrist"));
+      Assert.NotNull(arm.getRigidBody("upper", false));
+      Assert.Null(arm.getRigidBody("wrist", false));
       Assert.NotNull(arm.getConstraint("elbow"));
       Assert.Null(arm.getConstraint("upper"));
     } finally {

@@ -1,0 +1,185 @@
+using System;
+using System.IO;
+using Xunit;
+using agx;
+using bralaVia;
+using agxIO;
+
+namespace Bindings.Tests {
+
+// Jobs 22-27: graphics (obriVan), scripting (agxPython), file and device IO (agxIO), persistence
+// (agx journal, agxStream, agxCFG, agxData), plotting (agxPlot) and utilities (bralaVia).
+public class UtilTests {
+
+  // ---- job 26: plotting
+
+  class CountingListener : agxPlot.DataListener {
+    public int added;
+    public override void addNotification() { ++added; }
+  }
+
+  static IntPtr Handle(agxPlot.Packet p) => agxPlot.Packet.getCPtr(p).Handle;
+
+  [Fact]
+  public void AQueueGivesBackItsPacketsInOrderAndADataListenerIsCalledBack() {
+    using var queue = new agxPlot.Queue();
+    Assert.True(queue.empty());
+    using var first = new agxPlot.Packet();
+    IntPtr second;
+    using (var packet = new agxPlot.Packet()) {
+      queue.push(first);
+      queue.push(packet);
+      second = Handle(packet);
+    }
+    // The queue holds its own reference: the second packet outlives its disposed wrapper.
+    using (agxPlot.PacketRef popped = queue.pop()) Assert.Equal(Handle(first), Handle(popped.get()));
+    using (agxPlot.PacketRef popped = queue.pop()) {
+      Assert.True(popped.isValid());
+      Assert.Equal(second, Handle(popped.get()));
+    }
+    Assert.True(queue.empty());
+
+    using var simulation = new ralneVo.Simulation();
+    using var listener = new CountingListener();
+    Assert.True(simulation.add(listener));
+    Assert.Equal(1, listener.added);
+  }
+
+  [Fact]
+  public void PoppingAnEmptyQueueIsAnError() {
+    using var queue = new agxPlot.Queue();
+    Assert.Throws<InvalidOperationException>(() => queue.pop());
+    using var packet = new agxPlot.Packet();
+    queue.push(packet);
+    queue.pop().Dispose();
+    Assert.Throws<InvalidOperationException>(() => queue.pop());
+  }
+
+  // ---- job 24: file and device IO
+
+  [Fact]
+  public void AnObjMeshAnArgumentListAndASimulationFileAreRead() {
+    using var reader = new MeshReaderOBJ();
+    string obj = "# one triangle\nv 0 0 0\nv 1 0 0\nv 0 1 0\nvn 0 0 1\nf 1//1 2//1 3//1\n";
+    Assert.Equal(1u, reader.readString(obj));
+    Assert.Equal(1u, reader.getNumTriangles());
+    Assert.Equal(3, reader.getVertices().Count);
+    // A quad is two triangles; negative references count back from the last vertex.
+    Assert.Equal(2u, reader.readString("v 0 0 0\nv 1 0 0\nv 1 1 0\nv 0 1 0\nf -4 -3 -2 -1\n"));
+    Assert.Equal(4, reader.getVertices().Count);
+
+    using var arguments = new ArgumentParser();
+    foreach (string a in new[] { "--timeStep", "0.01", "scene.obj", "--timeStep" }) arguments.addArgument(a);
+    Assert.Equal(4u, arguments.getNumArguments());
+    Assert.Equal(0, arguments.find("--timeStep"));
+    Assert.True(arguments.read("--timeStep"));
+    Assert.True(arguments.getArgument(0).getHandled());
+    Assert.Equal(3, arguments.find("--timeStep"));
+    Assert.True(arguments.read("--timeStep"));
+    Assert.False(arguments.read("--timeStep"));
+    Assert.Equal("scene.obj", arguments.getArgument(2).getName());
+    Assert.True(arguments.reportUnreadArguments());
+    Assert.True(arguments.read("0.01") && arguments.read("scene.obj"));
+    Assert.False(arguments.reportUnreadArguments());
+
+    string file = Path.Combine(Path.GetTempPath(), "util-" + Guid.NewGuid() + ".agx");
+    try {
+      using var simulation = new ralneVo.Simulation();
+      simulation.setTimeStep(0.01);
+      simulation.stepForward();
+      Assert.True(agxIOSWIG.writeFile(file, simulation));
+      using var loaded = new ralneVo.Simulation();
+      Assert.True(agxIOSWIG.readFile(file, loaded));
+      Assert.Equal(0.01, loaded.getTimeStep());
+    } finally {
+      File.Delete(file);
+    }
+  }
+
+  [Fact]
+  public void TextThatIsNoMeshGivesNoTriangles() {
+    using var reader = new MeshReaderOBJ();
+    Assert.Equal(0u, reader.readString("this is a shopping list, not a mesh"));
+    Assert.Equal(0u, reader.getNumTriangles());
+    Assert.Equal(0, reader.getVertices().Count);
+    // A face that refers to a vertex that was never given is an error.
+    Assert.Throws<ArgumentOutOfRangeException>(() => reader.readString("v 0 0 0\nv 1 0 0\nf 1 2 3\n"));
+  }
+
+  [Fact]
+  public void AFileThatIsNoSimulationFileIsNotRead() {
+    string file = Path.Combine(Path.GetTempPath(), "util-" + Guid.NewGuid() + ".agx");
+    try {
+      using var simulation = new ralneVo.Simulation();
+      double before = simulation.getTimeStep();
+      Assert.False(agxIOSWIG.readFile(file, simulation));
+      File.WriteAllText(file, "v 0 0 0\n");
+      Assert.False(agxIOSWIG.readFile(file, simulation));
+      Assert.Equal(before, simulation.getTimeStep());
+    } finally {
+      File.Delete(file);
+    }
+  }
+
+  // ---- job 27: utilities
+
+  [Fact]
+  public void StatisticsFollowTheirObservationsAndASplinePassesThroughItsPoints() {
+    using var average = new MovingAverageStatistic(3);
+    double last = 0;
+    foreach (double x in new[] { 1.0, 2.0, 3.0, 4.0 }) last = average.update(x);
+    Assert.Equal(3.0, last);
+    Assert.Equal(3.0, average.get());
+
+    using var median = new MedianStatistic(3);
+    foreach (double x in new[] { 1.0, 9.0, 2.0 }) median.update(x);
+    Assert.Equal(2.0, median.get());
+    Assert.Equal(7.0, median.update(7.0));   // the window is now 9, 2, 7
+
+    using var ema = new ExponentialMovingAverageStatistic(0.5, 0.0);
+    Assert.Equal(2.0, ema.update(4.0));
+    Assert.Equal(3.0, ema.update(4.0));
+
+    using var spline = new CubicSpline();
+    var points = new[] { new Vec3(0, 0, 0), new Vec3(1, 2, 0), new Vec3(3, 3, 1), new Vec3(4, 0, 0) };
+    foreach (Vec3 p in points) spline.add(p);
+    spline.updateTangents();
+    Assert.Equal(4u, spline.getNumPoints());
+    for (uint i = 0; i < 3; ++i) {
+      using Spline.Point start = spline.evaluate(i, 0.0), end = spline.evaluate(i, 1.0);
+      Assert.True(start.point.equivalent(points[i], 1e-12));
+      Assert.True(end.point.equivalent(points[i + 1], 1e-12));
+    }
+  }
+
+  [Fact]
+  public void ACubicSplineThroughEvenlySpacedPointsOnALineStaysOnIt() {
+    using var spline = new CubicSpline();
+    for (int i = 0; i < 4; ++i) spline.add(new Vec3(2 * i, 0, 0));
+    spline.updateTangents();
+    using Spline.Point middle = spline.evaluate(1, 0.25);
+    Assert.True(middle.point.equivalent(new Vec3(2.5, 0, 0), 1e-12));
+  }
+
+  [Fact]
+  public void AStatisticOfSizeZeroIsRefused() {
+    Assert.Throws<ArgumentOutOfRangeException>(() => new MovingAverageStatistic(0));
+    Assert.Throws<ArgumentOutOfRangeException>(() => new MedianStatistic(0));
+    Assert.Throws<ArgumentOutOfRangeException>(() => new ExponentialMovingAverageStatistic(0.0));
+  }
+
+  [Fact]
+  public void ASplineIsEvaluatedOnlyWithinItsSegmentsAndWithCurrentTangents() {
+    using var spline = new CubicSpline();
+    spline.add(new Vec3(0, 0, 0));
+    spline.add(new Vec3(1, 0, 0));
+    Assert.Throws<InvalidOperationException>(() => spline.evaluate(0, 0.5));
+    spline.updateTangents();
+    spline.evaluate(0, 0.5).Dispose();
+    Assert.Throws<ArgumentOutOfRangeException>(() => spline.evaluate(1, 0.5));
+    spline.add(new Vec3(2, 0, 0));
+    Assert.Throws<InvalidOperationException>(() => spline.evaluate(1, 0.5));
+  }
+}
+
+}
