@@ -11,6 +11,106 @@ namespace Bindings.Tests {
 // (agx journal, agxStream, agxCFG, agxData), plotting (agxPlot) and utilities (bralaVia).
 public class UtilTests {
 
+  // ---- job 25: persistence
+
+  // agxData.Type owns a native object that its Dispose cannot free (it throws), so the one type
+  // these tests use lives as long as the test run.
+  static readonly agxData.Type Real = new agxData.Type("Real");
+
+  static string WriteTemp(byte[] content) {
+    string path = Path.Combine(Path.GetTempPath(), "util-" + Guid.NewGuid() + ".agxJournal");
+    File.WriteAllBytes(path, content);
+    return path;
+  }
+
+  [Fact]
+  public void AJournalIsRecognisedStoredDataComesBackAndValuesFollowTheirBinding() {
+    var hdf5 = new byte[64];
+    new byte[] { 0x89, (byte)'H', (byte)'D', (byte)'F', 13, 10, 0x1a, 10 }.CopyTo(hdf5, 0);
+    string journal = WriteTemp(hdf5);
+    try {
+      Assert.True(Hdf5Journal.isHdf5Journal(journal));
+    } finally {
+      File.Delete(journal);
+    }
+
+    using var controller = new LockController(new ConstraintAngleBasedData());
+    controller.setPosition(0.75);
+    using var buffer = new CharVector();
+    using (var tag = new agxStream.StorageStream.Store())
+    using (var store = new agxStream.StorageStream(tag)) {
+      controller.storeLightData(store);
+      Assert.True(store.write(buffer));
+    }
+    Assert.True(buffer.Count > 0);
+    using var restored = new LockController(new ConstraintAngleBasedData());
+    using (var tag = new agxStream.StorageStream.Restore())
+    using (var restore = new agxStream.StorageStream(tag)) {
+      Assert.True(restore.read(buffer));
+      restored.restoreLightData(restore);
+      Assert.Equal(agxStream.StorageStream.Status.SUCCESS, restore.getStatus());
+    }
+    Assert.Equal(0.75, restored.getPosition());
+
+    ConfigSingleton.loadDefaultConfiguration();
+    agxCFG.ConfigScript settings = ConfigSingleton.settings();
+    using (var push = new agxCFG.ScopedPush(settings, "NoSuchScope")) {
+      Assert.False(push.valid());
+      Assert.True(push.Not());
+    }
+    Assert.Throws<ApplicationException>(() => new agxCFG.ScopedPush(settings, "NoSuchScope", 0, true));
+
+    using var gravity = new agxData.Value("gravity", Real);
+    using var moonGravity = new agxData.Value("moonGravity", Real);
+    Assert.False(gravity.isValid());
+    moonGravity.setExpression("1.62");
+    gravity.bind(moonGravity);
+    Assert.Equal(agxData.Value.getCPtr(moonGravity).Handle, agxData.Value.getCPtr(gravity.getBinding()).Handle);
+    Assert.Equal("1.62", gravity.toString());
+    moonGravity.setExpression("1.625");
+    Assert.Equal("1.625", gravity.toString());
+    gravity.unbind();
+    Assert.Null(gravity.getBinding());
+    Assert.False(gravity.isValid());
+    Assert.Throws<ArgumentException>(() => moonGravity.bind(moonGravity));
+  }
+
+  [Fact]
+  public void ATextFileIsNoJournal() {
+    string text = WriteTemp(System.Text.Encoding.ASCII.GetBytes("time,position\n0,0\n"));
+    try {
+      Assert.False(Hdf5Journal.isHdf5Journal(text));
+    } finally {
+      File.Delete(text);
+    }
+    Assert.False(Hdf5Journal.isHdf5Journal(text));   // now missing
+  }
+
+  [Fact]
+  public void AStorageStreamRestoresOnlyWhatAStoreStreamWrote() {
+    using var buffer = new CharVector();
+    foreach (char c in "not a stream") buffer.Add(c);
+    using var controller = new LockController(new ConstraintAngleBasedData());
+    using (var tag = new agxStream.StorageStream.Restore())
+    using (var restore = new agxStream.StorageStream(tag)) {
+      Assert.False(restore.read(buffer));
+      Assert.Equal(agxStream.StorageStream.Status.INVALID_HEADER, restore.getStatus());
+      Assert.False(restore.write(buffer));
+      Assert.Equal(agxStream.StorageStream.Status.MIXING_MODES, restore.getStatus());
+    }
+    // A store stream with nothing stored gives a restore stream nothing to restore.
+    using (var tag = new agxStream.StorageStream.Store())
+    using (var store = new agxStream.StorageStream(tag)) Assert.True(store.write(buffer));
+    using (var tag = new agxStream.StorageStream.Restore())
+    using (var restore = new agxStream.StorageStream(tag)) {
+      Assert.True(restore.read(buffer));
+      controller.setPosition(2.0);
+      controller.restoreLightData(restore);
+      Assert.Equal(agxStream.StorageStream.Status.ERROR_READING_FROM_DATASTREAM, restore.getStatus());
+      Assert.Equal(2.0, controller.getPosition());
+    }
+  }
+
   // ---- job 26: plotting
 
   class CountingListener : agxPlot.DataListener {
