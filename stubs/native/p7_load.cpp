@@ -85,10 +85,12 @@ WEAK void CSharp_std_StringVector_Add(void *h, const char *s) { static_cast<Stri
 WEAK void CSharp_delete_std_StringVector(void *h) { delete static_cast<Strings *>(h); }
 
 // The bundle folders a context was made with, kept beside it (a context that is gone has none).
+namespace {
 struct ContextPaths {
   std::weak_ptr<Context> context;
   Strings paths;
 };
+}  // namespace
 static std::mutex pathsLock;
 static std::map<const Context *, ContextPaths> contextPaths;
 
@@ -110,10 +112,12 @@ static Strings bundlePaths(const Context *c) {
 
 // ---- bundles and plugins ---------------------------------------------------------------------
 
+namespace {
 struct BundleFile {
   std::string source;
   std::vector<std::string> models;  // the models it declares
 };
+}  // namespace
 
 // Reads every .openplx file in the folders (in path order) into the context as a document, so that
 // models loaded with the context can use the models they declare. A missing folder is an IO error.
@@ -160,11 +164,13 @@ EXPORT void CSharp_register_plugins__SWIG_1(void *h) {
 
 // ---- OptParams -------------------------------------------------------------------------------
 
+namespace {
 struct Options {
   std::optional<std::string> modelName;
   Strings bundlePaths;
   bool signalQueues = false;
 };
+}  // namespace
 
 template <class F> static void *with(void *h, F change) {
   auto *o = new Options(h ? *static_cast<Options *>(h) : Options());
@@ -201,6 +207,7 @@ WEAK void *CSharp_ralneVo_Assembly_getRigidBody__SWIG_1(void *assembly, const ch
   return nullptr;
 }
 
+namespace {
 struct LoadResult {
   std::shared_ptr<Context> context;
   ObjectPtr scene;
@@ -216,6 +223,7 @@ struct LoadResult {
     countedUnref(static_cast<Counted *>(assembly));
   }
 };
+}  // namespace
 
 // The rigid bodies among an object's members, named by their path below the model.
 static void rigidBodies(Object &o, const std::string &prefix, std::vector<std::pair<std::string, Object *>> &out) {
@@ -353,7 +361,10 @@ static std::string format(const Error &e) {
   return e.sourceId + ":" + std::to_string(e.line) + ":" + std::to_string(e.column) + ": " + e.message;
 }
 
+namespace {
 struct ErrorFormatter {};
+}  // namespace
+
 EXPORT void *CSharp_new_agxopenplx_AgxOpenPlxErrorFormatterWrapper() { return new ErrorFormatter(); }
 EXPORT void CSharp_delete_agxopenplx_AgxOpenPlxErrorFormatterWrapper(void *h) { delete static_cast<ErrorFormatter *>(h); }
 EXPORT char *CSharp_agxopenplx_AgxOpenPlxErrorFormatterWrapper_format(void *, void *error) {

@@ -106,6 +106,7 @@ EXPORT void *CSharp_agxopenplx_OutputSignalQueue_popSignals(void *h) {
 
 // The simulation calls a listener's step hooks as plain functions of the time, so each signal
 // listener takes one of a fixed set of hook functions, which finds it by its slot.
+namespace {
 struct SignalListener {
   Counted *hook;  // the simulation's listener (sim.cpp); one reference held
   bool input;
@@ -115,15 +116,18 @@ struct SignalListener {
   void preCollide();
   void post();
 };
+}  // namespace
 
 static const int SLOTS = 64;
 static std::mutex slotsLock;
 static SignalListener *slots[SLOTS];
 
+namespace {
 template <int N> struct Slot {
   static void preCollide(double) { if (slots[N]) slots[N]->preCollide(); }
   static void post(double) { if (slots[N]) slots[N]->post(); }
 };
+}  // namespace
 template <size_t... N> static std::array<std::pair<SimTimeHook, SimTimeHook>, SLOTS> slotHooks(std::index_sequence<N...>) {
   return {{{Slot<N>::preCollide, Slot<N>::post}...}};
 }

@@ -19,7 +19,6 @@
 #include "sim_state.h"
 #include <cmath>
 #include <mutex>
-#include <set>
 
 SWIG_MODULE(garveRia)
 
@@ -52,23 +51,18 @@ namespace sensors {
 static Vec3 sub(Vec3 a, Vec3 b) { return {a.x - b.x, a.y - b.y, a.z - b.z}; }
 static double dot(Vec3 a, Vec3 b) { return a.x * b.x + a.y * b.y + a.z * b.z; }
 
-// Guards the registries below against the finalizer thread, which releases sensors.
+// Guards the frames and environments below: the collector's finalizer thread releases objects
+// while a test makes others. (Destructors do not take it: they run under the reference-count lock.)
 static std::recursive_mutex registryLock;
 
 // ---- agx: the frame of a body (one per body) and a hinge between two bodies
 struct BodyFrame : Counted {
   Counted *body;
 };
-static std::set<Counted *> &hinges() {
-  static std::set<Counted *> all;
-  return all;
-}
 struct Hinge : Counted {
   Counted *first, *second;
   double startAngle;
   ~Hinge() override {
-    std::lock_guard<std::recursive_mutex> hold(registryLock);
-    hinges().erase(this);
     countedUnref(first);
     countedUnref(second);
   }
@@ -103,12 +97,10 @@ WEAK void *CSharp_agx_new_Hinge__SWIG_0(Counted *rb1, void *, Counted *rb2, void
     swigRaiseArgument("agx", ArgumentNull, "a hinge needs two bodies", rb1 ? "rb2" : "rb1");
     return nullptr;
   }
-  std::lock_guard<std::recursive_mutex> hold(registryLock);
   Hinge *h = new Hinge();
   countedRef(h->first = rb1);
   countedRef(h->second = rb2);
   h->startAngle = h->direction();
-  hinges().insert(h);
   return h;
 }
 
@@ -195,46 +187,34 @@ struct Sensor : Node {
     countedRef(attachment);
     countedRef(model);
   }
-  ~Sensor() override;
+  ~Sensor() override {
+    countedUnref(attachment);
+    countedUnref(model);
+    countedUnref(handler);
+  }
   Counted *body() const { return static_cast<BodyFrame *>(attachment)->body; }
   Hinge *hinge() const { return static_cast<Hinge *>(attachment); }
 };
 
-static std::set<Counted *> &allSensors() {
-  static std::set<Counted *> all;
-  return all;
-}
-
-Sensor::~Sensor() {
-  std::lock_guard<std::recursive_mutex> hold(registryLock);
-  allSensors().erase(this);
-  countedUnref(attachment);
-  countedUnref(model);
-  countedUnref(handler);
-}
-
 }  // namespace sensors
 
-static Sensor *makeSensor(Sensor::Kind kind, void *attachment, Model *model, Output::Kind out) {
-  std::lock_guard<std::recursive_mutex> hold(registryLock);
+// Every agx.Frame and agx.Hinge pointer comes from a stand-in (sim.cpp or this file), so it is Counted.
+static Sensor *makeSensor(Sensor::Kind kind, Counted *attachment, Model *model, Output::Kind out) {
   bool onFrame = kind == Sensor::Imu || kind == Sensor::Lidar || kind == Sensor::Camera;
-  bool known = !onFrame && hinges().count(static_cast<Counted *>(attachment));
-  for (auto &f : bodyFrames()) known |= onFrame && f.second == attachment;
+  bool known = onFrame ? dynamic_cast<BodyFrame *>(attachment) != nullptr : dynamic_cast<Hinge *>(attachment) != nullptr;
   if (!attachment || !model || !known) {
     swigRaiseArgument(MODULE, Argument, onFrame ? "the sensor needs the frame of a body and a model" : "the sensor needs a hinge and a model",
                       model ? (onFrame ? "frame" : "hinge") : "model");
     return nullptr;
   }
-  Sensor *s = new Sensor(kind, static_cast<Counted *>(attachment), model, out);
-  allSensors().insert(s);
-  return s;
+  return new Sensor(kind, attachment, model, out);
 }
 
-EXPORT void *CSharp_garveRia_new_IMU(void *frame, Model *m) { return makeSensor(Sensor::Imu, frame, m, Output::Imu); }
-EXPORT void *CSharp_garveRia_new_Encoder__SWIG_2(void *hinge, Model *m) { return makeSensor(Sensor::Encoder, hinge, m, Output::Encoder); }
-EXPORT void *CSharp_garveRia_new_Odometer__SWIG_1(void *hinge, Model *m) { return makeSensor(Sensor::Odometer, hinge, m, Output::Odometer); }
-EXPORT void *CSharp_garveRia_new_Lidar(void *frame, Model *m) { return makeSensor(Sensor::Lidar, frame, m, Output::Rt); }
-EXPORT void *CSharp_garveRia_new_Camera__SWIG_1(void *frame, Model *m) {
+EXPORT void *CSharp_garveRia_new_IMU(Counted *frame, Model *m) { return makeSensor(Sensor::Imu, frame, m, Output::Imu); }
+EXPORT void *CSharp_garveRia_new_Encoder__SWIG_2(Counted *hinge, Model *m) { return makeSensor(Sensor::Encoder, hinge, m, Output::Encoder); }
+EXPORT void *CSharp_garveRia_new_Odometer__SWIG_1(Counted *hinge, Model *m) { return makeSensor(Sensor::Odometer, hinge, m, Output::Odometer); }
+EXPORT void *CSharp_garveRia_new_Lidar(Counted *frame, Model *m) { return makeSensor(Sensor::Lidar, frame, m, Output::Rt); }
+EXPORT void *CSharp_garveRia_new_Camera__SWIG_1(Counted *frame, Model *m) {
   if (m && (!m->lens || !m->photodetector || !(m->lens->focalLength > 0) || m->photodetector->resolutionX <= 0 ||
             m->photodetector->resolutionY <= 0)) {
     swigRaiseArgument(MODULE, Argument, "the camera model needs a lens with a focal length and a sensor with a resolution", "model");
@@ -269,13 +249,13 @@ static std::map<void *, Environment *> &environments() {
 
 static void sample(Environment *env, Sensor *s, double dt);
 
-// After a step of any simulation: every environment whose simulation has moved on samples.
-static void afterStep(void *, double) {
+// After a step of a simulation (at time now): every environment whose simulation has moved on to
+// that time samples.
+static void afterStep(void *, double now) {
   std::lock_guard<std::recursive_mutex> hold(registryLock);
   for (auto &entry : environments()) {
     Environment *env = entry.second;
-    double now = CSharp_ralneVo_Simulation_getTimeStamp(env->simulation);
-    if (now <= env->time) continue;
+    if (CSharp_ralneVo_Simulation_getTimeStamp(env->simulation) != now || now <= env->time) continue;
     for (Sensor *s : env->sensors) sample(env, s, now - env->time);
     env->time = now;
   }
@@ -303,11 +283,12 @@ EXPORT void *CSharp_garveRia_Environment_getOrCreate(Counted *simulation) {
   return env;
 }
 
-// A sensor joins one environment, and starts from the state it sees then.
+// A sensor joins one environment, and starts from the state it sees then. (Every SystemNode
+// pointer comes from this stand-in.)
 EXPORT int CSharp_garveRia_Environment_add(Environment *env, Node *node) {
   std::lock_guard<std::recursive_mutex> hold(registryLock);
-  Sensor *s = static_cast<Sensor *>(node);
-  if (!node || !allSensors().count(s) || s->environment) return 0;
+  Sensor *s = dynamic_cast<Sensor *>(node);
+  if (!s || s->environment) return 0;
   countedRef(s);
   s->environment = env;
   env->sensors.push_back(s);

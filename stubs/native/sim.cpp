@@ -312,3 +312,21 @@ EXPORT void CSharp_ralneVo_Simulation_stepForward(Simulation *s) {
 }
 
 }  // namespace sim
+
+#include "sim_state.h"
+// The boxes of a simulation for the sensor stand-in (sim_state.h): each box of a geometry added to
+// it or to one of its bodies, centred on the body's position (the origin without a body).
+extern "C" int simulationBoxes(void *simulation, SimulationBox *out, int max) {
+  auto *s = static_cast<sim::Simulation *>(simulation);
+  std::vector<sim::Geometry *> all = s->geometries;
+  for (sim::Body *b : s->bodies)
+    for (sim::Geometry *g : b->geometries)
+      if (std::find(all.begin(), all.end(), g) == all.end()) all.push_back(g);
+  int n = 0;
+  for (sim::Geometry *g : all)
+    for (sim::Box *box : g->boxes) {
+      if (n < max) out[n] = {g->body ? g->body->position : Vec3{0, 0, 0}, box->halfExtents};
+      ++n;
+    }
+  return n;
+}

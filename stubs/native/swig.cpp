@@ -1,11 +1,15 @@
 // Stand-in for the native runtime's SWIG glue (see swig.h): the per-module callback table.
 #include "swig.h"
 #include <map>
+#include <mutex>
 #include <cstring>
 #include <cstdlib>
 
 SwigModule &swigModule(const char *name) {
+  // The P/Invoke classes of several modules may register at the same time from parallel tests.
+  static std::mutex lock;
   static std::map<std::string, SwigModule> modules;
+  std::lock_guard<std::mutex> hold(lock);
   return modules[name];
 }
 

@@ -112,6 +112,7 @@ WEAK void *CSharp_agx_new_LockController(AngleData *) { return new LockControlle
 WEAK void *CSharp_agx_LockController_SWIGUpcast(void *p) { return p; }
 WEAK void *CSharp_agx_BasicControllerConstraint_SWIGUpcast(void *p) { return p; }
 WEAK void *CSharp_agx_BasicControllerConstraint1ConstraintAngleBasedData_SWIGUpcast(void *p) { return p; }
+WEAK void *CSharp_agx_ElementaryConstraint1_SWIGUpcast(void *p) { return p; }
 WEAK void *CSharp_agx_ElementaryConstraint_SWIGUpcast(void *p) { return p; }
 WEAK void CSharp_agx_LockController_setPosition(LockController *c, double p) { c->position = p; }
 WEAK double CSharp_agx_LockController_getPosition(LockController *c) { return c->position; }
@@ -138,7 +139,11 @@ static ConfigScript *settings() {
   static ConfigScript script;
   return &script;
 }
-WEAK void CSharp_agx_ConfigSingleton_loadDefaultConfiguration() { *settings() = ConfigScript(); }
+WEAK void CSharp_agx_ConfigSingleton_loadDefaultConfiguration() {
+  ConfigScript *s = settings();
+  s->root = Scope();
+  s->path.assign(1, &s->root);
+}
 WEAK void *CSharp_agx_ConfigSingleton_settings() { return settings(); }
 
 // Enters the n-th scope named id (counting from 0) of the current scope; the ScopedPush leaves it.

@@ -9,12 +9,16 @@ namespace Bindings.Tests {
 // a step. The simulation's bodies fall under gravity and keep their orientation.
 public class SensorTests {
 
-  static RigidBody Body(ralneVo.Simulation sim, double x, double y, double z) {
+  static RigidBody Body(ralneVo.Simulation sim, double x, double y, double z, double halfExtent = 0) {
     var body = new RigidBody();
     body.setPosition(new Vec3(x, y, z));
+    if (halfExtent > 0) body.add(new agxCollide.Geometry(new agxCollide.Box(halfExtent, halfExtent, halfExtent)));
     sim.add(body);
     return body;
   }
+
+  static Lidar SingleRayLidar(RigidBody body, float range) =>
+      new Lidar(body.getFrame(), new LidarModel(new LidarRayPatternSingleRay(), new RangeReal32(0.1f, range)));
 
   [Fact]
   public void AnImuAnEncoderAndAnOdometerReadTheMotionOfTheStep() {
@@ -57,6 +61,58 @@ public class SensorTests {
     }
     using (MonoaxialView rolled = odometer.getOutputHandler().get(odometerOutput).view())
       Assert.Equal(0.5 * turned, rolled[0], 12);
+  }
+
+  [Fact]
+  public void ALidarAndACameraMeasureTheDistanceToABox() {
+    using var sim = new ralneVo.Simulation();
+    var env = garveRia.Environment.getOrCreate(sim);
+
+    // The lidar looks along x at a box of half extent 1 centred 5 m away; the camera looks along z
+    // at one centred 4 m away. Everything falls together.
+    RigidBody lidarBody = Body(sim, 0, 0, 0), seen = Body(sim, 5, 0, 0, 1);
+    Lidar lidar = SingleRayLidar(lidarBody, 100);
+    Assert.True(env.add(lidar));
+    var distance = new RtOutput();
+    distance.add(RtOutput.Field.DISTANCE_F32);
+    Assert.True(lidar.getOutputHandler().add(7, distance));
+
+    RigidBody cameraBody = Body(sim, 0, 20, 0), filmed = Body(sim, 0, 20, 4, 1);
+    var camera = new Camera(cameraBody.getFrame(), new CameraModel(new CameraLensSingleElement(0.01),
+        new CameraCMOSSensor(new Vec2(0.004, 0.004), new Vec2i(3, 3))));
+    Assert.True(env.add(camera));
+    uint depthOutput = camera.getOutputHandler().add(new CameraDepthOutput());
+
+    sim.stepForward();
+
+    float[] hits = lidar.getOutputHandler().get(7).View<float>(out uint rays);
+    Assert.Equal(1u, rays);
+    Assert.Equal(seen.getPosition().x - 1 - lidarBody.getPosition().x, hits[0], 5);
+
+    using CameraColorOutputView1F32 image = camera.getOutputHandler().get(depthOutput).view1F32();
+    Assert.Equal(9u, image.size());
+    using CameraOutputValue1F32 centre = image[4];
+    Assert.Equal(filmed.getPosition().z - 1 - cameraBody.getPosition().z, centre[0], 5);
+  }
+
+  [Fact]
+  public void ALidarSeesOnlyBoxesWithinItsRange() {
+    using var sim = new ralneVo.Simulation();
+    var env = garveRia.Environment.getOrCreate(sim);
+    RigidBody lidarBody = Body(sim, 0, 0, 0);
+    Body(sim, 5, 0, 0, 1);  // its face is 4 m away
+    Lidar near = SingleRayLidar(lidarBody, 3), far = SingleRayLidar(lidarBody, 10);
+    foreach (Lidar lidar in new[] { near, far }) {
+      env.add(lidar);
+      var output = new RtOutput();
+      output.add(RtOutput.Field.DISTANCE_F32);
+      lidar.getOutputHandler().add(1, output);
+    }
+
+    sim.stepForward();
+
+    Assert.Empty(near.getOutputHandler().get(1).View<float>(out uint nearRays));
+    Assert.Equal(new[] { 4f }, far.getOutputHandler().get(1).View<float>(out uint farRays));
   }
 
   [Fact]

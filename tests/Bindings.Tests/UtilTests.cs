@@ -11,6 +11,77 @@ namespace Bindings.Tests {
 // (agx journal, agxStream, agxCFG, agxData), plotting (agxPlot) and utilities (bralaVia).
 public class UtilTests {
 
+  // ---- job 23: scripting
+
+  [Fact]
+  public void AReactiveScriptKeepsItsSourceAndUpdatesInASimulation() {
+    const string source = "def post(time):\n    pass\n";
+    using var simulation = new ralneVo.Simulation();
+    using var script = new agxPython.ReactiveScript("controller");
+    script.setSource(source);
+    Assert.True(simulation.add(script));
+    simulation.stepForward();
+    script.update();
+    Assert.False(script.errorOccurred());
+    Assert.Equal("controller", script.getName());
+    Assert.Equal(source, script.getSource());
+  }
+
+  [Fact]
+  public void AScriptWithAnEmptySourceReportsAnErrorUntilReset() {
+    using var script = new agxPython.ReactiveScript("empty");
+    script.setSource("  \n");
+    script.update();
+    Assert.True(script.errorOccurred());
+    Assert.Contains("no source", script.getLastErrorMessage());
+    script.resetError();
+    Assert.False(script.errorOccurred());
+    Assert.Equal("", script.getLastErrorMessage());
+  }
+
+  // ---- job 22: graphics
+
+  static IntPtr Handle(obriVan.GraphicsNode n) => obriVan.GraphicsNode.getCPtr(n).Handle;
+
+  [Fact]
+  public void AWindowShowsABodyOfItsSimulationAndDrawsFrames() {
+    using var window = new obriVan.GraphicsWindow();
+    Assert.True(window.init(0x5a17));
+    using var simulation = new ralneVo.Simulation();
+    using var body = new RigidBody();
+    Assert.True(simulation.add(body));
+    window.setActiveSimulation(simulation);
+    Assert.Equal(ralneVo.Simulation.getCPtr(simulation).Handle, ralneVo.Simulation.getCPtr(window.getActiveSimulation()).Handle);
+
+    Assert.Null(window.getVisual(body));
+    obriVan.GraphicsNode visual = window.getOrCreateVisual(body);
+    Assert.NotNull(visual);
+    Assert.Equal(Handle(visual), Handle(window.getVisual(body)));
+    Assert.Equal(Handle(visual), Handle(window.getOrCreateVisual(body)));
+    simulation.stepForward();
+    window.frame();
+    window.frame();
+
+    // A Group cannot be freed from managed code (its Dispose throws), so it is left to the scene.
+    var root = new obriVan.Group();
+    obriVan.OSGSceneRoot.create(root);
+    Assert.Equal(obriVan.Group.getCPtr(root).Handle, obriVan.Group.getCPtr(obriVan.OSGSceneRoot.get()).Handle);
+    obriVan.OSGSceneRoot scene = obriVan.OSGSceneRoot.instance();
+    Assert.True(scene.createVisual(body));
+    Assert.False(scene.createVisual(body));   // it has one already
+
+    window.removeSimulation(simulation);
+    Assert.Null(window.getActiveSimulation());
+  }
+
+  [Fact]
+  public void AWindowWithoutAWindowHandleDrawsNothing() {
+    using var window = new obriVan.GraphicsWindow();
+    Assert.False(window.init(0));
+    Assert.Throws<InvalidOperationException>(() => window.frame());
+    Assert.Throws<ArgumentNullException>(() => window.getOrCreateVisual((RigidBody)null));
+  }
+
   // ---- job 25: persistence
 
   // agxData.Type owns a native object that its Dispose cannot free (it throws), so the one type
