@@ -106,6 +106,12 @@ public class Unit : agx.Referenced {
     return ret;
   }
 
+  public virtual bool removeNotification(bralaVia.ConstraintHolder constraintHolder, ralneVo.Simulation simulation) {
+    bool ret = agxPowerLineSWIGPINVOKE.Unit_removeNotification(swigCPtr, bralaVia.ConstraintHolder.getCPtr(constraintHolder), ralneVo.Simulation.getCPtr(simulation));
+    if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   public virtual bool store(agxStream.StorageStream str) {
     bool ret = agxPowerLineSWIGPINVOKE.Unit_store(swigCPtr, agxStream.StorageStream.getCPtr(str));
     if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();

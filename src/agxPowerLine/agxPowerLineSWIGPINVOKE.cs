@@ -1238,6 +1238,9 @@ internal partial class agxPowerLineSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_addNotification")]
   public static extern bool Unit_addNotification(HandleRef jarg1, HandleRef jarg2);
 
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_removeNotification")]
+  public static extern bool Unit_removeNotification(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxPowerLine_Unit_store")]
   public static extern bool Unit_store(HandleRef jarg1, HandleRef jarg2);
 
