@@ -317,7 +317,7 @@ namespace sensors {
 // ---- Sampling
 // Distance along the ray from o in the unit direction d to the nearest box face in [tMin, tMax], or -1.
 static double castRay(void *simulation, Vec3 o, Vec3 d, double tMin, double tMax) {
-  std::vector<SimulationBox> boxes(simulationBoxes ? simulationBoxes(simulation, nullptr, 0) : 0);
+  std::vector<SimulationBox> boxes(simulationBoxes(simulation, nullptr, 0));
   if (!boxes.empty()) simulationBoxes(simulation, boxes.data(), boxes.size());
   double best = -1;
   for (const SimulationBox &box : boxes) {

@@ -1,6 +1,6 @@
 // What the sensor stand-in (sensors.cpp) reads from the simulation stand-in (sim.cpp) beyond the
-// simulation's exported entry points: the boxes a lidar ray or a camera pixel can hit. sim.cpp is
-// to define simulationBoxes; while it does not, the reference is null and the sensors see no box.
+// simulation's exported entry points: the boxes a lidar ray or a camera pixel can hit (sim.cpp
+// defines simulationBoxes).
 #pragma once
 #include "terrain_objects.h"
 
@@ -10,4 +10,4 @@ struct SimulationBox { Vec3 center, halfExtents; };
 
 // Writes up to max boxes of the simulation's geometries (those added to it and those of its
 // bodies) into out and returns how many there are.
-extern "C" int simulationBoxes(void *simulation, SimulationBox *out, int max) __attribute__((weak));
+extern "C" int simulationBoxes(void *simulation, SimulationBox *out, int max);
