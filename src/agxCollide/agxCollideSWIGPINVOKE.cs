@@ -7,6 +7,12 @@ namespace agxCollide {
 
 internal partial class agxCollideSWIGPINVOKE {
 
+  // An explicit static constructor makes the first call of any entry point run the field
+  // initializers, so the exception and string callbacks are registered before native code can
+  // raise through them.
+  static agxCollideSWIGPINVOKE() {
+  }
+
   public class SWIGPendingException {
     [ThreadStatic]
     static private Exception pendingException = null;

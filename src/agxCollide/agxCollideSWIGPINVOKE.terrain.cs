@@ -6,11 +6,6 @@ namespace agxCollide {
 
 internal partial class agxCollideSWIGPINVOKE {
 
-  // An explicit static constructor makes the first call of any entry point run the class's field
-  // initializers, so the exception callbacks are registered before native code raises through them.
-  static agxCollideSWIGPINVOKE() {
-  }
-
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxCollide_new_HeightField")]
   public static extern IntPtr new_HeightField(ulong jarg1, ulong jarg2, double jarg3, double jarg4);
 
