@@ -51,8 +51,4 @@ int CSharp_ralneVo_Assembly_add__SWIG_3(void *assembly, void *body);
 int CSharp_ralneVo_Simulation_add__SWIG_3(void *simulation, void *listener);
 int CSharp_ralneVo_Simulation_add__SWIG_4(void *simulation, void *assembly);
 void *CSharp_ralneVo_new_StepEventListener();
-typedef void (*SimHook)();
-typedef void (*SimTimeHook)(double);
-void CSharp_ralneVo_StepEventListener_director_connect(void *listener, SimHook, SimHook, SimHook, SimHook, SimHook,
-    SimHook, SimHook, SimHook, SimHook, SimTimeHook preCollide, SimTimeHook pre, SimTimeHook post, SimTimeHook last);
 }

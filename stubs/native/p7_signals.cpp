@@ -5,9 +5,8 @@
 // queues a ValueOutputSignal for each output of the model: a Position1DOutput gives its `source`
 // body's height (z), a LinearVelocity1DOutput its vertical velocity.
 #include "p7_bridge.h"
+#include "sim_state.h"
 #include <algorithm>
-#include <array>
-#include <mutex>
 #include <utility>
 
 using namespace plx;
@@ -104,11 +103,11 @@ EXPORT void *CSharp_agxopenplx_OutputSignalQueue_popSignals(void *h) {
 
 // ---- listeners ---------------------------------------------------------------------------------
 
-// The simulation calls a listener's step hooks as plain functions of the time, so each signal
-// listener takes one of a fixed set of hook functions, which finds it by its slot.
+// A signal listener is a StepEventListener of the simulation stand-in (sim.cpp) whose step hooks
+// hold it, so it lives as long as that listener does.
 namespace {
 struct SignalListener {
-  Counted *hook;  // the simulation's listener (sim.cpp); one reference held
+  Counted *hook;  // the simulation's listener (sim.cpp), which owns this
   bool input;
   SignalQueuePtr queue;
   ObjectMapPtr map;
@@ -118,43 +117,12 @@ struct SignalListener {
 };
 }  // namespace
 
-static const int SLOTS = 64;
-static std::mutex slotsLock;
-static SignalListener *slots[SLOTS];
-
-namespace {
-template <int N> struct Slot {
-  static void preCollide(double) { if (slots[N]) slots[N]->preCollide(); }
-  static void post(double) { if (slots[N]) slots[N]->post(); }
-};
-}  // namespace
-template <size_t... N> static std::array<std::pair<SimTimeHook, SimTimeHook>, SLOTS> slotHooks(std::index_sequence<N...>) {
-  return {{{Slot<N>::preCollide, Slot<N>::post}...}};
-}
-static const auto hooks = slotHooks(std::make_index_sequence<SLOTS>());
-
-// A slot is free again once its listener's hook is held by nothing else (no simulation, no
-// managed wrapper).
 static SignalListener *newListener(bool input, SignalQueuePtr q, ObjectMapPtr map, ObjectPtr scene) {
-  std::lock_guard<std::mutex> hold(slotsLock);
-  int free = -1;
-  for (int n = 0; n < SLOTS; ++n) {
-    if (slots[n] && slots[n]->hook->refs == 1) {
-      countedUnref(slots[n]->hook);
-      delete slots[n];
-      slots[n] = nullptr;
-    }
-    if (!slots[n] && free < 0) free = n;
-  }
-  if (free < 0) {
-    swigRaise(MODULE, OutOfMemory, "too many signal listeners");
-    return nullptr;
-  }
   auto *hook = static_cast<Counted *>(CSharp_ralneVo_new_StepEventListener());
-  countedRef(hook);
-  CSharp_ralneVo_StepEventListener_director_connect(hook, nullptr, nullptr, nullptr, nullptr, nullptr, nullptr, nullptr,
-      nullptr, nullptr, input ? hooks[free].first : nullptr, nullptr, input ? nullptr : hooks[free].second, nullptr);
-  return slots[free] = new SignalListener{hook, input, std::move(q), std::move(map), std::move(scene)};
+  auto l = std::make_shared<SignalListener>(SignalListener{hook, input, std::move(q), std::move(map), std::move(scene)});
+  if (input) simListenerHooks(hook, [l](double) { l->preCollide(); }, nullptr);
+  else simListenerHooks(hook, nullptr, [l](double) { l->post(); });
+  return l.get();
 }
 
 void *p7::newInputListener(const SignalQueuePtr &q, const ObjectMapPtr &map) {

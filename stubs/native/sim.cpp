@@ -7,6 +7,7 @@
 // terrain_objects.h, so agx.Referenced's unreference frees them.
 #include "terrain_objects.h"
 #include <algorithm>
+#include <functional>
 #include <set>
 #include <string>
 #include <utility>
@@ -46,6 +47,7 @@ struct Assembly : Counted {
 };
 
 // The director delegates of a managed listener subclass; null where the subclass does not override.
+// The step hooks may also be set by native code (simListenerHooks).
 typedef void (*TimeFn)(double);
 typedef int (*ContactFn)(double, void *);
 typedef void (*PairFn)(double, void *);
@@ -53,7 +55,7 @@ struct Listener : Counted {
   bool contacts;  // a ContactEventListener, else a StepEventListener
   int mask;       // ContactEventListener.ActivationMask
   void (*addNotification)() = nullptr;
-  TimeFn preCollide = nullptr, pre = nullptr, post = nullptr, last = nullptr;
+  std::function<void(double)> preCollide, pre, post, last;
   ContactFn impact = nullptr, contact = nullptr;
   PairFn separation = nullptr, contactPost = nullptr;
   Listener(bool contacts, int mask) : contacts(contacts), mask(mask) {}
@@ -329,4 +331,9 @@ extern "C" int simulationBoxes(void *simulation, SimulationBox *out, int max) {
       ++n;
     }
   return n;
+}
+
+void simListenerHooks(void *listener, std::function<void(double)> preCollide, std::function<void(double)> post) {
+  auto *l = static_cast<sim::Listener *>(listener);
+  l->preCollide = std::move(preCollide), l->post = std::move(post);
 }
