@@ -61,10 +61,13 @@ EXPORT void *CSharp_agxCable_CableFreeNode_SWIGUpcast(void *p) { return p; }
 EXPORT void *CSharp_agxCable_HomogeneousSegmentsRoute_SWIGUpcast(void *p) { return p; }
 EXPORT void *CSharp_agxCable_PathRoute_SWIGUpcast(void *p) { return p; }
 
-EXPORT void *CSharp_agxCable_new_CableFreeNode__SWIG_1(double x, double y, double z) {
+EXPORT void *CSharp_agxCable_new_CableFreeNode__SWIG_0(Vec3 position) {
   auto *n = new Node();
-  n->position = {x, y, z};
+  n->position = position;
   return n;
+}
+EXPORT void *CSharp_agxCable_new_CableFreeNode__SWIG_1(double x, double y, double z) {
+  return CSharp_agxCable_new_CableFreeNode__SWIG_0(Vec3{x, y, z});
 }
 
 EXPORT void *CSharp_agxCable_new_PathRoute(double resolution) {

@@ -1,14 +1,14 @@
 // Stand-in for the native agxPowerLine, agxDriveTrain and agxHydraulics modules (and agx.RealVector,
 // which carries gear ratios): a power line holds units; a connector (clutch, gear box, pump) joins
 // at most one unit on each of its two sides, and a side takes only a unit of its own kind
-// (rotational shafts and engines, or hydraulic flow units such as pipes). A gear box keeps its gear
-// ratios and a current gear index; a clutch transfers at most efficiency x torque transfer constant.
+// (rotational shafts and engines, or hydraulic flow units such as pipes). A gear box keeps the gear
+// ratios it is made with or given and a current gear index, and tells the ratio of each gear (an
+// index outside them is an error); a clutch transfers at most efficiency x torque transfer constant.
 // Objects are counted as in terrain_objects.h, so agx.Referenced's unreference frees them.
 #include "terrain_objects.h"
 #include <algorithm>
+#include <string>
 #include <vector>
-
-#define WEAK extern "C" __attribute__((weak, visibility("default")))
 
 SWIG_MODULE(agxPowerLine)
 SWIG_MODULE(agxDriveTrain)
@@ -71,9 +71,9 @@ struct PowerLine : Counted {
 };
 
 // ---- agx.RealVector
-WEAK void *CSharp_agx_new_RealVector__SWIG_0() { return new std::vector<double>(); }
-WEAK void CSharp_agx_RealVector_Add(std::vector<double> *v, double x) { v->push_back(x); }
-WEAK void CSharp_agx_delete_RealVector(std::vector<double> *v) { delete v; }
+EXPORT void *CSharp_agx_new_RealVector__SWIG_0() { return new std::vector<double>(); }
+EXPORT void CSharp_agx_RealVector_Add(std::vector<double> *v, double x) { v->push_back(x); }
+EXPORT void CSharp_agx_delete_RealVector(std::vector<double> *v) { delete v; }
 
 // ---- agxPowerLine
 EXPORT void *CSharp_agxPowerLine_Unit_SWIGUpcast(void *p) { return p; }
@@ -115,6 +115,11 @@ EXPORT void CSharp_agxDriveTrain_GearBox_setGearRatios(GearBox *g, std::vector<d
   g->ratios = ratios ? *ratios : std::vector<double>();
   if (g->gear >= (int)g->ratios.size()) g->gear = 0;
 }
+EXPORT void *CSharp_agxDriveTrain_new_GearBox__SWIG_1(std::vector<double> *ratios) {
+  auto *g = new GearBox();
+  CSharp_agxDriveTrain_GearBox_setGearRatios(g, ratios);
+  return g;
+}
 EXPORT unsigned CSharp_agxDriveTrain_GearBox_getNumGears(GearBox *g) { return g->ratios.size(); }
 // An index outside the gears leaves the current gear as it is.
 EXPORT int CSharp_agxDriveTrain_GearBox_setGear(GearBox *g, int i) {
@@ -123,6 +128,14 @@ EXPORT int CSharp_agxDriveTrain_GearBox_setGear(GearBox *g, int i) {
   return true;
 }
 EXPORT int CSharp_agxDriveTrain_GearBox_getGear(GearBox *g) { return g->gear; }
+EXPORT double CSharp_agxDriveTrain_GearBox_getGearRatio(GearBox *g, int i) {
+  if (i < 0 || i >= (int)g->ratios.size()) {
+    swigRaiseArgument("agxDriveTrain", ArgumentOutOfRange, "no gear " + std::to_string(i) + " among " +
+                      std::to_string(g->ratios.size()), "gearIndex");
+    return 0;
+  }
+  return g->ratios[i];
+}
 EXPORT int CSharp_agxDriveTrain_GearBox_gearUp(GearBox *g) { return CSharp_agxDriveTrain_GearBox_setGear(g, g->gear + 1); }
 EXPORT int CSharp_agxDriveTrain_GearBox_gearDown(GearBox *g) { return CSharp_agxDriveTrain_GearBox_setGear(g, g->gear - 1); }
 EXPORT double CSharp_agxDriveTrain_GearBox_getCurrentGearRatio(GearBox *g) {

@@ -1,13 +1,10 @@
 // Stand-in for the few agx-module entry points that the terrain and vehicle jobs reach through
 // shared base classes: agx.Referenced's reference counting of the objects that terrain_*.cpp make,
 // agx.Vec3Vector (the points of a path) and the upcasts of agx.Constraint and agx.Interaction.
-// They are weak symbols, so a fuller agx stand-in may define them instead.
 #include "terrain_objects.h"
 #include <mutex>
 #include <set>
 #include <vector>
-
-#define WEAK extern "C" __attribute__((weak, visibility("default")))
 
 static std::set<const void *> &counted() {
   static std::set<const void *> all;
@@ -32,19 +29,19 @@ void countedUnref(Counted *o) {
 }
 
 // Pointers that these stand-ins did not make are left alone.
-WEAK void CSharp_agx_Referenced_reference(void *p) {
+EXPORT void CSharp_agx_Referenced_reference(void *p) {
   std::lock_guard<std::recursive_mutex> hold(countedLock);
   if (counted().count(p)) countedRef(static_cast<Counted *>(p));
 }
 
-WEAK void CSharp_agx_Referenced_unreference(void *p) {
+EXPORT void CSharp_agx_Referenced_unreference(void *p) {
   std::lock_guard<std::recursive_mutex> hold(countedLock);
   if (counted().count(p)) countedUnref(static_cast<Counted *>(p));
 }
 
-WEAK void *CSharp_agx_Constraint_SWIGUpcast(void *p) { return p; }
-WEAK void *CSharp_agx_Interaction_SWIGUpcast(void *p) { return p; }
+EXPORT void *CSharp_agx_Constraint_SWIGUpcast(void *p) { return p; }
+EXPORT void *CSharp_agx_Interaction_SWIGUpcast(void *p) { return p; }
 
-WEAK void *CSharp_agx_new_Vec3Vector__SWIG_0() { return new std::vector<Vec3>(); }
-WEAK void CSharp_agx_Vec3Vector_Add(std::vector<Vec3> *v, Vec3 x) { v->push_back(x); }
-WEAK void CSharp_agx_delete_Vec3Vector(std::vector<Vec3> *v) { delete v; }
+EXPORT void *CSharp_agx_new_Vec3Vector__SWIG_0() { return new std::vector<Vec3>(); }
+EXPORT void CSharp_agx_Vec3Vector_Add(std::vector<Vec3> *v, Vec3 x) { v->push_back(x); }
+EXPORT void CSharp_agx_delete_Vec3Vector(std::vector<Vec3> *v) { delete v; }

@@ -1,14 +1,17 @@
 // Stand-in for the native agxVehicle module's path following and steering: a linear segment path
 // through the given points (findPositionOnPath projects a point onto it, getPointOnPath walks a
 // distance along it), paths written in C# reached through their director, pure pursuit towards
-// the point one look-ahead distance further along the path (curvature 2 y / L^2 for a target at
-// lateral offset y and distance L; the vehicle stands at the origin facing +x, as the stand-in
-// does not read the reference body), and a steering angle that is kept as set.
+// the point one look-ahead distance further along the path from the vehicle (curvature 2 y / L^2
+// for a target at lateral offset y and distance L from the vehicle; the vehicle stands where its
+// reference body is, or at the origin without one, and faces +x, as the stand-in's bodies do not
+// turn and its frames add no offset), and a steering angle that is kept as set.
 #include "terrain_objects.h"
 #include <cmath>
 #include <vector>
 
 SWIG_MODULE(agxVehicle)
+
+extern "C" Vec3 CSharp_agx_RigidBody_getPosition(void *body);  // the simulation stand-in's bodies
 
 struct Path : Counted {
   virtual double find(Vec3 p) = 0;
@@ -87,13 +90,19 @@ struct DirectorPath : Path {
 typedef unsigned (*NumCb)();
 
 struct SteeringInformation : Counted {
+  Counted *body, *frame;  // the reference body and its local frame; either may be null
   NumCb numCb = nullptr;
+  SteeringInformation(Counted *b, Counted *f) : body(b), frame(f) { countedRef(body), countedRef(frame); }
+  ~SteeringInformation() override { countedUnref(body), countedUnref(frame); }
+  Vec3 position() { return body ? CSharp_agx_RigidBody_getPosition(body) : Vec3{0, 0, 0}; }
   unsigned numOutputs() { return numCb ? numCb() : 1; }
-  // The first value is the curvature towards the target; any further outputs are zero.
+  // The first value is the curvature towards the target seen from the vehicle; any further
+  // outputs are zero.
   std::vector<double> compute(Vec3 target) {
     std::vector<double> values(numOutputs(), 0.0);
-    double l2 = target.x * target.x + target.y * target.y;
-    if (!values.empty()) values[0] = l2 > 0 ? 2 * target.y / l2 : 0;
+    Vec3 at = position();
+    double x = target.x - at.x, y = target.y - at.y, l2 = x * x + y * y;
+    if (!values.empty()) values[0] = l2 > 0 ? 2 * y / l2 : 0;
     return values;
   }
 };
@@ -152,7 +161,9 @@ EXPORT void CSharp_agxVehicle_PurePursuitPath_director_connect(DirectorPath *p, 
 
 // Steering information.
 EXPORT void *CSharp_agxVehicle_PurePursuitSteeringInformation_SWIGUpcast(void *p) { return p; }
-EXPORT void *CSharp_agxVehicle_new_PurePursuitSteeringInformation(void *, void *) { return new SteeringInformation(); }
+EXPORT void *CSharp_agxVehicle_new_PurePursuitSteeringInformation(Counted *body, Counted *frame) {
+  return new SteeringInformation(body, frame);
+}
 
 EXPORT void CSharp_agxVehicle_PurePursuitSteeringInformation_director_connect(SteeringInformation *s, NumCb num) {
   s->numCb = num;
@@ -183,7 +194,7 @@ EXPORT void CSharp_agxVehicle_PurePursuit_setLookAhead__SWIG_0(PurePursuit *p, d
 EXPORT double CSharp_agxVehicle_PurePursuit_computeLookAhead(PurePursuit *p) { return p->lookAhead; }
 
 EXPORT int CSharp_agxVehicle_PurePursuit_computeSteeringInformation(PurePursuit *p) {
-  double at = p->path->find(Vec3{0, 0, 0});
+  double at = p->path->find(p->info->position());
   Vec3 target;
   if (!p->path->point(at + p->lookAhead, target)) return false;
   p->values = p->info->compute(target);

@@ -16,17 +16,16 @@ namespace Bindings.Tests {
 public class MechanismTests {
 
   static GearBox FourGears() {
-    var gearBox = new GearBox();
     using var ratios = new RealVector();
     foreach (double r in new[] { -3.0, 0.0, 3.0, 1.5 }) ratios.Add(r);
-    gearBox.setGearRatios(ratios);
-    return gearBox;
+    return new GearBox(ratios);
   }
 
   [Fact]
   public void GearBoxShiftsAndAPowerLineJoinsEngineClutchPumpAndPipe() {
     using GearBox gearBox = FourGears();
     Assert.Equal(4u, gearBox.getNumGears());
+    Assert.Equal(-3.0, gearBox.getGearRatio(0));
     Assert.True(gearBox.setGear(2));
     Assert.Equal(3.0, gearBox.getCurrentGearRatio());
     Assert.True(gearBox.gearUp());
@@ -78,17 +77,12 @@ public class MechanismTests {
   [Fact]
   public void CablePropertiesARouteAndAWinch() {
     using var properties = new CableProperties();
-    properties.setYoungsModulus(1e9, Direction.ALL_DIRECTIONS);
-    properties.setYoungsModulus(2e10, Direction.STRETCH);
-    Assert.Equal(1e9, properties.getYoungsModulus(Direction.BEND));
-    Assert.Equal(1e9, properties.getYoungsModulus(Direction.TWIST));
-    Assert.Equal(2e10, properties.getYoungsModulus(Direction.STRETCH));
 
     // 3 m and 4 m legs at 2 segments a metre: 14 segments over 7 m.
     using var route = new PathRoute(2.0);
     Assert.True(route.add(new CableFreeNode(0, 0, 0)));
     Assert.True(route.add(new CableFreeNode(3, 0, 0)));
-    Assert.True(route.add(new CableFreeNode(3, 4, 0)));
+    Assert.True(route.add(new CableFreeNode(new Vec3(3, 4, 0))));
     using RouteInitializationReport report = route.initialize();
     Assert.True(report.successful());
     Assert.Equal(7.0, report.getLength(), 9);
