@@ -42,8 +42,15 @@ EXPORT int CSharp_agx_equivalent__SWIG_1(float a, float b) { return std::fabs(a 
 EXPORT int CSharp_agx_equivalent__SWIG_2(double a, double b, double eps) { return std::fabs(a - b) <= eps; }
 EXPORT int CSharp_agx_equivalent__SWIG_3(double a, double b) { return std::fabs(a - b) <= REAL_EPSILON; }
 EXPORT int CSharp_agx_equivalent__SWIG_4(float a, float b, double eps) { return std::fabs(a - b) <= eps; }
+EXPORT int CSharp_agx_equalsZero__SWIG_8(float f, float eps) { return std::fabs(f) <= eps; }
+EXPORT int CSharp_agx_equalsZero__SWIG_9(float f) { return std::fabs(f) <= FLOAT_EPSILON; }
+EXPORT int CSharp_agx_equalsZero__SWIG_10(double d, double eps) { return std::fabs(d) <= eps; }
+EXPORT int CSharp_agx_equalsZero__SWIG_11(double d) { return std::fabs(d) <= REAL_EPSILON; }
 
 EXPORT double CSharp_agx_lerp__SWIG_0(double a, double b, double t) { return a + (b - a) * t; }
 EXPORT float CSharp_agx_lerp__SWIG_1(float a, float b, float t) { return a + (b - a) * t; }
+EXPORT double CSharp_agx_sign__SWIG_0(double v) { return (v > 0) - (v < 0); }
+EXPORT float CSharp_agx_sign__SWIG_1(float v) { return (v > 0) - (v < 0); }
+EXPORT int CSharp_agx_sign__SWIG_2(int v) { return (v > 0) - (v < 0); }
 EXPORT double CSharp_agx_degreesToRadians(double angle) { return angle * M_PI / 180.0; }
 EXPORT double CSharp_agx_radiansToDegrees(double angle) { return angle * 180.0 / M_PI; }

@@ -2,7 +2,7 @@
 // declarations (model name, base type, traits, attributes with numbers, strings, booleans and
 // references, nested objects), reports the stray token, stray character or unterminated string with
 // its line and column, checks that types are declared, and evaluates a model into objects. Also the
-// context (its documents, errors and plugins), analysis, packaging and the core version.
+// context (its documents, errors, plugins and logger), analysis, packaging and the core version.
 // A plain reader of that subset, not the openplx language.
 #include "openplx_lang.h"
 #include <filesystem>
@@ -477,6 +477,16 @@ EXPORT void *CSharp_getRegisteredPlugins(void *h) {
   Context *c = context(h);
   return c ? new std::vector<std::shared_ptr<Plugin>>(c->plugins) : nullptr;
 }
+
+// The context's logger: a new handle to the one it holds, or null while it has none.
+EXPORT void *CSharp_openplx_Core_Api_OpenPlxContext_getLogger(void *h) {
+  Context *c = context(h);
+  return c ? handle(c->logger) : nullptr;
+}
+EXPORT void CSharp_openplx_Core_Api_OpenPlxContext_setLogger(void *h, void *logger) {
+  if (Context *c = context(h)) c->logger = logger ? shared<Logger>(logger) : nullptr;
+}
+EXPORT void CSharp_delete_openplx_Logger(void *h) { release<Logger>(h); }
 
 // Packaging: a model file that reads without errors is copied into the output folder (by default
 // <stem>_package next to it).

@@ -69,12 +69,15 @@ struct Document : Node {
   std::vector<std::shared_ptr<Decl>> decls;
 };
 struct Plugin {};
+// The logger a context writes to (registered by the agxOpenPLX bridge, p7_load.cpp).
+struct Logger { bool debugLogs = false; };
 
 struct Context {
   std::vector<std::shared_ptr<Document>> documents;
   size_t analyzed = 0;  // documents before this index have been analysed
   std::shared_ptr<Reporter> reporter = std::make_shared<Reporter>();
   std::vector<std::shared_ptr<Plugin>> plugins;
+  std::shared_ptr<Logger> logger;  // none until one is registered or set
 };
 
 // An evaluated object: its type names (bundle types as openplx::A::B, models by their name, root

@@ -1,9 +1,10 @@
 // Stand-in for the openplx runtime's object side (Core and Math modules): the getters of evaluated
-// objects (numbers, strings, nested objects, type names, traits, JSON), their type list and
+// objects (numbers, strings, booleans, nested objects, type names, traits, JSON), their type list and
 // type_index for CreateDowncastable, the std containers the wrappers read, errors, and
-// openplx.Math.Vec3 (an object with x, y and z).
+// openplx.Math.Vec3 (an object with x, y and z, its dot product and length).
 #include "openplx_lang.h"
 #include <algorithm>
+#include <cmath>
 #include <cstdio>
 #include <functional>
 #include <optional>
@@ -89,6 +90,10 @@ EXPORT double CSharp_openplx_Core_Object_getNumber(void *h, const char *key) {
 EXPORT char *CSharp_openplx_Core_Object_getString(void *h, const char *key) {
   Attr *a = attribute(h, key, Value::String, "string");
   return swigString("Core", a ? a->text : "");
+}
+EXPORT int CSharp_openplx_Core_Object_getBool(void *h, const char *key) {
+  Attr *a = attribute(h, key, Value::Bool, "boolean");
+  return a && a->number;
 }
 EXPORT void *CSharp_openplx_Core_Object_getObject(void *h, const char *key) {
   Object *o = object(h);
@@ -216,5 +221,6 @@ EXPORT double CSharp_openplx_Math_Vec3_dot(void *a, void *b) {
   if (!get<Object>(a) || !get<Object>(b)) return coordinate(nullptr, "x");
   return coordinate(a, "x") * coordinate(b, "x") + coordinate(a, "y") * coordinate(b, "y") + coordinate(a, "z") * coordinate(b, "z");
 }
+EXPORT double CSharp_openplx_Math_Vec3_length(void *h) { return std::sqrt(CSharp_openplx_Math_Vec3_dot(h, h)); }
 EXPORT void *CSharp_openplx_Math_Vec3_SWIGSmartPtrUpcast(void *h) { return h ? new std::shared_ptr<Object>(shared<Object>(h)) : nullptr; }
 EXPORT void CSharp_delete_openplx_Math_Vec3(void *h) { release<Object>(h); }

@@ -1,8 +1,8 @@
 // Stand-in for the agx-openplx bridge (agxOpenPLX module): loads a model (openplx_lang.h) into a
-// simulation (sim.cpp), where each Physics3D rigid body of the model becomes a body at its position
-// (a negative mass is a NegativeMass error instead); the LoadResult, error texts, bundle folders
-// and plugins of a context, serialize_file (the model as JSON) and bake_file (the model with the
-// bundle models it uses, in one file).
+// simulation (sim.cpp), with the options given or the default ones, where each Physics3D rigid body
+// of the model becomes a body at its position (a negative mass is a NegativeMass error instead);
+// the LoadResult, error texts, the bundle folders, plugins and logger of a context, serialize_file
+// (the model as JSON) and bake_file (the model with the bundle models it uses, in one file).
 #include "p7_bridge.h"
 #include <algorithm>
 #include <cstdio>
@@ -80,9 +80,9 @@ static std::string readFile(const std::string &path) {
 // ---- std.StringVector and a context made with bundle paths (Core module) ---------------------
 
 using Strings = std::vector<std::string>;
-WEAK void *CSharp_new_std_StringVector__SWIG_0() { return new Strings(); }
-WEAK void CSharp_std_StringVector_Add(void *h, const char *s) { static_cast<Strings *>(h)->push_back(s ? s : ""); }
-WEAK void CSharp_delete_std_StringVector(void *h) { delete static_cast<Strings *>(h); }
+EXPORT void *CSharp_new_std_StringVector__SWIG_0() { return new Strings(); }
+EXPORT void CSharp_std_StringVector_Add(void *h, const char *s) { static_cast<Strings *>(h)->push_back(s ? s : ""); }
+EXPORT void CSharp_delete_std_StringVector(void *h) { delete static_cast<Strings *>(h); }
 
 // The bundle folders a context was made with, kept beside it (a context that is gone has none).
 namespace {
@@ -94,7 +94,7 @@ struct ContextPaths {
 static std::mutex pathsLock;
 static std::map<const Context *, ContextPaths> contextPaths;
 
-WEAK void *CSharp_new_openplx_Core_Api_OpenPlxContext__SWIG_1(void *paths) {
+EXPORT void *CSharp_new_openplx_Core_Api_OpenPlxContext__SWIG_1(void *paths) {
   auto context = std::make_shared<Context>();
   std::lock_guard<std::mutex> hold(pathsLock);
   contextPaths[context.get()] = {context, paths ? *static_cast<Strings *>(paths) : Strings()};
@@ -161,6 +161,12 @@ EXPORT void CSharp_register_plugins__SWIG_1(void *h) {
   Context *c = context(h);
   if (c && std::find(c->plugins.begin(), c->plugins.end(), agxPlugin) == c->plugins.end()) c->plugins.push_back(agxPlugin);
 }
+
+// A new logger, held by the context (openplx_lang.cpp) in place of any it had.
+EXPORT void CSharp_registerLogger__SWIG_0(void *h, int enableDebugLogs) {
+  if (Context *c = context(h)) c->logger = std::make_shared<Logger>(Logger{(bool)enableDebugLogs});
+}
+EXPORT void CSharp_registerLogger__SWIG_1(void *h) { CSharp_registerLogger__SWIG_0(h, false); }
 
 // ---- OptParams -------------------------------------------------------------------------------
 
@@ -316,6 +322,9 @@ EXPORT void *CSharp_load_from_file__SWIG_0(void *simulation, const char *path, v
   std::string file = path ? path : "";
   return load(simulation, o, file, [&](void *ctx) { return CSharp_loadModelFromFile(file.c_str(), &o.modelName, ctx); });
 }
+EXPORT void *CSharp_load_from_file__SWIG_1(void *simulation, const char *path) {
+  return CSharp_load_from_file__SWIG_0(simulation, path, nullptr);
+}
 
 EXPORT void *CSharp_map_to_agx__SWIG_1(void *simulation, void *scene, void *opts) {
   if (!get<Object>(scene)) {
@@ -328,6 +337,7 @@ EXPORT void *CSharp_map_to_agx__SWIG_1(void *simulation, void *scene, void *opts
   mapToSimulation(simulation, shared<Object>(scene), "", options(opts), *r);
   return r;
 }
+EXPORT void *CSharp_map_to_agx__SWIG_2(void *simulation, void *scene) { return CSharp_map_to_agx__SWIG_1(simulation, scene, nullptr); }
 
 static LoadResult *result(void *h) {
   if (!h) swigRaiseArgument(MODULE, ArgumentNull, "agxopenplx::LoadResult is null", "self");
@@ -351,8 +361,8 @@ EXPORT void CSharp_delete_agxopenplx_AgxObjectMap(void *h) { release<ObjectMap>(
 EXPORT void CSharp_delete_agxopenplx_AgxMetadata(void *h) { release<Metadata>(h); }
 
 // The scene's class: a Physics3D system is a Physics system (p3_physics.cpp).
-WEAK void *CSharp_openplx_Physics3D_System_SWIGSmartPtrUpcast(void *h) { return h ? new ObjectPtr(shared<Object>(h)) : nullptr; }
-WEAK void CSharp_delete_openplx_Physics3D_System(void *h) { release<Object>(h); }
+EXPORT void *CSharp_openplx_Physics3D_System_SWIGSmartPtrUpcast(void *h) { return h ? new ObjectPtr(shared<Object>(h)) : nullptr; }
+EXPORT void CSharp_delete_openplx_Physics3D_System(void *h) { release<Object>(h); }
 
 // ---- error texts -----------------------------------------------------------------------------
 

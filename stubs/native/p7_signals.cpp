@@ -12,8 +12,6 @@
 using namespace plx;
 using namespace p7;
 
-#define WEAK extern "C" __attribute__((weak, visibility("default")))
-
 static const char *MODULE = "agxOpenPLX";
 
 // ---- signal objects (Physics module) -----------------------------------------------------------
@@ -37,8 +35,8 @@ static ObjectPtr signal(const char *base, const char *kind, double value, const 
 
 // Every level of a wrapper holds its own shared_ptr to the one object.
 #define SIGNAL_CLASS(name)                                                                                \
-  WEAK void *CSharp_##name##_SWIGSmartPtrUpcast(void *h) { return h ? new ObjectPtr(shared<Object>(h)) : nullptr; } \
-  WEAK void CSharp_delete_##name(void *h) { release<Object>(h); }
+  EXPORT void *CSharp_##name##_SWIGSmartPtrUpcast(void *h) { return h ? new ObjectPtr(shared<Object>(h)) : nullptr; } \
+  EXPORT void CSharp_delete_##name(void *h) { release<Object>(h); }
 SIGNAL_CLASS(openplx_Physics_Signals_Input)
 SIGNAL_CLASS(openplx_Physics_Signals_LinearVelocity1DInput)
 SIGNAL_CLASS(openplx_Physics_Signals_Output)
@@ -49,7 +47,7 @@ SIGNAL_CLASS(openplx_Physics_Signals_RealInputSignal)
 SIGNAL_CLASS(openplx_Physics_Signals_OutputSignal)
 SIGNAL_CLASS(openplx_Physics_Signals_ValueOutputSignal)
 
-WEAK void *CSharp_openplx_Physics_Signals_RealInputSignal_create(double value, void *target) {
+EXPORT void *CSharp_openplx_Physics_Signals_RealInputSignal_create(double value, void *target) {
   return handle(signal("InputSignal", "RealInputSignal", value, "target", target ? shared<Object>(target) : nullptr));
 }
 
@@ -58,19 +56,19 @@ static Attr *field(void *h, const char *name) {
   if (!o) swigRaiseArgument("Physics", ArgumentNull, "the signal is null", "self");
   return o ? o->find(name) : nullptr;
 }
-WEAK double CSharp_openplx_Physics_Signals_ValueOutputSignal_as_real(void *h) {
+EXPORT double CSharp_openplx_Physics_Signals_ValueOutputSignal_as_real(void *h) {
   Attr *v = field(h, "value");
   return v ? v->number : 0;
 }
-WEAK void *CSharp_openplx_Physics_Signals_OutputSignal_source(void *h) {
+EXPORT void *CSharp_openplx_Physics_Signals_OutputSignal_source(void *h) {
   Attr *s = field(h, "source");
   return s && s->object ? handle(s->object) : nullptr;
 }
 
 using Signals = std::vector<ObjectPtr>;
-WEAK void CSharp_delete_std_PhysicsSignalsOutputSignalVector(void *h) { delete static_cast<Signals *>(h); }
-WEAK uint32_t CSharp_std_PhysicsSignalsOutputSignalVector_size(void *h) { return static_cast<Signals *>(h)->size(); }
-WEAK void *CSharp_std_PhysicsSignalsOutputSignalVector_getitem(void *h, int i) {
+EXPORT void CSharp_delete_std_PhysicsSignalsOutputSignalVector(void *h) { delete static_cast<Signals *>(h); }
+EXPORT uint32_t CSharp_std_PhysicsSignalsOutputSignalVector_size(void *h) { return static_cast<Signals *>(h)->size(); }
+EXPORT void *CSharp_std_PhysicsSignalsOutputSignalVector_getitem(void *h, int i) {
   auto *v = static_cast<Signals *>(h);
   if (i >= 0 && (size_t)i < v->size()) return handle((*v)[i]);
   swigRaiseArgument("Physics", ArgumentOutOfRange, "index out of range", "index");

@@ -41,16 +41,17 @@ public class BridgeTests {
     for (int i = 0; i < 10; ++i) simulation.stepForward();
     Assert.InRange(Height(result), 0, 9.9);  // the ball falls
 
-    // The same model from a file, and an evaluated scene mapped into a second simulation.
+    // The same model from a file, and an evaluated scene mapped into a second simulation, both with
+    // the default options.
     string file = Path.Combine(Directory.CreateTempSubdirectory("p7").FullName, "drop.openplx");
     try {
       File.WriteAllText(file, Source);
       using var fromFileSimulation = new Simulation();
-      using var fromFile = agxOpenPLXSWIG.load_from_file(fromFileSimulation, file, new OptParams());
+      using var fromFile = agxOpenPLXSWIG.load_from_file(fromFileSimulation, file);
       Assert.Equal("Drop", fromFile.scene().getName());
       using var context = new OpenPlxContext();
       using var other = new Simulation();
-      using var mapped = agxOpenPLXSWIG.map_to_agx(other, CoreSWIG.loadModelFromString(Source, null, context), new OptParams());
+      using var mapped = agxOpenPLXSWIG.map_to_agx(other, CoreSWIG.loadModelFromString(Source, null, context));
       Assert.Empty(mapped.errors());
       other.stepForward();
       Assert.True(Height(mapped) < 10);
@@ -126,6 +127,8 @@ public class BridgeTests {
       agxOpenPLXSWIG.register_plugins(context);
       agxOpenPLXSWIG.register_plugins(context);  // once per context
       Assert.Equal(1, CoreSWIG.getRegisteredPlugins(context).Count);
+      agxOpenPLXSWIG.registerLogger(context);
+      Assert.NotNull(context.getLogger());
       Assert.Equal(3, CoreSWIG.loadModelFromFile(model, null, context).getNumber("ball.inertia.mass"));
 
       Assert.Contains("\"mass\": 3", agxOpenPLXSWIG.serialize_file(model, new OptParams().withBundlePath(bundle)));

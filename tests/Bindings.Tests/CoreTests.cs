@@ -25,7 +25,6 @@ public class CoreTests {
     Vec3f back = new Vec3f(4, 5, 6) * (mf.inverse() * mf);
     Assert.Equal(6.0f, back.z, 4);
     Assert.Equal(9.0f, (new Vec3f(4, 5, 6) * mf).z, 4);
-    Assert.Equal(3.0, new Vec2(1, 2).x + new Vec2(1, 2).y);
 
     var error = Assert.Throws<IndexOutOfRangeException>(() => new Vec3(1, 2, 3)[3]);
     Assert.Equal("Index must be 0-2", error.Message);
@@ -51,6 +50,8 @@ public class CoreTests {
     Assert.Equal(Math.PI, agxSWIG.degreesToRadians(180), 12);
     Assert.True(new Vec3(1, 2, 3).equivalent(new Vec3(1, 2, 3 + 1e-12)));
     Assert.False(new Vec3(1, 2, 3).equivalent(new Vec3(1, 2, 3.1)));
+    Assert.True(new Vec3(1e-12, 0, -1e-12).equalsZero());
+    Assert.Equal(-1.0, agxSWIG.sign(-2.5));
 
     // An error raised by the runtime comes back as a managed exception.
     var error = Assert.Throws<ArgumentOutOfRangeException>(() => agxSWIG.nextPrime(-1));

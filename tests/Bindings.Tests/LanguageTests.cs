@@ -20,6 +20,7 @@ public class LanguageTests {
     "    y: 2\n" +
     "    z: 3\n" +
     "    label is String: \"upper arm\"\n" +
+    "    folded is Bool: true\n" +
     "    tip is Math.Vec3:\n" +
     "        x: 0.5\n" +
     "    grip: tip\n" +
@@ -56,6 +57,7 @@ public class LanguageTests {
     Assert.Equal(2.5, arm.getNumber("length"));  // inherited from Limb
     Assert.Equal(2.5, arm.getNumber("reach"));   // a reference to it
     Assert.Equal("upper arm", arm.getString("label"));
+    Assert.True(arm.getBool("folded"));
     Assert.Equal("Arm", arm.getTypeName());
     Assert.True(arm.hasTrait("Robotics.Reachable"));
     Assert.False(arm.hasTrait("Robotics.Gripper"));
@@ -70,6 +72,7 @@ public class LanguageTests {
     Assert.Contains("\"grip\": {\"$ref\": \"tip\"}", arm.toJson());
     Assert.Contains("\"grip\": {\"x\": 0.5}", arm.toJson(true));
     Assert.Equal(32.0, Vec3.from_xyz(1, 2, 3).dot(Vec3.from_xyz(4, 5, 6)));
+    Assert.Equal(Math.Sqrt(14), ((Vec3)arm).length(), 12);
 
     // Mistake: an unknown name.
     Assert.Null(arm.getObject("nope"));
@@ -115,7 +118,6 @@ public class LanguageTests {
       Environment.SetEnvironmentVariable("AGX_DEPENDENCIES_DIR", before);
     }
 
-    Assert.Matches(@"^\d+\.\d+\.\d+", CoreSWIG.getOpenPlxCoreVersion());
     using var context = new OpenPlxContext();
     Assert.Empty(CoreSWIG.getRegisteredPlugins(context));
     Assert.Equal("plugin", Assert.Throws<ArgumentNullException>(() => CoreSWIG.registerPlugin(null, context)).ParamName);

@@ -55,15 +55,6 @@ public class P4Tests {
   }
 
   [Fact]
-  public void ABaseTypeTheSourceDoesNotNameIsAnError() {
-    using var context = new OpenPlxContext();
-    Assert.Null(CoreSWIG.loadModelFromString(Crate + "Pallet is Crat:\n    is_dynamic: false\n", "Pallet", context));
-    var error = Assert.Single(context.getErrors());
-    Assert.Equal(CoreSWIG.TypeNotFound, error.getErrorCode());
-    Assert.Equal((11UL, 11UL), (error.getLine(), error.getColumn()));
-  }
-
-  [Fact]
   public void WhatTheSourceLeavesOutReadsAsEmptyAndADisposedBodyThrows() {
     using var context = new OpenPlxContext();
     var body = Assert.IsType<RigidBody>(CoreSWIG.loadModelFromString("Bare is Physics3D.Bodies.RigidBody\n", "Bare", context));

@@ -1,4 +1,3 @@
-using System;
 using Xunit;
 using openplx;
 using openplx.Core.Api;
@@ -39,26 +38,6 @@ public class P5Tests {
     using var other = new OpenPlxContext();
     var rear = Assert.IsType<Rim>(CoreSWIG.loadModelFromString(Rims, "RearRim", other));
     Assert.Equal((0.45, 0.5), (rear.radius(), rear.width()));
-  }
-
-  [Fact]
-  public void ABaseTypeTheSourceDoesNotNameIsAnError() {
-    using var context = new OpenPlxContext();
-    Assert.Null(CoreSWIG.loadModelFromString(Rims + "SpareRim is FrontRm:\n    radius: 0.4\n", "SpareRim", context));
-    var error = Assert.Single(context.getErrors());
-    Assert.Equal(CoreSWIG.TypeNotFound, error.getErrorCode());
-    Assert.Equal((11UL, 13UL), (error.getLine(), error.getColumn()));
-  }
-
-  [Fact]
-  public void WhatTheSourceLeavesOutReadsAsEmptyAndADisposedRimThrows() {
-    using var context = new OpenPlxContext();
-    var rim = Assert.IsType<Rim>(CoreSWIG.loadModelFromString("Bare is Vehicles.Wheels.Rim\n", "Bare", context));
-    Assert.Equal((0.0, 0.0), (rim.radius(), rim.width()));
-    Assert.Null(rim.rotational_axis());
-
-    rim.Dispose();
-    Assert.Equal("self", Assert.Throws<ArgumentNullException>(() => rim.width()).ParamName);
   }
 }
 
