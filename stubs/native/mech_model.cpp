@@ -1,22 +1,18 @@
-// Stand-in for the native agxModel module's PID controller and URDF reader, with the ralneVo
-// assembly lookups that a read model is queried through. The PID controller computes
-// P e + I (integral of e dt) + D de/dt for the error e = set point - measurement, with dt taken
-// from the times given to update, clamped to its manipulated-variable limits. The URDF reader reads
-// the robot name and the <link> and <joint> elements of the file (names only: no geometry, inertia
-// or joint axes) into an assembly of one rigid body a link and one constraint a joint; a file that
-// cannot be opened is an IO error. The assembly lookups are weak symbols, so a fuller ralneVo
-// stand-in may define them instead.
-#include "terrain_objects.h"
+// Stand-in for the native agxModel module's PID controller and URDF reader. The PID controller
+// computes P e + I (integral of e dt) + D de/dt for the error e = set point - measurement, with dt
+// taken from the times given to update, clamped to its manipulated-variable limits. The URDF reader
+// reads the robot name and the <link> and <joint> elements of the file (names only: no geometry,
+// inertia or joint axes; attribute values in double or single quotes) into an assembly of the
+// simulation stand-in (sim.cpp) named after the robot: one rigid body a link and one constraint a
+// joint, each named as in the file, so that the assembly's lookups by name find them; a file that
+// cannot be opened is an IO error.
+#include "sim_state.h"
 #include <cmath>
 #include <fstream>
 #include <limits>
 #include <regex>
 #include <sstream>
 #include <string>
-#include <utility>
-#include <vector>
-
-#define WEAK extern "C" __attribute__((weak, visibility("default")))
 
 SWIG_MODULE(agxModel)
 
@@ -50,22 +46,22 @@ EXPORT void CSharp_agxModel_PidController1D_update(Pid *c, double time, double m
 }
 
 // ---- UrdfReader
-extern "C" void *CSharp_agx_new_RigidBody();  // the simulation stand-in's bodies
+// The simulation stand-in's assemblies, bodies and joints (sim.cpp).
+extern "C" {
+void *CSharp_ralneVo_new_Assembly();
+int CSharp_ralneVo_Assembly_add__SWIG_0(void *assembly, void *constraint);
+int CSharp_ralneVo_Assembly_add__SWIG_3(void *assembly, void *body);
+void *CSharp_agx_new_RigidBody();
+void *CSharp_agx_new_LockJoint__SWIG_2(void *rb1, void *f1, void *rb2, void *f2);
+}
 
-struct Joint : Counted {};
-struct UrdfAssembly : Counted {
-  std::string name;
-  std::vector<std::pair<std::string, Counted *>> bodies, constraints;  // one reference each
-  ~UrdfAssembly() override {
-    for (auto &b : bodies) countedUnref(b.second);
-    for (auto &c : constraints) countedUnref(c.second);
-  }
-};
 struct AssemblyRef { Counted *assembly; };
 
+// The value of the attribute, in double or single quotes.
 static std::string attribute(const std::string &element, const char *name) {
   std::smatch m;
-  return std::regex_search(element, m, std::regex(std::string("\\b") + name + "\\s*=\\s*\"([^\"]*)\"")) ? m[1].str() : "";
+  if (!std::regex_search(element, m, std::regex(std::string("\\b") + name + "\\s*=\\s*(\"([^\"]*)\"|'([^']*)')"))) return "";
+  return m[2].matched ? m[2].str() : m[3].str();
 }
 
 EXPORT void *CSharp_agxModel_UrdfReader_read__SWIG_3(const char *path) {
@@ -77,43 +73,27 @@ EXPORT void *CSharp_agxModel_UrdfReader_read__SWIG_3(const char *path) {
   std::stringstream text;
   text << file.rdbuf();
   std::string urdf = text.str();
-  auto *a = new UrdfAssembly();
+  void *a = CSharp_ralneVo_new_Assembly();
   std::smatch m;
-  if (std::regex_search(urdf, m, std::regex("<robot\\b[^>]*>"))) a->name = attribute(m[0].str(), "name");
+  if (std::regex_search(urdf, m, std::regex("<robot\\b[^>]*>"))) simSetName(a, attribute(m[0].str(), "name"));
   std::regex element("<(link|joint)\\b[^>]*>");
   for (auto it = std::sregex_iterator(urdf.begin(), urdf.end(), element); it != std::sregex_iterator(); ++it) {
-    std::string tag = (*it)[0].str(), name = attribute(tag, "name");
-    if ((*it)[1].str() == "link") a->bodies.push_back({name, static_cast<Counted *>(CSharp_agx_new_RigidBody())});
-    else a->constraints.push_back({name, new Joint()});
+    bool link = (*it)[1].str() == "link";
+    // A joint holds no bodies: the reader reads names only, and the stand-in solves no joint.
+    void *part = link ? CSharp_agx_new_RigidBody() : CSharp_agx_new_LockJoint__SWIG_2(nullptr, nullptr, nullptr, nullptr);
+    simSetName(part, attribute((*it)[0].str(), "name"));
+    if (link) CSharp_ralneVo_Assembly_add__SWIG_3(a, part);
+    else CSharp_ralneVo_Assembly_add__SWIG_0(a, part);
+    countedUnref(static_cast<Counted *>(part));  // the assembly holds it
   }
-  return new AssemblyRef{a};
+  return new AssemblyRef{static_cast<Counted *>(a)};
 }
 
-// ---- ralneVo: the assembly behind an AssemblyRef and its lookups by name
-WEAK void *CSharp_ralneVo_AssemblyRef_get(AssemblyRef *r) { return r ? r->assembly : nullptr; }
-WEAK void CSharp_ralneVo_delete_AssemblyRef(AssemblyRef *r) {
+// ---- ralneVo: the assembly behind the AssemblyRef that the reader returns
+EXPORT void *CSharp_ralneVo_AssemblyRef_get(AssemblyRef *r) { return r ? r->assembly : nullptr; }
+EXPORT void CSharp_ralneVo_delete_AssemblyRef(AssemblyRef *r) {
   if (r) countedUnref(r->assembly);
   delete r;
-}
-
-static Counted *lookup(std::vector<std::pair<std::string, Counted *>> &all, const char *name) {
-  for (auto &e : all)
-    if (e.first == name) return e.second;
-  return nullptr;
-}
-WEAK const char *CSharp_ralneVo_Assembly_getName(Counted *a) {
-  auto *u = dynamic_cast<UrdfAssembly *>(a);
-  return u ? u->name.c_str() : "";
-}
-// The overload with the recursive flag: the one without it (__SWIG_1) is p7_load.cpp's, for the
-// assemblies that the agx-openplx bridge makes. A read model has no sub-assemblies to recurse into.
-WEAK void *CSharp_ralneVo_Assembly_getRigidBody__SWIG_0(Counted *a, const char *name, int) {
-  auto *u = dynamic_cast<UrdfAssembly *>(a);
-  return u ? lookup(u->bodies, name) : nullptr;
-}
-WEAK void *CSharp_ralneVo_Assembly_getConstraint__SWIG_5(Counted *a, const char *name) {
-  auto *u = dynamic_cast<UrdfAssembly *>(a);
-  return u ? lookup(u->constraints, name) : nullptr;
 }
 
 }  // namespace mech

@@ -4,6 +4,7 @@
 // and plugins of a context, serialize_file (the model as JSON) and bake_file (the model with the
 // bundle models it uses, in one file).
 #include "p7_bridge.h"
+#include "sim_state.h"
 #include <algorithm>
 #include <cstdio>
 #include <cstdlib>
@@ -194,19 +195,6 @@ EXPORT void *CSharp_agxopenplx_OptParams_withSignalQueues__SWIG_1(void *h) { ret
 
 // ---- loading into a simulation ---------------------------------------------------------------
 
-// The bodies of each assembly the bridge made, by their path below the model.
-static std::mutex namesLock;
-static std::map<const void *, std::vector<std::pair<std::string, void *>>> bodyNames;
-
-WEAK void *CSharp_ralneVo_Assembly_getRigidBody__SWIG_1(void *assembly, const char *name) {
-  std::lock_guard<std::mutex> hold(namesLock);
-  auto found = bodyNames.find(assembly);
-  if (found != bodyNames.end())
-    for (auto &[bodyName, body] : found->second)
-      if (bodyName == (name ? name : "")) return body;
-  return nullptr;
-}
-
 namespace {
 struct LoadResult {
   std::shared_ptr<Context> context;
@@ -218,8 +206,6 @@ struct LoadResult {
   SignalQueuePtr inputs, outputs;
   ~LoadResult() {
     if (!assembly) return;
-    std::lock_guard<std::mutex> hold(namesLock);
-    bodyNames.erase(assembly);
     countedUnref(static_cast<Counted *>(assembly));
   }
 };
@@ -256,18 +242,13 @@ static void mapToSimulation(void *simulation, const ObjectPtr &scene, const std:
   if (!r.errors.empty()) return;
 
   void *assembly = CSharp_ralneVo_new_Assembly();
-  std::vector<std::pair<std::string, void *>> named;
   for (auto &[name, object] : bodies) {
     void *body = CSharp_agx_new_RigidBody();
     CSharp_agx_RigidBody_setPosition(body, {number(*object, "kinematics.local_transform.position.x"),
         number(*object, "kinematics.local_transform.position.y"), number(*object, "kinematics.local_transform.position.z")});
+    simSetName(body, name);  // the assembly finds it by its path below the model
     CSharp_ralneVo_Assembly_add__SWIG_3(assembly, body);
     r.map->bodies.push_back({object, body});  // the map keeps the body's first reference
-    named.push_back({name, body});
-  }
-  {
-    std::lock_guard<std::mutex> hold(namesLock);
-    bodyNames[assembly] = named;
   }
   CSharp_ralneVo_Simulation_add__SWIG_4(simulation, assembly);
   r.assembly = assembly;

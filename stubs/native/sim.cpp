@@ -1,11 +1,13 @@
 // Stand-in for the native simulation runtime: agx rigid bodies, frames and joints, agxCollide
 // geometries and boxes, and the ralneVo simulation with its assemblies, listeners and callbacks.
-// A step integrates gravity and velocity explicitly, finds contacts between boxes from their
-// bounds (axis-aligned, at the positions of their bodies) and calls back the overrides of managed
-// listener and callback subclasses through their director delegates. Nothing more: joints are
-// kept but not solved, contacts are reported but not resolved. Objects are counted as in
-// terrain_objects.h, so agx.Referenced's unreference frees them.
-#include "terrain_objects.h"
+// An assembly finds its bodies and joints by name (in its sub-assemblies too, unless asked not to
+// recurse); the stand-ins that build assemblies name them (sim_state.h). A step integrates
+// gravity and velocity explicitly, finds contacts between boxes from their bounds (axis-aligned,
+// at the positions of their bodies) and calls back the overrides of managed listener and callback
+// subclasses through their director delegates. Nothing more: joints are kept but not solved,
+// contacts are reported but not resolved. Objects are counted as in terrain_objects.h, so
+// agx.Referenced's unreference frees them.
+#include "sim_state.h"
 #include <algorithm>
 #include <functional>
 #include <set>
@@ -17,6 +19,9 @@ SWIG_MODULE(ralneVo)
 
 namespace sim {  // this stand-in's own types, apart from the other stand-ins'
 
+// What an assembly's lookups by name compare (set by simSetName).
+struct Named { std::string name; };
+
 struct Box : Counted { Vec3 halfExtents; };
 struct Body;
 struct Geometry : Counted {
@@ -24,7 +29,7 @@ struct Geometry : Counted {
   Body *body = nullptr;
   ~Geometry() { for (Box *b : boxes) countedUnref(b); }
 };
-struct Body : Counted {
+struct Body : Counted, Named {
   Vec3 position{0, 0, 0}, velocity{0, 0, 0};
   std::vector<Geometry *> geometries;
   ~Body() {
@@ -33,7 +38,7 @@ struct Body : Counted {
 };
 struct Frame : Counted {};
 // A joint keeps its bodies and frames; the stand-in solves no joint.
-struct Joint : Counted {
+struct Joint : Counted, Named {
   std::vector<Counted *> parts;
   Joint(std::initializer_list<Counted *> all) {
     for (Counted *c : all)
@@ -41,7 +46,7 @@ struct Joint : Counted {
   }
   ~Joint() { for (Counted *c : parts) countedUnref(c); }
 };
-struct Assembly : Counted {
+struct Assembly : Counted, Named {
   std::vector<Counted *> members;
   ~Assembly() { for (Counted *c : members) countedUnref(c); }
 };
@@ -62,9 +67,11 @@ struct Listener : Counted {
 };
 enum { IMPACT = 1, CONTACT = 2, SEPARATION = 4, POST = 8, DEFAULT_MASK = IMPACT | SEPARATION };
 
-// CallbackWrapper_Real / _Bool / _String: after each step the simulation hands them its time
-// stamp, whether any boxes touch, and the contact events of the step ("impact", "separation").
+// CallbackWrapper and CallbackWrapper_Real / _Bool / _String: after each step the simulation hands
+// them its controller, with its time stamp, whether any boxes touch, and the contact events of the
+// step ("impact", "separation").
 struct Callback : Counted {
+  void (*plain)(void *) = nullptr;
   void (*real)(void *, double) = nullptr;
   void (*flag)(void *, int) = nullptr;
   void (*text)(void *, const char *) = nullptr;
@@ -176,6 +183,28 @@ EXPORT int CSharp_ralneVo_Assembly_add__SWIG_3(Assembly *a, Counted *body) { ret
 EXPORT int CSharp_ralneVo_Assembly_add__SWIG_4(Assembly *a, Counted *geometry) { return assemblyAdd(a, geometry); }
 EXPORT int CSharp_ralneVo_Assembly_add__SWIG_5(Assembly *a, Counted *assembly) { return assemblyAdd(a, assembly); }
 
+// The member of type T with the name; then, when recursive, the first found in a sub-assembly.
+template <class T> static T *findNamed(Assembly *a, const char *name, bool recursive) {
+  std::string wanted = name ? name : "";
+  for (Counted *c : a->members)
+    if (auto *t = dynamic_cast<T *>(c); t && t->name == wanted) return t;
+  if (recursive)
+    for (Counted *c : a->members)
+      if (auto *sub = dynamic_cast<Assembly *>(c))
+        if (T *t = findNamed<T>(sub, name, true)) return t;
+  return nullptr;
+}
+EXPORT const char *CSharp_ralneVo_Assembly_getName(Assembly *a) { return a->name.c_str(); }
+// The forms without the recursive flag search the sub-assemblies too.
+EXPORT void *CSharp_ralneVo_Assembly_getRigidBody__SWIG_0(Assembly *a, const char *name, int recursive) {
+  return findNamed<Body>(a, name, recursive);
+}
+EXPORT void *CSharp_ralneVo_Assembly_getRigidBody__SWIG_1(Assembly *a, const char *name) { return findNamed<Body>(a, name, true); }
+EXPORT void *CSharp_ralneVo_Assembly_getConstraint__SWIG_4(Assembly *a, const char *name, int recursive) {
+  return findNamed<Joint>(a, name, recursive);
+}
+EXPORT void *CSharp_ralneVo_Assembly_getConstraint__SWIG_5(Assembly *a, const char *name) { return findNamed<Joint>(a, name, true); }
+
 // ---- ralneVo: listeners and callbacks (director classes)
 EXPORT void *CSharp_ralneVo_EventListener_SWIGUpcast(void *p) { return p; }
 EXPORT void *CSharp_ralneVo_StepEventListener_SWIGUpcast(void *p) { return p; }
@@ -198,12 +227,15 @@ EXPORT void CSharp_ralneVo_ContactEventListener_director_connect(Listener *l, An
 }
 
 EXPORT void *CSharp_ralneVo_CallbackWrapperBase_SWIGUpcast(void *p) { return p; }
+EXPORT void *CSharp_ralneVo_CallbackWrapper_SWIGUpcast(void *p) { return p; }
 EXPORT void *CSharp_ralneVo_CallbackWrapper_Real_SWIGUpcast(void *p) { return p; }
 EXPORT void *CSharp_ralneVo_CallbackWrapper_Bool_SWIGUpcast(void *p) { return p; }
 EXPORT void *CSharp_ralneVo_CallbackWrapper_String_SWIGUpcast(void *p) { return p; }
+EXPORT void *CSharp_ralneVo_new_CallbackWrapper() { return new Callback(); }
 EXPORT void *CSharp_ralneVo_new_CallbackWrapper_Real() { return new Callback(); }
 EXPORT void *CSharp_ralneVo_new_CallbackWrapper_Bool() { return new Callback(); }
 EXPORT void *CSharp_ralneVo_new_CallbackWrapper_String() { return new Callback(); }
+EXPORT void CSharp_ralneVo_CallbackWrapper_director_connect(Callback *c, void (*f)(void *)) { c->plain = f; }
 EXPORT void CSharp_ralneVo_CallbackWrapper_Real_director_connect(Callback *c, void (*f)(void *, double)) { c->real = f; }
 EXPORT void CSharp_ralneVo_CallbackWrapper_Bool_director_connect(Callback *c, void (*f)(void *, int)) { c->flag = f; }
 EXPORT void CSharp_ralneVo_CallbackWrapper_String_director_connect(Callback *c, void (*f)(void *, const char *)) { c->text = f; }
@@ -306,6 +338,7 @@ EXPORT void CSharp_ralneVo_Simulation_stepForward(Simulation *s) {
 
   std::vector<Callback *> callbacks = s->callbacks;
   for (Callback *c : callbacks) {
+    if (c->plain) c->plain(&s->controller);
     if (c->real) c->real(&s->controller, s->time);
     if (c->flag) c->flag(&s->controller, !now.empty());
     if (c->text)
@@ -315,7 +348,6 @@ EXPORT void CSharp_ralneVo_Simulation_stepForward(Simulation *s) {
 
 }  // namespace sim
 
-#include "sim_state.h"
 // The boxes of a simulation for the sensor stand-in (sim_state.h): each box of a geometry added to
 // it or to one of its bodies, centred on the body's position (the origin without a body).
 extern "C" int simulationBoxes(void *simulation, SimulationBox *out, int max) {
@@ -331,6 +363,10 @@ extern "C" int simulationBoxes(void *simulation, SimulationBox *out, int max) {
       ++n;
     }
   return n;
+}
+
+void simSetName(void *object, const std::string &name) {
+  if (auto *n = dynamic_cast<sim::Named *>(static_cast<Counted *>(object))) n->name = name;
 }
 
 void simListenerHooks(void *listener, std::function<void(double)> preCollide, std::function<void(double)> post) {

@@ -1,4 +1,4 @@
-// Stand-in for the native agxCollide geometric queries (point, line and triangle tests of
+// Stand-in for the native agxCollide geometric queries (point, box, line and triangle tests of
 // agxCollide.agxCollideSWIG) and for agxCollide.BoundingAABB with the agx.Bound3 getters it
 // inherits: each computes its answer from the coordinates it is given. A degenerate triangle (no
 // area) contains no point and is hit by no segment; asking for barycentric coordinates in one is an
@@ -19,13 +19,19 @@ static Vec3 cross(Vec3 a, Vec3 b) { return {a.y * b.z - a.z * b.y, a.z * b.x - a
 static double length(Vec3 a) { return std::sqrt(dot(a, a)); }
 static bool degenerate(Vec3 a, Vec3 b, Vec3 c) { return length(cross(sub(b, a), sub(c, a))) <= EPSILON; }
 
-// ---- points and lines
+// ---- points, boxes and lines
 EXPORT int CSharp_agxCollide_pointOnLine(Vec3 p, Vec3 p0, Vec3 p1, double eps) {
   Vec3 d = sub(p1, p0);
   double len = length(d);
   double distance = len > 0 ? length(cross(d, sub(p, p0))) / len : length(sub(p, p0));
   return distance <= eps;
 }
+
+// A box centred at the origin with the half extents, its surface included (within eps).
+EXPORT int CSharp_agxCollide_pointInBox__SWIG_0(Vec3 p, Vec3 h, double eps) {
+  return std::fabs(p.x) <= h.x + eps && std::fabs(p.y) <= h.y + eps && std::fabs(p.z) <= h.z + eps;
+}
+EXPORT int CSharp_agxCollide_pointInBox__SWIG_1(Vec3 p, Vec3 h) { return CSharp_agxCollide_pointInBox__SWIG_0(p, h, EPSILON); }
 
 EXPORT Vec3 CSharp_agxCollide_closestPointPointSegment(Vec3 p, Vec3 s0, Vec3 s1, double *t) {
   Vec3 d = sub(s1, s0);
@@ -92,11 +98,16 @@ EXPORT void *CSharp_agxCollide_new_BoundingAABB__SWIG_1(Vec3 lo, Vec3 hi) { retu
 EXPORT void CSharp_agxCollide_delete_BoundingAABB(Bound *b) { delete b; }
 EXPORT Vec3 CSharp_agx_Bound3_min__SWIG_0(Bound *b) { return b->lo; }
 EXPORT Vec3 CSharp_agx_Bound3_max__SWIG_0(Bound *b) { return b->hi; }
+EXPORT Vec3 CSharp_agx_Bound3_size(Bound *b) { return sub(b->hi, b->lo); }
 
 EXPORT int CSharp_agxCollide_BoundingAABB_isCleared(Bound *b) { return b->lo.x > b->hi.x || b->lo.y > b->hi.y || b->lo.z > b->hi.z; }
 EXPORT void CSharp_agxCollide_BoundingAABB_expand__SWIG_1(Bound *b, Vec3 p) {
   b->lo = {std::min(b->lo.x, p.x), std::min(b->lo.y, p.y), std::min(b->lo.z, p.z)};
   b->hi = {std::max(b->hi.x, p.x), std::max(b->hi.y, p.y), std::max(b->hi.z, p.z)};
+}
+EXPORT void CSharp_agxCollide_BoundingAABB_expand__SWIG_2(Bound *b, Vec3 lo, Vec3 hi) {
+  CSharp_agxCollide_BoundingAABB_expand__SWIG_1(b, lo);
+  CSharp_agxCollide_BoundingAABB_expand__SWIG_1(b, hi);
 }
 EXPORT int CSharp_agxCollide_BoundingAABB_hasOverlap__SWIG_0(Bound *a, Bound *b) {
   if (!b) return false;

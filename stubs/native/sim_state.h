@@ -1,9 +1,11 @@
-// What the sensor stand-in (sensors.cpp) reads from the simulation stand-in (sim.cpp) beyond the
-// simulation's exported entry points: the boxes a lidar ray or a camera pixel can hit, and step hooks
-// for listeners that native code makes (sim.cpp defines both).
+// What other stand-ins reach in the simulation stand-in (sim.cpp) beyond the simulation's exported
+// entry points: the boxes a lidar ray or a camera pixel can hit (sensors.cpp), step hooks for
+// listeners that native code makes, and the names that assemblies find their members by (the
+// model loader, p7_load.cpp, and the URDF reader, mech_model.cpp). sim.cpp defines them all.
 #pragma once
 #include "terrain_objects.h"
 #include <functional>
+#include <string>
 
 // A box of the simulation in world coordinates (sim.cpp keeps boxes axis-aligned, centred on the
 // position of their body).
@@ -16,3 +18,7 @@ extern "C" int simulationBoxes(void *simulation, SimulationBox *out, int max);
 // Sets the hooks a StepEventListener made by native code (CSharp_ralneVo_new_StepEventListener)
 // runs before collision detection and after the step; the listener keeps them until it is deleted.
 void simListenerHooks(void *listener, std::function<void(double)> preCollide, std::function<void(double)> post);
+
+// Names an assembly, rigid body or joint of sim.cpp (other objects are left alone), as the
+// assemblies' getName, getRigidBody(name) and getConstraint(name) read it.
+void simSetName(void *object, const std::string &name);

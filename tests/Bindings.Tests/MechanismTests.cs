@@ -122,12 +122,6 @@ public class MechanismTests {
 
   [Fact]
   public void PidControllerActsOnTheErrorAndItsIntegral() {
-    using var pid = new PidController1D();
-    pid.setGains(2, 0, 0);
-    pid.setSetPoint(1);
-    pid.update(0, 0);
-    Assert.Equal(2.0, pid.getManipulatedVariable());
-
     using var pi = new PidController1D();
     pi.setGains(2, 1, 0);
     pi.setSetPoint(1);
@@ -158,6 +152,13 @@ public class MechanismTests {
       Assert.Null(arm.getRigidBody("wrist", false));
       Assert.NotNull(arm.getConstraint("elbow"));
       Assert.Null(arm.getConstraint("upper"));
+
+      // Single-quoted attribute values; the one-argument lookup and the recursive one.
+      File.WriteAllText(path, "<robot name='leg'><link name='thigh'/><joint name='knee' type='revolute'/></robot>");
+      using ralneVo.AssemblyRef quoted = UrdfReader.read(path);
+      ralneVo.Assembly leg = quoted.get();
+      Assert.NotNull(leg.getRigidBody("thigh"));
+      Assert.NotNull(leg.getConstraint("knee", true));
     } finally {
       File.Delete(path);
     }

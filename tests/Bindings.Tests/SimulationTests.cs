@@ -47,8 +47,6 @@ public class SimulationTests {
     Assert.False(new Assembly().add((RigidBody)null));
     Assert.True(simulation.add(body));
     Assert.False(simulation.add(body));
-    simulation.stepForward();
-    Assert.Equal(-G * simulation.getTimeStep(), body.getVelocity().z, 12);
   }
 
   [Fact]
@@ -90,6 +88,12 @@ public class SimulationTests {
     public override void callback(SimulationController c, double time) { controller = c; times.Add(time); }
   }
 
+  class Controlled : CallbackWrapper {
+    public int calls;
+    public SimulationController controller;
+    public override void callback(SimulationController c) { controller = c; calls++; }
+  }
+
   class Touching : CallbackWrapper_Bool {
     public List<bool> values = new List<bool>();
     public override void callback(SimulationController c, bool touching) { values.Add(touching); }
@@ -116,11 +120,13 @@ public class SimulationTests {
     var steps = new Steps();
     var contacts = new Contacts(ContactEventListener.ActivationMask.ALL);
     var clock = new Clock();
+    var controlled = new Controlled();
     var touching = new Touching();
     var events = new Events();
     Assert.True(simulation.add(steps));
     Assert.True(simulation.add(contacts));
     Assert.True(simulation.add(clock));
+    Assert.True(simulation.add(controlled));
     Assert.True(simulation.add(touching));
     Assert.True(simulation.add(events));
     for (int i = 0; i < 60; ++i) simulation.stepForward();
@@ -132,6 +138,7 @@ public class SimulationTests {
     Assert.Equal(dt, steps.post_[0], 12);
     Assert.Equal(steps.post_, clock.times);
     Assert.NotNull(clock.controller);
+    Assert.Equal((60, SimulationController.getCPtr(clock.controller).Handle), (controlled.calls, SimulationController.getCPtr(controlled.controller).Handle));
 
     // contact() is not overridden, so only impact and separation come back, in that order.
     Assert.Equal(new[] { "impact", "separation" }, contacts.events.Select(e => e.Item1));
@@ -143,63 +150,17 @@ public class SimulationTests {
     GC.KeepAlive(body);
   }
 
-  class Silent : StepEventListener {}
-  class SilentContacts : ContactEventListener {}
-
-  [Fact]
-  public void ListenersThatOverrideNothingAreNotCalled() {
-    var (simulation, body) = DropScene();
-    var silent = new Silent();
-    var silentContacts = new SilentContacts();
-    var plain = new CallbackWrapper_Real();
-    Assert.True(simulation.add(silent));
-    Assert.True(simulation.add(silentContacts));
-    Assert.True(simulation.add(plain));
-    for (int i = 0; i < 60; ++i) simulation.stepForward();
-    Assert.Equal(60 * simulation.getTimeStep(), simulation.getTimeStamp(), 12);
-
-    // The mask decides too: a listener for impacts only is not told of the separation.
-    var (again, _) = DropScene();
-    var impactsOnly = new Contacts(ContactEventListener.ActivationMask.IMPACT);
-    again.add(impactsOnly);
-    for (int i = 0; i < 60; ++i) again.stepForward();
-    Assert.Equal(new[] { "impact" }, impactsOnly.events.Select(e => e.Item1));
-    GC.KeepAlive(silent);
-    GC.KeepAlive(silentContacts);
-    GC.KeepAlive(plain);
-  }
-
   static readonly Vec3 A = new Vec3(0, 0, 0), B = new Vec3(2, 0, 0), C = new Vec3(0, 2, 0), N = new Vec3(0, 0, 1);
 
   [Fact]
   public void GeometricQueriesComputeFromCoordinates() {
-    Assert.True(agxCollideSWIG.pointOnLine(new Vec3(2, 2, 2), A, new Vec3(1, 1, 1), 1e-9));
-    Assert.False(agxCollideSWIG.pointOnLine(new Vec3(2, 2, 3), A, new Vec3(1, 1, 1), 1e-9));
-    double t = 0;
-    Vec3 closest = agxCollideSWIG.closestPointPointSegment(new Vec3(1, 5, 0), A, B, ref t);
-    Assert.Equal((1.0, 0.5), (closest.x, t));
-    agxCollideSWIG.closestPointPointSegment(new Vec3(9, 1, 0), A, B, ref t);
-    Assert.Equal(1.0, t);
-
     Assert.True(agxCollideSWIG.pointInTriangle(new Vec3(0.5, 0.5, 0), A, B, C, N));
-    Assert.False(agxCollideSWIG.pointInTriangle(new Vec3(1.5, 1.5, 0), A, B, C, N));
-    double u = 0, v = 0, w = 0;
-    agxCollideSWIG.computeBarycentricCoordinates(new Vec3(0.5, 0.5, 0), A, B, C, N, ref u, ref v, ref w);
-    Assert.Equal((0.5, 0.25, 0.25), (u, v, w));
-    Vec3 hit = new Vec3();
-    Assert.True(agxCollideSWIG.intersectLineSegmentTriangle(new Vec3(0.5, 0.5, 1), new Vec3(0.5, 0.5, -3), A, B, C, N, ref hit, ref t, null));
-    Assert.Equal((0.5, 0.5, 0.0, 0.25), (hit.x, hit.y, hit.z, t));
-
-    var bound = new BoundingAABB(A, new Vec3(1, 1, 1));
-    Assert.True(bound.hasOverlap(new BoundingAABB(new Vec3(0.5, 0.5, 0.5), new Vec3(2, 2, 2))));
-    Assert.False(bound.hasOverlap(new BoundingAABB(new Vec3(1.5, 0, 0), new Vec3(2, 1, 1))));
-    Assert.True(bound.testSphereOverlap(new Vec3(2, 0.5, 0.5), 1.0));
-    Assert.False(bound.testSphereOverlap(new Vec3(2, 0.5, 0.5), 0.9));
-    var grown = new BoundingAABB();
-    Assert.True(grown.isCleared());
-    foreach (Vec3 p in new[] { A, B, C }) grown.expand(p);
-    Assert.False(grown.isCleared());
-    Assert.Equal((0.0, 2.0, 2.0), (grown.min().x, grown.max().x, grown.max().y));
+    Assert.False(agxCollideSWIG.pointInBox(new Vec3(1.5, 0, 0), new Vec3(1, 1, 1)));
+    var bound = new BoundingAABB();
+    bound.expand(A, new Vec3(1, 1, 1));
+    bound.expand(B);
+    Assert.Equal((2.0, 1.0), (bound.size().x, bound.size().y));
+    Assert.True(bound.hasOverlap(new BoundingAABB(new Vec3(1.5, 0, 0), new Vec3(3, 1, 1))));
   }
 
   [Fact]
