@@ -20,7 +20,6 @@ using namespace plx;
 using namespace p7;
 namespace fs = std::filesystem;
 
-#define WEAK extern "C" __attribute__((weak, visibility("default")))
 
 SWIG_MODULE(agxOpenPLX)
 

@@ -36,7 +36,7 @@ struct Body : Counted, Named {
     for (Geometry *g : geometries) g->body = nullptr, countedUnref(g);
   }
 };
-struct Frame : Counted {};
+struct Frame : Counted { Vec3 translate{0, 0, 0}; };  // its offset from its body
 // A joint keeps its bodies and frames; the stand-in solves no joint.
 struct Joint : Counted, Named {
   std::vector<Counted *> parts;
@@ -142,6 +142,13 @@ EXPORT int CSharp_agx_RigidBody_add(Body *b, Geometry *g) {
 }
 
 EXPORT void *CSharp_agx_new_Frame__SWIG_0() { return new Frame(); }
+EXPORT void CSharp_agx_Frame_setLocalTranslate__SWIG_0(Frame *f, Vec3 t) { f->translate = t; }
+EXPORT void CSharp_agx_Frame_setLocalTranslate__SWIG_1(Frame *f, double x, double y, double z) { f->translate = Vec3{x, y, z}; }
+// A frame of another stand-in (a body's own frame, sensors.cpp) has no offset.
+EXPORT Vec3 CSharp_agx_Frame_getLocalTranslate(Counted *f) {
+  auto *frame = dynamic_cast<Frame *>(f);
+  return frame ? frame->translate : Vec3{0, 0, 0};
+}
 EXPORT void *CSharp_agx_new_LockJoint__SWIG_2(Body *b1, Frame *f1, Body *b2, Frame *f2) { return new Joint{b1, f1, b2, f2}; }
 EXPORT void *CSharp_agx_new_DistanceJoint__SWIG_1(Body *b1, Frame *f1, Body *b2, Frame *f2) { return new Joint{b1, f1, b2, f2}; }
 

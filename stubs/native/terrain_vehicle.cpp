@@ -3,15 +3,17 @@
 // distance along it), paths written in C# reached through their director, pure pursuit towards
 // the point one look-ahead distance further along the path from the vehicle (curvature 2 y / L^2
 // for a target at lateral offset y and distance L from the vehicle; the vehicle stands where its
-// reference body is, or at the origin without one, and faces +x, as the stand-in's bodies do not
-// turn and its frames add no offset), and a steering angle that is kept as set.
+// reference body is, offset by its local frame, or at the origin without one, and faces +x, as the
+// stand-in's bodies do not turn), and a steering angle that is kept as set.
 #include "terrain_objects.h"
 #include <cmath>
 #include <vector>
 
 SWIG_MODULE(agxVehicle)
 
-extern "C" Vec3 CSharp_agx_RigidBody_getPosition(void *body);  // the simulation stand-in's bodies
+// the simulation stand-in's bodies and frames (sim.cpp)
+extern "C" Vec3 CSharp_agx_RigidBody_getPosition(void *body);
+extern "C" Vec3 CSharp_agx_Frame_getLocalTranslate(void *frame);
 
 struct Path : Counted {
   virtual double find(Vec3 p) = 0;
@@ -94,7 +96,11 @@ struct SteeringInformation : Counted {
   NumCb numCb = nullptr;
   SteeringInformation(Counted *b, Counted *f) : body(b), frame(f) { countedRef(body), countedRef(frame); }
   ~SteeringInformation() override { countedUnref(body), countedUnref(frame); }
-  Vec3 position() { return body ? CSharp_agx_RigidBody_getPosition(body) : Vec3{0, 0, 0}; }
+  Vec3 position() {
+    Vec3 at = body ? CSharp_agx_RigidBody_getPosition(body) : Vec3{0, 0, 0};
+    Vec3 offset = frame ? CSharp_agx_Frame_getLocalTranslate(frame) : Vec3{0, 0, 0};
+    return Vec3{at.x + offset.x, at.y + offset.y, at.z + offset.z};
+  }
   unsigned numOutputs() { return numCb ? numCb() : 1; }
   // The first value is the curvature towards the target seen from the vehicle; any further
   // outputs are zero.

@@ -99,7 +99,7 @@ public class TerrainVehicleTests {
     double curvature = FirstSteeringValue(pursuit);
     Assert.Equal(0.2, curvature, 12);
 
-    // The vehicle stands where its reference body is: on the path along x the target is straight
+    // The vehicle stands where its reference body is, with its frame's offset: on the path along x the target is straight
     // ahead; 1 m to the side of it, the target 4 m further on lies at (4, -1): 2 * -1 / 17.
     using var path = new LinearSegmentPath(Points(new Vec3(0, 0, 0), new Vec3(10, 0, 0)));
     using var body = new RigidBody();
@@ -112,6 +112,10 @@ public class TerrainVehicleTests {
     body.setPosition(new Vec3(1, 1, 0));
     Assert.True(follower.computeSteeringInformation());
     Assert.Equal(-2.0 / 17, FirstSteeringValue(follower), 12);
+    // The local frame's offset brings the vehicle back onto the path.
+    frame.setLocalTranslate(0, -1, 0);
+    Assert.True(follower.computeSteeringInformation());
+    Assert.Equal(0.0, FirstSteeringValue(follower), 12);
 
     // A 2.5 m wheelbase turns the curvature into the steering angle atan(2.5 * 0.2).
     using var steering = new RackPinion();
