@@ -2,10 +2,12 @@
 // HDF5 file signature at the start of the file), agxStream.StorageStream (a store stream collects
 // the light data that objects store into it as text lines; write hands them out as characters,
 // read takes them back into a restore stream), the lock controller whose position it carries,
-// the configuration scopes of agxCFG (the default configuration that this stand-in loads has no
-// scopes, so every push reports a missing scope) and agxData values (an expression, or the value
-// they are bound to).
+// the configuration scopes of agxCFG (the default configuration is read from default_config.txt
+// beside this library: a push of a scope that it has enters it, a missing one is invalid, or
+// throws when the push asks it to) and agxData values (an expression, or the value they are
+// bound to).
 #include "terrain_objects.h"
+#include <dlfcn.h>
 #include <fstream>
 #include <sstream>
 #include <string>
@@ -14,8 +16,6 @@
 SWIG_MODULE(agxStream)
 SWIG_MODULE(agxCFG)
 SWIG_MODULE(agxData)
-
-#define WEAK extern "C" __attribute__((weak, visibility("default")))
 
 namespace util {
 
@@ -57,7 +57,7 @@ struct Value : Counted {
 using namespace util;
 
 // ---- agx.Hdf5Journal
-WEAK int CSharp_agx_Hdf5Journal_isHdf5Journal(const char *path) {
+EXPORT int CSharp_agx_Hdf5Journal_isHdf5Journal(const char *path) {
   static const char signature[8] = {'\x89', 'H', 'D', 'F', '\r', '\n', '\x1a', '\n'};
   char head[8];
   std::ifstream in(path ? path : "", std::ios::binary);
@@ -95,36 +95,36 @@ EXPORT int CSharp_agxStream_StorageStream_read(Stream *s, std::vector<char> *buf
   return s->status = SUCCESS, true;
 }
 
-WEAK void *CSharp_agx_new_CharVector__SWIG_0() { return new std::vector<char>(); }
-WEAK unsigned CSharp_agx_CharVector_size(std::vector<char> *v) { return v->size(); }
-WEAK char CSharp_agx_CharVector_getitem(std::vector<char> *v, int i) {
+EXPORT void *CSharp_agx_new_CharVector__SWIG_0() { return new std::vector<char>(); }
+EXPORT unsigned CSharp_agx_CharVector_size(std::vector<char> *v) { return v->size(); }
+EXPORT char CSharp_agx_CharVector_getitem(std::vector<char> *v, int i) {
   if (i < 0 || (size_t)i >= v->size()) return swigRaiseArgument("agx", ArgumentOutOfRange, "index out of range", "index"), 0;
   return (*v)[i];
 }
-WEAK void CSharp_agx_CharVector_Add(std::vector<char> *v, char c) { v->push_back(c); }
-WEAK void CSharp_agx_delete_CharVector(std::vector<char> *v) { delete v; }
+EXPORT void CSharp_agx_CharVector_Add(std::vector<char> *v, char c) { v->push_back(c); }
+EXPORT void CSharp_agx_delete_CharVector(std::vector<char> *v) { delete v; }
 
 // ---- agx.LockController: its position is its light data
-WEAK void *CSharp_agx_new_ConstraintAngleBasedData__SWIG_0() { return new AngleData(); }
-WEAK void CSharp_agx_delete_ConstraintAngleBasedData(AngleData *d) { delete d; }
-WEAK void *CSharp_agx_ConstraintAngleBasedData_SWIGUpcast(void *p) { return p; }
-WEAK void *CSharp_agx_new_LockController(AngleData *) { return new LockController(); }
-WEAK void *CSharp_agx_LockController_SWIGUpcast(void *p) { return p; }
-WEAK void *CSharp_agx_BasicControllerConstraint_SWIGUpcast(void *p) { return p; }
-WEAK void *CSharp_agx_BasicControllerConstraint1ConstraintAngleBasedData_SWIGUpcast(void *p) { return p; }
-WEAK void *CSharp_agx_ElementaryConstraint1_SWIGUpcast(void *p) { return p; }
-WEAK void *CSharp_agx_ElementaryConstraint_SWIGUpcast(void *p) { return p; }
-WEAK void CSharp_agx_LockController_setPosition(LockController *c, double p) { c->position = p; }
-WEAK double CSharp_agx_LockController_getPosition(LockController *c) { return c->position; }
+EXPORT void *CSharp_agx_new_ConstraintAngleBasedData__SWIG_0() { return new AngleData(); }
+EXPORT void CSharp_agx_delete_ConstraintAngleBasedData(AngleData *d) { delete d; }
+EXPORT void *CSharp_agx_ConstraintAngleBasedData_SWIGUpcast(void *p) { return p; }
+EXPORT void *CSharp_agx_new_LockController(AngleData *) { return new LockController(); }
+EXPORT void *CSharp_agx_LockController_SWIGUpcast(void *p) { return p; }
+EXPORT void *CSharp_agx_BasicControllerConstraint_SWIGUpcast(void *p) { return p; }
+EXPORT void *CSharp_agx_BasicControllerConstraint1ConstraintAngleBasedData_SWIGUpcast(void *p) { return p; }
+EXPORT void *CSharp_agx_ElementaryConstraint1_SWIGUpcast(void *p) { return p; }
+EXPORT void *CSharp_agx_ElementaryConstraint_SWIGUpcast(void *p) { return p; }
+EXPORT void CSharp_agx_LockController_setPosition(LockController *c, double p) { c->position = p; }
+EXPORT double CSharp_agx_LockController_getPosition(LockController *c) { return c->position; }
 
-WEAK void CSharp_agx_LockController_storeLightData(LockController *c, Stream *s) {
+EXPORT void CSharp_agx_LockController_storeLightData(LockController *c, Stream *s) {
   if (!s->store) return void(s->status = MIXING_MODES);
   std::ostringstream record;
   record.precision(17);
   record << "LockController " << c->position;
   s->records.push_back(record.str());
 }
-WEAK void CSharp_agx_LockController_restoreLightData(LockController *c, Stream *s) {
+EXPORT void CSharp_agx_LockController_restoreLightData(LockController *c, Stream *s) {
   if (s->store) return void(s->status = MIXING_MODES);
   std::istringstream record(s->next < s->records.size() ? s->records[s->next] : "");
   std::string kind;
@@ -139,12 +139,29 @@ static ConfigScript *settings() {
   static ConfigScript script;
   return &script;
 }
-WEAK void CSharp_agx_ConfigSingleton_loadDefaultConfiguration() {
+// Reads `name {` ... `}` scopes into a scope until its closing brace; `#` starts a comment line.
+static void readScopes(std::istream &in, Scope &scope) {
+  std::string word, brace;
+  while (in >> word && word != "}") {
+    if (word[0] == '#') {
+      std::getline(in, word);
+      continue;
+    }
+    scope.children.push_back(Scope{word});
+    if (in >> brace && brace == "{") readScopes(in, scope.children.back());
+  }
+}
+// The default configuration is the file default_config.txt in this library's folder.
+EXPORT void CSharp_agx_ConfigSingleton_loadDefaultConfiguration() {
   ConfigScript *s = settings();
   s->root = Scope();
   s->path.assign(1, &s->root);
+  Dl_info self;
+  std::string path = dladdr((void *)&settings, &self) && self.dli_fname ? self.dli_fname : "";
+  std::ifstream in(path.substr(0, path.rfind('/') + 1) + "default_config.txt");
+  readScopes(in, s->root);
 }
-WEAK void *CSharp_agx_ConfigSingleton_settings() { return settings(); }
+EXPORT void *CSharp_agx_ConfigSingleton_settings() { return settings(); }
 
 // Enters the n-th scope named id (counting from 0) of the current scope; the ScopedPush leaves it.
 EXPORT void *CSharp_agxCFG_new_ScopedPush__SWIG_0(ConfigScript *cfg, const char *id, unsigned n, int willThrow) {
@@ -157,6 +174,7 @@ EXPORT void *CSharp_agxCFG_new_ScopedPush__SWIG_0(ConfigScript *cfg, const char 
   else if (willThrow) swigRaise("agxCFG", Application, "no scope " + name + " in the configuration");
   return new Push{cfg, found != nullptr};
 }
+EXPORT void *CSharp_agxCFG_new_ScopedPush__SWIG_1(ConfigScript *cfg, const char *id, unsigned n) { return CSharp_agxCFG_new_ScopedPush__SWIG_0(cfg, id, n, false); }
 EXPORT void *CSharp_agxCFG_new_ScopedPush__SWIG_2(ConfigScript *cfg, const char *id) { return CSharp_agxCFG_new_ScopedPush__SWIG_0(cfg, id, 0, false); }
 EXPORT int CSharp_agxCFG_ScopedPush_valid(Push *p) { return p->valid; }
 EXPORT int CSharp_agxCFG_ScopedPush_Not(Push *p) { return !p->valid; }

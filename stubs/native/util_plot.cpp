@@ -1,6 +1,7 @@
 // Stand-in for the native agxPlot module: the packet queue (first in, first out; each queued packet
 // holds one reference) and the data listener, an event listener of the ralneVo stand-in (sim.cpp)
-// whose managed overrides the simulation calls back when the listener is added to it.
+// whose managed overrides the simulation calls back when the listener is added to it; without a
+// getValue override a data listener's value is an empty Result.
 #include "terrain_objects.h"
 #include <deque>
 
@@ -15,6 +16,7 @@ extern "C" void CSharp_ralneVo_StepEventListener_director_connect(void *, AnyFn,
 namespace util {
 
 struct Packet : Counted {};
+struct Result {};  // a GalviRelerator.Result
 struct PacketRef { Packet *packet; };  // holds one reference
 struct Queue : Counted {
   std::deque<Packet *> packets;
@@ -62,3 +64,8 @@ EXPORT void CSharp_agxPlot_DataListener_director_connect(void *l, AnyFn d0, AnyF
     AnyFn d5, AnyFn d6, AnyFn d7, AnyFn d8, AnyFn) {
   CSharp_ralneVo_StepEventListener_director_connect(l, d0, d1, d2, d3, d4, d5, d6, d7, d8, nullptr, nullptr, nullptr, nullptr);
 }
+// A data listener without a getValue override has no data of its own: its value, and the one its
+// override reaches through the explicit form, is an empty Result that the caller owns.
+EXPORT void *CSharp_agxPlot_DataListener_getValue(void *) { return new Result(); }
+EXPORT void *CSharp_agxPlot_DataListener_getValueSwigExplicitDataListener(void *) { return new Result(); }
+EXPORT void CSharp_agxPlot_delete_GalviRelerator_Result(Result *r) { delete r; }

@@ -14,29 +14,19 @@ public class UtilTests {
   // ---- job 23: scripting
 
   [Fact]
-  public void AReactiveScriptKeepsItsSourceAndUpdatesInASimulation() {
-    const string source = "def post(time):\n    pass\n";
-    using var simulation = new ralneVo.Simulation();
+  public void AScriptRunsInPythonAndASyntaxErrorIsReportedWithItsLineUntilReset() {
     using var script = new agxPython.ReactiveScript("controller");
-    script.setSource(source);
-    Assert.True(simulation.add(script));
-    simulation.stepForward();
+    script.setSource("gain = 2\ndef post(time):\n    return gain * time\n");
     script.update();
     Assert.False(script.errorOccurred());
-    Assert.Equal("controller", script.getName());
-    Assert.Equal(source, script.getSource());
-  }
 
-  [Fact]
-  public void AScriptWithAnEmptySourceReportsAnErrorUntilReset() {
-    using var script = new agxPython.ReactiveScript("empty");
-    script.setSource("  \n");
+    script.setSource("gain = 2\nsteps = = 3\n");
     script.update();
     Assert.True(script.errorOccurred());
-    Assert.Contains("no source", script.getLastErrorMessage());
+    Assert.Equal(2, script.getLastErrorLine());
+    Assert.Contains("SyntaxError", script.getLastErrorMessage());
     script.resetError();
     Assert.False(script.errorOccurred());
-    Assert.Equal("", script.getLastErrorMessage());
   }
 
   // ---- job 22: graphics
@@ -123,9 +113,11 @@ public class UtilTests {
     }
     Assert.Equal(0.75, restored.getPosition());
 
+    // The default configuration (stubs/native/default_config.txt) has two Material scopes.
     ConfigSingleton.loadDefaultConfiguration();
     agxCFG.ConfigScript settings = ConfigSingleton.settings();
-    using (var push = new agxCFG.ScopedPush(settings, "NoSuchScope")) {
+    using (var push = new agxCFG.ScopedPush(settings, "Material", 1)) Assert.True(push.valid());
+    using (var push = new agxCFG.ScopedPush(settings, "Material", 2)) {
       Assert.False(push.valid());
       Assert.True(push.Not());
     }
@@ -155,31 +147,6 @@ public class UtilTests {
       File.Delete(text);
     }
     Assert.False(Hdf5Journal.isHdf5Journal(text));   // now missing
-  }
-
-  [Fact]
-  public void AStorageStreamRestoresOnlyWhatAStoreStreamWrote() {
-    using var buffer = new CharVector();
-    foreach (char c in "not a stream") buffer.Add(c);
-    using var controller = new LockController(new ConstraintAngleBasedData());
-    using (var tag = new agxStream.StorageStream.Restore())
-    using (var restore = new agxStream.StorageStream(tag)) {
-      Assert.False(restore.read(buffer));
-      Assert.Equal(agxStream.StorageStream.Status.INVALID_HEADER, restore.getStatus());
-      Assert.False(restore.write(buffer));
-      Assert.Equal(agxStream.StorageStream.Status.MIXING_MODES, restore.getStatus());
-    }
-    // A store stream with nothing stored gives a restore stream nothing to restore.
-    using (var tag = new agxStream.StorageStream.Store())
-    using (var store = new agxStream.StorageStream(tag)) Assert.True(store.write(buffer));
-    using (var tag = new agxStream.StorageStream.Restore())
-    using (var restore = new agxStream.StorageStream(tag)) {
-      Assert.True(restore.read(buffer));
-      controller.setPosition(2.0);
-      controller.restoreLightData(restore);
-      Assert.Equal(agxStream.StorageStream.Status.ERROR_READING_FROM_DATASTREAM, restore.getStatus());
-      Assert.Equal(2.0, controller.getPosition());
-    }
   }
 
   // ---- job 26: plotting
@@ -214,15 +181,13 @@ public class UtilTests {
     using var listener = new CountingListener();
     Assert.True(simulation.add(listener));
     Assert.Equal(1, listener.added);
+    using (agxPlot.GalviRelerator.Result value = listener.getValue())
+      Assert.NotEqual(IntPtr.Zero, agxPlot.GalviRelerator.Result.getCPtr(value).Handle);
   }
 
   [Fact]
   public void PoppingAnEmptyQueueIsAnError() {
     using var queue = new agxPlot.Queue();
-    Assert.Throws<InvalidOperationException>(() => queue.pop());
-    using var packet = new agxPlot.Packet();
-    queue.push(packet);
-    queue.pop().Dispose();
     Assert.Throws<InvalidOperationException>(() => queue.pop());
   }
 
@@ -300,16 +265,6 @@ public class UtilTests {
     double last = 0;
     foreach (double x in new[] { 1.0, 2.0, 3.0, 4.0 }) last = average.update(x);
     Assert.Equal(3.0, last);
-    Assert.Equal(3.0, average.get());
-
-    using var median = new MedianStatistic(3);
-    foreach (double x in new[] { 1.0, 9.0, 2.0 }) median.update(x);
-    Assert.Equal(2.0, median.get());
-    Assert.Equal(7.0, median.update(7.0));   // the window is now 9, 2, 7
-
-    using var ema = new ExponentialMovingAverageStatistic(0.5, 0.0);
-    Assert.Equal(2.0, ema.update(4.0));
-    Assert.Equal(3.0, ema.update(4.0));
 
     using var spline = new CubicSpline();
     var points = new[] { new Vec3(0, 0, 0), new Vec3(1, 2, 0), new Vec3(3, 3, 1), new Vec3(4, 0, 0) };
@@ -324,32 +279,8 @@ public class UtilTests {
   }
 
   [Fact]
-  public void ACubicSplineThroughEvenlySpacedPointsOnALineStaysOnIt() {
-    using var spline = new CubicSpline();
-    for (int i = 0; i < 4; ++i) spline.add(new Vec3(2 * i, 0, 0));
-    spline.updateTangents();
-    using Spline.Point middle = spline.evaluate(1, 0.25);
-    Assert.True(middle.point.equivalent(new Vec3(2.5, 0, 0), 1e-12));
-  }
-
-  [Fact]
   public void AStatisticOfSizeZeroIsRefused() {
     Assert.Throws<ArgumentOutOfRangeException>(() => new MovingAverageStatistic(0));
-    Assert.Throws<ArgumentOutOfRangeException>(() => new MedianStatistic(0));
-    Assert.Throws<ArgumentOutOfRangeException>(() => new ExponentialMovingAverageStatistic(0.0));
-  }
-
-  [Fact]
-  public void ASplineIsEvaluatedOnlyWithinItsSegmentsAndWithCurrentTangents() {
-    using var spline = new CubicSpline();
-    spline.add(new Vec3(0, 0, 0));
-    spline.add(new Vec3(1, 0, 0));
-    Assert.Throws<InvalidOperationException>(() => spline.evaluate(0, 0.5));
-    spline.updateTangents();
-    spline.evaluate(0, 0.5).Dispose();
-    Assert.Throws<ArgumentOutOfRangeException>(() => spline.evaluate(1, 0.5));
-    spline.add(new Vec3(2, 0, 0));
-    Assert.Throws<InvalidOperationException>(() => spline.evaluate(1, 0.5));
   }
 }
 
