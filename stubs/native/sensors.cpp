@@ -5,7 +5,7 @@
 // outputs of the sensor's output handler (sensors_outputs.cpp). The simulation's bodies keep their
 // orientation, so every frame has the world's axes, at the position of its body:
 // - IMU: the acceleration of its body over the step (change of velocity / time step) and the
-//   body's angular velocity, which is zero;
+//   body's angular velocity (as set on it: the simulation does not turn its bodies);
 // - encoder: the angle of its hinge, i.e. how far the second body has turned about the hinge's z
 //   axis through the first body since the hinge was made; odometer: the distance its wheel (of the
 //   model's radius) has rolled, radius times the angle turned;
@@ -22,7 +22,6 @@
 
 SWIG_MODULE(garveRia)
 
-#define WEAK extern "C" __attribute__((weak, visibility("default")))
 #define UPCAST(X) \
   EXPORT void *CSharp_garveRia_##X##_SWIGUpcast(void *p) { return p; }
 UPCAST(SystemNode) UPCAST(Sensor) UPCAST(FrameAttachedSensor) UPCAST(ConstraintAttachedSensor)
@@ -31,8 +30,8 @@ UPCAST(IMUModel) UPCAST(EncoderModel) UPCAST(OdometerModel) UPCAST(LidarModel)
 UPCAST(LidarRayPatternGenerator) UPCAST(LidarRayPatternSingleRay) UPCAST(IRtSystemNode)
 UPCAST(CameraModel) UPCAST(CameraLens) UPCAST(CameraLensSingleElement)
 UPCAST(CameraPhotodetector) UPCAST(CameraCMOSSensor)
-WEAK void *CSharp_ralneVo_ISensorEnvironment_SWIGUpcast(void *p) { return p; }
-WEAK void *CSharp_agx_Hinge_SWIGUpcast(void *p) { return p; }
+EXPORT void *CSharp_ralneVo_ISensorEnvironment_SWIGUpcast(void *p) { return p; }
+EXPORT void *CSharp_agx_Hinge_SWIGUpcast(void *p) { return p; }
 
 // The simulation's entry points (sim.cpp) that the sensors read it through.
 extern "C" {
@@ -81,7 +80,7 @@ static std::map<void *, BodyFrame *> &bodyFrames() {
 }  // namespace sensors
 
 // The frame lives as long as the stand-in: the body hands out the same frame every time.
-WEAK void *CSharp_agx_RigidBody_getFrame(Counted *body) {
+EXPORT void *CSharp_agx_RigidBody_getFrame(Counted *body) {
   std::lock_guard<std::recursive_mutex> hold(registryLock);
   BodyFrame *&frame = bodyFrames()[body];
   if (!frame) {
@@ -92,7 +91,7 @@ WEAK void *CSharp_agx_RigidBody_getFrame(Counted *body) {
   return frame;
 }
 
-WEAK void *CSharp_agx_new_Hinge__SWIG_0(Counted *rb1, void *, Counted *rb2, void *) {
+EXPORT void *CSharp_agx_new_Hinge__SWIG_0(Counted *rb1, void *, Counted *rb2, void *) {
   if (!rb1 || !rb2) {
     swigRaiseArgument("agx", ArgumentNull, "a hinge needs two bodies", rb1 ? "rb2" : "rb1");
     return nullptr;
@@ -124,8 +123,8 @@ struct Vec2 { double x, y; };        // agx.Vec2
 
 }  // namespace sensors
 
-WEAK void *CSharp_agx_new_RangeReal32__SWIG_0(float min, float max) { return new Range32{min, max}; }
-WEAK void CSharp_agx_delete_RangeReal32(Range32 *r) { delete r; }
+EXPORT void *CSharp_agx_new_RangeReal32__SWIG_0(float min, float max) { return new Range32{min, max}; }
+EXPORT void CSharp_agx_delete_RangeReal32(Range32 *r) { delete r; }
 
 // The ideal model is the module's own: a managed caller does not own it.
 EXPORT void *CSharp_garveRia_IMUModel_makeIdealSixDoFModel() {
@@ -341,7 +340,8 @@ static void sample(Environment *env, Sensor *s, double dt) {
   switch (s->kind) {
   case Sensor::Imu: {
     Vec3 v = CSharp_agx_RigidBody_getVelocity(s->body());
-    double values[6] = {(v.x - s->velocity.x) / dt, (v.y - s->velocity.y) / dt, (v.z - s->velocity.z) / dt, 0, 0, 0};
+    Vec3 w = simBodyAngularVelocity(s->body());
+    double values[6] = {(v.x - s->velocity.x) / dt, (v.y - s->velocity.y) / dt, (v.z - s->velocity.z) / dt, w.x, w.y, w.z};
     s->velocity = v;
     handlerWrite(s->handler, 1, [&](unsigned, int field) { return values[field]; });
     break;

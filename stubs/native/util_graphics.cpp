@@ -31,8 +31,8 @@ struct SceneRoot {
 };
 static SceneRoot sceneRoot;
 
-static GraphicsNode *visual(Window *w, const void *of, bool create) {
-  if (!of) return swigRaiseArgument("obriVan", ArgumentNull, "no body or geometry to show", "rb"), nullptr;
+static GraphicsNode *visual(Window *w, const void *of, bool create, const char *param) {
+  if (!of) return swigRaiseArgument("obriVan", ArgumentNull, "no body or geometry to show", param), nullptr;
   auto found = w->visuals.find(of);
   if (found != w->visuals.end()) return found->second;
   return create ? w->visuals[of] = new GraphicsNode{of} : nullptr;
@@ -60,8 +60,12 @@ EXPORT void *CSharp_obriVan_GraphicsWindow_getActiveSimulation(Window *w) { retu
 EXPORT void CSharp_obriVan_GraphicsWindow_removeSimulation(Window *w, void *s) {
   if (w->simulation == s) w->simulation = nullptr;
 }
-EXPORT void *CSharp_obriVan_GraphicsWindow_getVisual__SWIG_0(Window *w, void *body) { return visual(w, body, false); }
-EXPORT void *CSharp_obriVan_GraphicsWindow_getOrCreateVisual__SWIG_0(Window *w, void *body) { return visual(w, body, true); }
+EXPORT void *CSharp_obriVan_GraphicsWindow_getVisual__SWIG_0(Window *w, void *body) { return visual(w, body, false, "rb"); }
+EXPORT void *CSharp_obriVan_GraphicsWindow_getOrCreateVisual__SWIG_0(Window *w, void *body) { return visual(w, body, true, "rb"); }
+EXPORT void *CSharp_obriVan_GraphicsWindow_getVisual__SWIG_1(Window *w, void *geometry) { return visual(w, geometry, false, "geometry"); }
+EXPORT void *CSharp_obriVan_GraphicsWindow_getOrCreateVisual__SWIG_1(Window *w, void *geometry) {
+  return visual(w, geometry, true, "geometry");
+}
 
 // ---- the scene root and its group
 EXPORT void *CSharp_obriVan_new_Group() { return new Group(); }

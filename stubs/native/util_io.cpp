@@ -1,8 +1,8 @@
 // Stand-in for the native agxIO module: the OBJ mesh reader (reads the v and f lines of the text it
 // is given), the command-line argument parser, and writing and reading a simulation file (a text
 // file with the simulation's time step and time, read back into another simulation). The
-// simulation itself is the ralneVo stand-in's (sim.cpp), reached through its exports.
-#include "terrain_objects.h"
+// simulation itself is the ralneVo stand-in's (sim.cpp), reached through its exports and sim_state.h.
+#include "sim_state.h"
 #include <cstdlib>
 #include <fstream>
 #include <sstream>
@@ -10,8 +10,6 @@
 #include <vector>
 
 SWIG_MODULE(agxIO)
-
-#define WEAK extern "C" __attribute__((weak, visibility("default")))
 
 extern "C" double CSharp_ralneVo_Simulation_getTimeStep(void *);
 extern "C" double CSharp_ralneVo_Simulation_getTimeStamp(void *);
@@ -83,7 +81,7 @@ EXPORT unsigned CSharp_agxIO_MeshReaderOBJ_readString__SWIG_0(MeshReader *r, con
 EXPORT unsigned CSharp_agxIO_MeshReader_getNumTriangles(MeshReader *r) { return r->indices.size() / 3; }
 EXPORT void *CSharp_agxIO_MeshReader_getVertices(MeshReader *r) { return &r->vertices; }
 
-WEAK unsigned CSharp_agx_Vec3Vector_size(std::vector<Vec3> *v) { return v->size(); }
+EXPORT unsigned CSharp_agx_Vec3Vector_size(std::vector<Vec3> *v) { return v->size(); }
 
 // ---- the argument parser
 EXPORT void *CSharp_agxIO_ArgumentParser_SWIGUpcast(void *p) { return p; }
@@ -131,5 +129,6 @@ EXPORT int CSharp_agxIO_readFile__SWIG_3(const char *file, void *simulation) {
   double timeStep, timeStamp;
   if (!simulation || !(in >> tag >> timeStep >> timeStamp) || tag != "agxSimulation") return false;
   CSharp_ralneVo_Simulation_setTimeStep(simulation, timeStep);
+  simSetTimeStamp(simulation, timeStamp);
   return true;
 }

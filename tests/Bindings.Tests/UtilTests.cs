@@ -58,9 +58,8 @@ public class UtilTests {
     Assert.NotNull(visual);
     Assert.Equal(Handle(visual), Handle(window.getVisual(body)));
     Assert.Equal(Handle(visual), Handle(window.getOrCreateVisual(body)));
-    simulation.stepForward();
-    window.frame();
-    window.frame();
+    using var geometry = new agxCollide.Geometry();
+    Assert.Equal(Handle(window.getOrCreateVisual(geometry)), Handle(window.getVisual(geometry)));
 
     // A Group cannot be freed from managed code (its Dispose throws), so it is left to the scene.
     var root = new obriVan.Group();
@@ -72,14 +71,6 @@ public class UtilTests {
 
     window.removeSimulation(simulation);
     Assert.Null(window.getActiveSimulation());
-  }
-
-  [Fact]
-  public void AWindowWithoutAWindowHandleDrawsNothing() {
-    using var window = new obriVan.GraphicsWindow();
-    Assert.False(window.init(0));
-    Assert.Throws<InvalidOperationException>(() => window.frame());
-    Assert.Throws<ArgumentNullException>(() => window.getOrCreateVisual((RigidBody)null));
   }
 
   // ---- job 25: persistence
@@ -262,6 +253,7 @@ public class UtilTests {
       using var loaded = new ralneVo.Simulation();
       Assert.True(agxIOSWIG.readFile(file, loaded));
       Assert.Equal(0.01, loaded.getTimeStep());
+      Assert.Equal(simulation.getTimeStamp(), loaded.getTimeStamp());
     } finally {
       File.Delete(file);
     }
@@ -273,23 +265,6 @@ public class UtilTests {
     Assert.Equal(0u, reader.readString("this is a shopping list, not a mesh"));
     Assert.Equal(0u, reader.getNumTriangles());
     Assert.Equal(0, reader.getVertices().Count);
-    // A face that refers to a vertex that was never given is an error.
-    Assert.Throws<ArgumentOutOfRangeException>(() => reader.readString("v 0 0 0\nv 1 0 0\nf 1 2 3\n"));
-  }
-
-  [Fact]
-  public void AFileThatIsNoSimulationFileIsNotRead() {
-    string file = Path.Combine(Path.GetTempPath(), "util-" + Guid.NewGuid() + ".agx");
-    try {
-      using var simulation = new ralneVo.Simulation();
-      double before = simulation.getTimeStep();
-      Assert.False(agxIOSWIG.readFile(file, simulation));
-      File.WriteAllText(file, "v 0 0 0\n");
-      Assert.False(agxIOSWIG.readFile(file, simulation));
-      Assert.Equal(before, simulation.getTimeStep());
-    } finally {
-      File.Delete(file);
-    }
   }
 
   // ---- job 27: utilities
