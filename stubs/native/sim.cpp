@@ -1,10 +1,11 @@
-// Stand-in for the native simulation runtime: agx rigid bodies, frames and joints, agxCollide
-// geometries and boxes, and the ralneVo simulation with its assemblies, listeners and callbacks.
+// Stand-in for the native simulation runtime: agx rigid bodies, frames and joints
+// (a frame keeps its local translation), geometries and boxes, and the ralneVo simulation with its assemblies, listeners and callbacks.
 // An assembly finds its bodies and joints by name (in its sub-assemblies too, unless asked not to
 // recurse); the stand-ins that build assemblies name them (sim_state.h). A step integrates
 // gravity and velocity explicitly, finds contacts between boxes from their bounds (axis-aligned,
 // at the positions of their bodies) and calls back the overrides of managed listener and callback
-// subclasses through their director delegates. Nothing more: joints are kept but not solved,
+// subclasses through their director delegates. A body keeps the angular velocity set on it (through
+// its assembly) but does not turn. Nothing more: joints are kept but not solved,
 // contacts are reported but not resolved. Objects are counted as in terrain_objects.h, so
 // agx.Referenced's unreference frees them.
 #include "sim_state.h"
@@ -31,6 +32,7 @@ struct Geometry : Counted {
 };
 struct Body : Counted, Named {
   Vec3 position{0, 0, 0}, velocity{0, 0, 0};
+  Vec3 angularVelocity{0, 0, 0};  // as set on it: a step does not turn the body
   std::vector<Geometry *> geometries;
   ~Body() {
     for (Geometry *g : geometries) g->body = nullptr, countedUnref(g);
@@ -189,6 +191,13 @@ EXPORT int CSharp_ralneVo_Assembly_add__SWIG_2(Assembly *a, Counted *listener) {
 EXPORT int CSharp_ralneVo_Assembly_add__SWIG_3(Assembly *a, Counted *body) { return assemblyAdd(a, body); }
 EXPORT int CSharp_ralneVo_Assembly_add__SWIG_4(Assembly *a, Counted *geometry) { return assemblyAdd(a, geometry); }
 EXPORT int CSharp_ralneVo_Assembly_add__SWIG_5(Assembly *a, Counted *assembly) { return assemblyAdd(a, assembly); }
+// Every body of the assembly, and of the assemblies in it, gets the angular velocity.
+EXPORT void CSharp_ralneVo_Assembly_setAngularVelocity(Assembly *a, Vec3 w) {
+  for (Counted *c : a->members) {
+    if (auto *b = dynamic_cast<Body *>(c)) b->angularVelocity = w;
+    if (auto *inner = dynamic_cast<Assembly *>(c)) CSharp_ralneVo_Assembly_setAngularVelocity(inner, w);
+  }
+}
 
 // The member of type T with the name; then, when recursive, the first found in a sub-assembly.
 template <class T> static T *findNamed(Assembly *a, const char *name, bool recursive) {
@@ -371,6 +380,9 @@ extern "C" int simulationBoxes(void *simulation, SimulationBox *out, int max) {
     }
   return n;
 }
+
+Vec3 simBodyAngularVelocity(void *body) { return static_cast<sim::Body *>(body)->angularVelocity; }
+void simSetTimeStamp(void *simulation, double time) { static_cast<sim::Simulation *>(simulation)->time = time; }
 
 void simSetName(void *object, const std::string &name) {
   if (auto *n = dynamic_cast<sim::Named *>(static_cast<Counted *>(object))) n->name = name;

@@ -50,6 +50,8 @@ public class UtilTests {
     Assert.Equal(Handle(visual), Handle(window.getOrCreateVisual(body)));
     using var geometry = new agxCollide.Geometry();
     Assert.Equal(Handle(window.getOrCreateVisual(geometry)), Handle(window.getVisual(geometry)));
+    simulation.stepForward();
+    window.frame();
 
     // A Group cannot be freed from managed code (its Dispose throws), so it is left to the scene.
     var root = new obriVan.Group();
