@@ -70,14 +70,11 @@ public class AnyVector : IDisposable, IEnumerable, IEnumerable<openplx.Core.Any>
   }
 
   /// <summary>
-  /// Reads go through getitem and writes through setitem; the index is checked natively.
+  /// Reads go through getitem; the index is checked natively.
   /// </summary>
   public openplx.Core.Any this[int index] {
     get {
       return getitem(index);
-    }
-    set {
-      setitem(index, value);
     }
   }
 
@@ -85,20 +82,6 @@ public class AnyVector : IDisposable, IEnumerable, IEnumerable<openplx.Core.Any>
     get {
       return (int)size();
     }
-  }
-
-  public void CopyTo(openplx.Core.Any[] array, int arrayIndex) {
-    if (array == null)
-      throw new ArgumentNullException("array");
-    if (arrayIndex < 0)
-      throw new ArgumentOutOfRangeException("arrayIndex", "Value is less than zero");
-    if (array.Rank > 1)
-      throw new ArgumentException("Multi dimensional array.", "array");
-    int count = this.Count;
-    if (arrayIndex+count > array.Length)
-      throw new ArgumentException("Number of elements to copy is too large.");
-    for (int i=0; i<count; i++)
-      array.SetValue(getitemcopy(i), arrayIndex+i);
   }
 
   IEnumerator<openplx.Core.Any> IEnumerable<openplx.Core.Any>.GetEnumerator() {
@@ -113,32 +96,8 @@ public class AnyVector : IDisposable, IEnumerable, IEnumerable<openplx.Core.Any>
     return new AnyVectorEnumerator(this);
   }
 
-  /// <summary>
-  /// Creates an empty native vector that this wrapper owns.
-  /// </summary>
-  public AnyVector() : this(CoreSWIGPINVOKE.new_std_AnyVector__SWIG_0(), true) {
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Clear() {
-    CoreSWIGPINVOKE.std_AnyVector_Clear(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Add(openplx.Core.Any x) {
-    CoreSWIGPINVOKE.std_AnyVector_Add(swigCPtr, openplx.Core.Any.getCPtr(x));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private uint size() {
     uint ret = CoreSWIGPINVOKE.std_AnyVector_size(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  private openplx.Core.Any getitemcopy(int index) {
-    // The copy is owned by the new wrapper.
-    openplx.Core.Any ret = new openplx.Core.Any(CoreSWIGPINVOKE.std_AnyVector_getitemcopy(swigCPtr, index), true);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -148,24 +107,6 @@ public class AnyVector : IDisposable, IEnumerable, IEnumerable<openplx.Core.Any>
     openplx.Core.Any ret = new openplx.Core.Any(CoreSWIGPINVOKE.std_AnyVector_getitem(swigCPtr, index), false);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
-  }
-
-  private void setitem(int index, openplx.Core.Any val) {
-    CoreSWIGPINVOKE.std_AnyVector_setitem(swigCPtr, index, openplx.Core.Any.getCPtr(val));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  /// <summary>
-  /// Inserts x before position index, moving later elements up by one.
-  /// </summary>
-  public void Insert(int index, openplx.Core.Any x) {
-    CoreSWIGPINVOKE.std_AnyVector_Insert(swigCPtr, index, openplx.Core.Any.getCPtr(x));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void RemoveAt(int index) {
-    CoreSWIGPINVOKE.std_AnyVector_RemoveAt(swigCPtr, index);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

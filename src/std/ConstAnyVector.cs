@@ -70,14 +70,11 @@ public class ConstAnyVector : IDisposable, IEnumerable, IEnumerable<openplx.Core
   }
 
   /// <summary>
-  /// Reads go through getitem and writes through setitem; the index is checked natively.
+  /// Reads go through getitem; the index is checked natively.
   /// </summary>
   public openplx.Core.Any this[int index] {
     get {
       return getitem(index);
-    }
-    set {
-      setitem(index, value);
     }
   }
 
@@ -85,20 +82,6 @@ public class ConstAnyVector : IDisposable, IEnumerable, IEnumerable<openplx.Core
     get {
       return (int)size();
     }
-  }
-
-  public void CopyTo(openplx.Core.Any[] array, int arrayIndex) {
-    if (array == null)
-      throw new ArgumentNullException("array");
-    if (arrayIndex < 0)
-      throw new ArgumentOutOfRangeException("arrayIndex", "Value is less than zero");
-    if (array.Rank > 1)
-      throw new ArgumentException("Multi dimensional array.", "array");
-    int count = this.Count;
-    if (arrayIndex+count > array.Length)
-      throw new ArgumentException("Number of elements to copy is too large.");
-    for (int i=0; i<count; i++)
-      array.SetValue(getitemcopy(i), arrayIndex+i);
   }
 
   IEnumerator<openplx.Core.Any> IEnumerable<openplx.Core.Any>.GetEnumerator() {
@@ -113,33 +96,8 @@ public class ConstAnyVector : IDisposable, IEnumerable, IEnumerable<openplx.Core
     return new ConstAnyVectorEnumerator(this);
   }
 
-  /// <summary>
-  /// Creates an empty native vector that this wrapper owns.
-  /// </summary>
-  public ConstAnyVector() : this(CoreSWIGPINVOKE.new_std_ConstAnyVector__SWIG_0(), true) {
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Clear() {
-    CoreSWIGPINVOKE.std_ConstAnyVector_Clear(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Add(openplx.Core.Any x) {
-    CoreSWIGPINVOKE.std_ConstAnyVector_Add(swigCPtr, openplx.Core.Any.getCPtr(x));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private uint size() {
     uint ret = CoreSWIGPINVOKE.std_ConstAnyVector_size(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  private openplx.Core.Any getitemcopy(int index) {
-    IntPtr cPtr = CoreSWIGPINVOKE.std_ConstAnyVector_getitemcopy(swigCPtr, index);
-    // The element belongs to native code; a zero pointer gives null.
-    openplx.Core.Any ret = (cPtr == IntPtr.Zero) ? null : new openplx.Core.Any(cPtr, false);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -150,24 +108,6 @@ public class ConstAnyVector : IDisposable, IEnumerable, IEnumerable<openplx.Core
     openplx.Core.Any ret = (cPtr == IntPtr.Zero) ? null : new openplx.Core.Any(cPtr, false);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
-  }
-
-  private void setitem(int index, openplx.Core.Any val) {
-    CoreSWIGPINVOKE.std_ConstAnyVector_setitem(swigCPtr, index, openplx.Core.Any.getCPtr(val));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  /// <summary>
-  /// Inserts x before position index, moving later elements up by one.
-  /// </summary>
-  public void Insert(int index, openplx.Core.Any x) {
-    CoreSWIGPINVOKE.std_ConstAnyVector_Insert(swigCPtr, index, openplx.Core.Any.getCPtr(x));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void RemoveAt(int index) {
-    CoreSWIGPINVOKE.std_ConstAnyVector_RemoveAt(swigCPtr, index);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

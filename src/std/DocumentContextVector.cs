@@ -70,14 +70,11 @@ public class DocumentContextVector : IDisposable, IEnumerable, IEnumerable<openp
   }
 
   /// <summary>
-  /// Reads go through getitem and writes through setitem; the index is checked natively.
+  /// Reads go through getitem; the index is checked natively.
   /// </summary>
   public openplx.DocumentContext this[int index] {
     get {
       return getitem(index);
-    }
-    set {
-      setitem(index, value);
     }
   }
 
@@ -85,20 +82,6 @@ public class DocumentContextVector : IDisposable, IEnumerable, IEnumerable<openp
     get {
       return (int)size();
     }
-  }
-
-  public void CopyTo(openplx.DocumentContext[] array, int arrayIndex) {
-    if (array == null)
-      throw new ArgumentNullException("array");
-    if (arrayIndex < 0)
-      throw new ArgumentOutOfRangeException("arrayIndex", "Value is less than zero");
-    if (array.Rank > 1)
-      throw new ArgumentException("Multi dimensional array.", "array");
-    int count = this.Count;
-    if (arrayIndex+count > array.Length)
-      throw new ArgumentException("Number of elements to copy is too large.");
-    for (int i=0; i<count; i++)
-      array.SetValue(getitemcopy(i), arrayIndex+i);
   }
 
   IEnumerator<openplx.DocumentContext> IEnumerable<openplx.DocumentContext>.GetEnumerator() {
@@ -113,33 +96,8 @@ public class DocumentContextVector : IDisposable, IEnumerable, IEnumerable<openp
     return new DocumentContextVectorEnumerator(this);
   }
 
-  /// <summary>
-  /// Creates an empty native vector that this wrapper owns.
-  /// </summary>
-  public DocumentContextVector() : this(CoreSWIGPINVOKE.new_std_DocumentContextVector__SWIG_0(), true) {
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Clear() {
-    CoreSWIGPINVOKE.std_DocumentContextVector_Clear(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Add(openplx.DocumentContext x) {
-    CoreSWIGPINVOKE.std_DocumentContextVector_Add(swigCPtr, openplx.DocumentContext.getCPtr(x));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private uint size() {
     uint ret = CoreSWIGPINVOKE.std_DocumentContextVector_size(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  private openplx.DocumentContext getitemcopy(int index) {
-    IntPtr cPtr = CoreSWIGPINVOKE.std_DocumentContextVector_getitemcopy(swigCPtr, index);
-    // A zero pointer gives null; otherwise the wrapper owns its copy of the element.
-    openplx.DocumentContext ret = (cPtr == IntPtr.Zero) ? null : new openplx.DocumentContext(cPtr, true);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -150,24 +108,6 @@ public class DocumentContextVector : IDisposable, IEnumerable, IEnumerable<openp
     openplx.DocumentContext ret = (cPtr == IntPtr.Zero) ? null : new openplx.DocumentContext(cPtr, true);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
-  }
-
-  private void setitem(int index, openplx.DocumentContext val) {
-    CoreSWIGPINVOKE.std_DocumentContextVector_setitem(swigCPtr, index, openplx.DocumentContext.getCPtr(val));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  /// <summary>
-  /// Inserts x before position index, moving later elements up by one.
-  /// </summary>
-  public void Insert(int index, openplx.DocumentContext x) {
-    CoreSWIGPINVOKE.std_DocumentContextVector_Insert(swigCPtr, index, openplx.DocumentContext.getCPtr(x));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void RemoveAt(int index) {
-    CoreSWIGPINVOKE.std_DocumentContextVector_RemoveAt(swigCPtr, index);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

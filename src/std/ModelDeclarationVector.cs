@@ -70,14 +70,11 @@ public class ModelDeclarationVector : IDisposable, IEnumerable, IEnumerable<open
   }
 
   /// <summary>
-  /// Reads go through getitem and writes through setitem; the index is checked natively.
+  /// Reads go through getitem; the index is checked natively.
   /// </summary>
   public openplx.ModelDeclaration this[int index] {
     get {
       return getitem(index);
-    }
-    set {
-      setitem(index, value);
     }
   }
 
@@ -85,20 +82,6 @@ public class ModelDeclarationVector : IDisposable, IEnumerable, IEnumerable<open
     get {
       return (int)size();
     }
-  }
-
-  public void CopyTo(openplx.ModelDeclaration[] array, int arrayIndex) {
-    if (array == null)
-      throw new ArgumentNullException("array");
-    if (arrayIndex < 0)
-      throw new ArgumentOutOfRangeException("arrayIndex", "Value is less than zero");
-    if (array.Rank > 1)
-      throw new ArgumentException("Multi dimensional array.", "array");
-    int count = this.Count;
-    if (arrayIndex+count > array.Length)
-      throw new ArgumentException("Number of elements to copy is too large.");
-    for (int i=0; i<count; i++)
-      array.SetValue(getitemcopy(i), arrayIndex+i);
   }
 
   IEnumerator<openplx.ModelDeclaration> IEnumerable<openplx.ModelDeclaration>.GetEnumerator() {
@@ -113,33 +96,8 @@ public class ModelDeclarationVector : IDisposable, IEnumerable, IEnumerable<open
     return new ModelDeclarationVectorEnumerator(this);
   }
 
-  /// <summary>
-  /// Creates an empty native vector that this wrapper owns.
-  /// </summary>
-  public ModelDeclarationVector() : this(CoreSWIGPINVOKE.new_std_ModelDeclarationVector__SWIG_0(), true) {
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Clear() {
-    CoreSWIGPINVOKE.std_ModelDeclarationVector_Clear(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Add(openplx.ModelDeclaration x) {
-    CoreSWIGPINVOKE.std_ModelDeclarationVector_Add(swigCPtr, openplx.ModelDeclaration.getCPtr(x));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private uint size() {
     uint ret = CoreSWIGPINVOKE.std_ModelDeclarationVector_size(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  private openplx.ModelDeclaration getitemcopy(int index) {
-    IntPtr cPtr = CoreSWIGPINVOKE.std_ModelDeclarationVector_getitemcopy(swigCPtr, index);
-    // A zero pointer gives null; otherwise the wrapper owns its copy of the element.
-    openplx.ModelDeclaration ret = (cPtr == IntPtr.Zero) ? null : new openplx.ModelDeclaration(cPtr, true);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -150,24 +108,6 @@ public class ModelDeclarationVector : IDisposable, IEnumerable, IEnumerable<open
     openplx.ModelDeclaration ret = (cPtr == IntPtr.Zero) ? null : new openplx.ModelDeclaration(cPtr, true);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
-  }
-
-  private void setitem(int index, openplx.ModelDeclaration val) {
-    CoreSWIGPINVOKE.std_ModelDeclarationVector_setitem(swigCPtr, index, openplx.ModelDeclaration.getCPtr(val));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  /// <summary>
-  /// Inserts x before position index, moving later elements up by one.
-  /// </summary>
-  public void Insert(int index, openplx.ModelDeclaration x) {
-    CoreSWIGPINVOKE.std_ModelDeclarationVector_Insert(swigCPtr, index, openplx.ModelDeclaration.getCPtr(x));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void RemoveAt(int index) {
-    CoreSWIGPINVOKE.std_ModelDeclarationVector_RemoveAt(swigCPtr, index);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

@@ -70,14 +70,11 @@ public class OuterSymbolVector : IDisposable, IEnumerable, IEnumerable<openplx.O
   }
 
   /// <summary>
-  /// Reads go through getitem and writes through setitem; the index is checked natively.
+  /// Reads go through getitem; the index is checked natively.
   /// </summary>
   public openplx.OuterSymbol this[int index] {
     get {
       return getitem(index);
-    }
-    set {
-      setitem(index, value);
     }
   }
 
@@ -85,20 +82,6 @@ public class OuterSymbolVector : IDisposable, IEnumerable, IEnumerable<openplx.O
     get {
       return (int)size();
     }
-  }
-
-  public void CopyTo(openplx.OuterSymbol[] array, int arrayIndex) {
-    if (array == null)
-      throw new ArgumentNullException("array");
-    if (arrayIndex < 0)
-      throw new ArgumentOutOfRangeException("arrayIndex", "Value is less than zero");
-    if (array.Rank > 1)
-      throw new ArgumentException("Multi dimensional array.", "array");
-    int count = this.Count;
-    if (arrayIndex+count > array.Length)
-      throw new ArgumentException("Number of elements to copy is too large.");
-    for (int i=0; i<count; i++)
-      array.SetValue(getitemcopy(i), arrayIndex+i);
   }
 
   IEnumerator<openplx.OuterSymbol> IEnumerable<openplx.OuterSymbol>.GetEnumerator() {
@@ -113,33 +96,8 @@ public class OuterSymbolVector : IDisposable, IEnumerable, IEnumerable<openplx.O
     return new OuterSymbolVectorEnumerator(this);
   }
 
-  /// <summary>
-  /// Creates an empty native vector that this wrapper owns.
-  /// </summary>
-  public OuterSymbolVector() : this(CoreSWIGPINVOKE.new_std_OuterSymbolVector__SWIG_0(), true) {
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Clear() {
-    CoreSWIGPINVOKE.std_OuterSymbolVector_Clear(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Add(openplx.OuterSymbol x) {
-    CoreSWIGPINVOKE.std_OuterSymbolVector_Add(swigCPtr, openplx.OuterSymbol.getCPtr(x));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private uint size() {
     uint ret = CoreSWIGPINVOKE.std_OuterSymbolVector_size(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  private openplx.OuterSymbol getitemcopy(int index) {
-    IntPtr cPtr = CoreSWIGPINVOKE.std_OuterSymbolVector_getitemcopy(swigCPtr, index);
-    // A zero pointer gives null; otherwise the wrapper owns its copy of the element.
-    openplx.OuterSymbol ret = (cPtr == IntPtr.Zero) ? null : new openplx.OuterSymbol(cPtr, true);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -150,24 +108,6 @@ public class OuterSymbolVector : IDisposable, IEnumerable, IEnumerable<openplx.O
     openplx.OuterSymbol ret = (cPtr == IntPtr.Zero) ? null : new openplx.OuterSymbol(cPtr, true);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
-  }
-
-  private void setitem(int index, openplx.OuterSymbol val) {
-    CoreSWIGPINVOKE.std_OuterSymbolVector_setitem(swigCPtr, index, openplx.OuterSymbol.getCPtr(val));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  /// <summary>
-  /// Inserts x before position index, moving later elements up by one.
-  /// </summary>
-  public void Insert(int index, openplx.OuterSymbol x) {
-    CoreSWIGPINVOKE.std_OuterSymbolVector_Insert(swigCPtr, index, openplx.OuterSymbol.getCPtr(x));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void RemoveAt(int index) {
-    CoreSWIGPINVOKE.std_OuterSymbolVector_RemoveAt(swigCPtr, index);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

@@ -70,14 +70,11 @@ public class ParameterVector : IDisposable, IEnumerable, IEnumerable<openplx.Par
   }
 
   /// <summary>
-  /// Reads go through getitem and writes through setitem; the index is checked natively.
+  /// Reads go through getitem; the index is checked natively.
   /// </summary>
   public openplx.Parameter this[int index] {
     get {
       return getitem(index);
-    }
-    set {
-      setitem(index, value);
     }
   }
 
@@ -85,20 +82,6 @@ public class ParameterVector : IDisposable, IEnumerable, IEnumerable<openplx.Par
     get {
       return (int)size();
     }
-  }
-
-  public void CopyTo(openplx.Parameter[] array, int arrayIndex) {
-    if (array == null)
-      throw new ArgumentNullException("array");
-    if (arrayIndex < 0)
-      throw new ArgumentOutOfRangeException("arrayIndex", "Value is less than zero");
-    if (array.Rank > 1)
-      throw new ArgumentException("Multi dimensional array.", "array");
-    int count = this.Count;
-    if (arrayIndex+count > array.Length)
-      throw new ArgumentException("Number of elements to copy is too large.");
-    for (int i=0; i<count; i++)
-      array.SetValue(getitemcopy(i), arrayIndex+i);
   }
 
   IEnumerator<openplx.Parameter> IEnumerable<openplx.Parameter>.GetEnumerator() {
@@ -113,33 +96,8 @@ public class ParameterVector : IDisposable, IEnumerable, IEnumerable<openplx.Par
     return new ParameterVectorEnumerator(this);
   }
 
-  /// <summary>
-  /// Creates an empty native vector that this wrapper owns.
-  /// </summary>
-  public ParameterVector() : this(CoreSWIGPINVOKE.new_std_ParameterVector__SWIG_0(), true) {
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Clear() {
-    CoreSWIGPINVOKE.std_ParameterVector_Clear(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Add(openplx.Parameter x) {
-    CoreSWIGPINVOKE.std_ParameterVector_Add(swigCPtr, openplx.Parameter.getCPtr(x));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private uint size() {
     uint ret = CoreSWIGPINVOKE.std_ParameterVector_size(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  private openplx.Parameter getitemcopy(int index) {
-    IntPtr cPtr = CoreSWIGPINVOKE.std_ParameterVector_getitemcopy(swigCPtr, index);
-    // A zero pointer gives null; otherwise the wrapper owns its copy of the element.
-    openplx.Parameter ret = (cPtr == IntPtr.Zero) ? null : new openplx.Parameter(cPtr, true);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -150,24 +108,6 @@ public class ParameterVector : IDisposable, IEnumerable, IEnumerable<openplx.Par
     openplx.Parameter ret = (cPtr == IntPtr.Zero) ? null : new openplx.Parameter(cPtr, true);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
-  }
-
-  private void setitem(int index, openplx.Parameter val) {
-    CoreSWIGPINVOKE.std_ParameterVector_setitem(swigCPtr, index, openplx.Parameter.getCPtr(val));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  /// <summary>
-  /// Inserts x before position index, moving later elements up by one.
-  /// </summary>
-  public void Insert(int index, openplx.Parameter x) {
-    CoreSWIGPINVOKE.std_ParameterVector_Insert(swigCPtr, index, openplx.Parameter.getCPtr(x));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void RemoveAt(int index) {
-    CoreSWIGPINVOKE.std_ParameterVector_RemoveAt(swigCPtr, index);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

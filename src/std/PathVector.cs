@@ -13,7 +13,7 @@ namespace std {
 /// <summary>
 /// std::vector< std::filesystem::path > wrapper class
 /// </summary>
-public class PathVector : IDisposable, IEnumerable, IList<string> {
+public class PathVector : IDisposable, IEnumerable, IEnumerable<string> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -69,21 +69,12 @@ public class PathVector : IDisposable, IEnumerable, IList<string> {
     }
   }
 
-  public bool IsReadOnly {
-    get {
-      return false;
-    }
-  }
-
   /// <summary>
-  /// Reads go through getitem and writes through setitem; the index is checked natively.
+  /// Reads go through getitem; the index is checked natively.
   /// </summary>
   public string this[int index] {
     get {
       return getitem(index);
-    }
-    set {
-      setitem(index, value);
     }
   }
 
@@ -91,20 +82,6 @@ public class PathVector : IDisposable, IEnumerable, IList<string> {
     get {
       return (int)size();
     }
-  }
-
-  public void CopyTo(string[] array, int arrayIndex) {
-    if (array == null)
-      throw new ArgumentNullException("array");
-    if (arrayIndex < 0)
-      throw new ArgumentOutOfRangeException("arrayIndex", "Value is less than zero");
-    if (array.Rank > 1)
-      throw new ArgumentException("Multi dimensional array.", "array");
-    int count = this.Count;
-    if (arrayIndex+count > array.Length)
-      throw new ArgumentException("Number of elements to copy is too large.");
-    for (int i=0; i<count; i++)
-      array.SetValue(getitemcopy(i), arrayIndex+i);
   }
 
   IEnumerator<string> IEnumerable<string>.GetEnumerator() {
@@ -119,73 +96,14 @@ public class PathVector : IDisposable, IEnumerable, IList<string> {
     return new PathVectorEnumerator(this);
   }
 
-  /// <summary>
-  /// Creates an empty native vector that this wrapper owns.
-  /// </summary>
-  public PathVector() : this(CoreSWIGPINVOKE.new_std_PathVector__SWIG_0(), true) {
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Clear() {
-    CoreSWIGPINVOKE.std_PathVector_Clear(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Add(string x) {
-    CoreSWIGPINVOKE.std_PathVector_Add(swigCPtr, x);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private uint size() {
     uint ret = CoreSWIGPINVOKE.std_PathVector_size(swigCPtr);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  private string getitemcopy(int index) {
-    string ret = CoreSWIGPINVOKE.std_PathVector_getitemcopy(swigCPtr, index);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
   private string getitem(int index) {
     string ret = CoreSWIGPINVOKE.std_PathVector_getitem(swigCPtr, index);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  private void setitem(int index, string val) {
-    CoreSWIGPINVOKE.std_PathVector_setitem(swigCPtr, index, val);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  /// <summary>
-  /// Inserts x before position index, moving later elements up by one.
-  /// </summary>
-  public void Insert(int index, string x) {
-    CoreSWIGPINVOKE.std_PathVector_Insert(swigCPtr, index, x);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void RemoveAt(int index) {
-    CoreSWIGPINVOKE.std_PathVector_RemoveAt(swigCPtr, index);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public bool Contains(string value) {
-    bool ret = CoreSWIGPINVOKE.std_PathVector_Contains(swigCPtr, value);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  public int IndexOf(string value) {
-    int ret = CoreSWIGPINVOKE.std_PathVector_IndexOf(swigCPtr, value);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  public bool Remove(string value) {
-    bool ret = CoreSWIGPINVOKE.std_PathVector_Remove(swigCPtr, value);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -70,14 +70,11 @@ public class TokenVector : IDisposable, IEnumerable, IEnumerable<openplx.Token> 
   }
 
   /// <summary>
-  /// Reads go through getitem and writes through setitem; the index is checked natively.
+  /// Reads go through getitem; the index is checked natively.
   /// </summary>
   public openplx.Token this[int index] {
     get {
       return getitem(index);
-    }
-    set {
-      setitem(index, value);
     }
   }
 
@@ -85,20 +82,6 @@ public class TokenVector : IDisposable, IEnumerable, IEnumerable<openplx.Token> 
     get {
       return (int)size();
     }
-  }
-
-  public void CopyTo(openplx.Token[] array, int arrayIndex) {
-    if (array == null)
-      throw new ArgumentNullException("array");
-    if (arrayIndex < 0)
-      throw new ArgumentOutOfRangeException("arrayIndex", "Value is less than zero");
-    if (array.Rank > 1)
-      throw new ArgumentException("Multi dimensional array.", "array");
-    int count = this.Count;
-    if (arrayIndex+count > array.Length)
-      throw new ArgumentException("Number of elements to copy is too large.");
-    for (int i=0; i<count; i++)
-      array.SetValue(getitemcopy(i), arrayIndex+i);
   }
 
   IEnumerator<openplx.Token> IEnumerable<openplx.Token>.GetEnumerator() {
@@ -113,32 +96,8 @@ public class TokenVector : IDisposable, IEnumerable, IEnumerable<openplx.Token> 
     return new TokenVectorEnumerator(this);
   }
 
-  /// <summary>
-  /// Creates an empty native vector that this wrapper owns.
-  /// </summary>
-  public TokenVector() : this(CoreSWIGPINVOKE.new_std_TokenVector__SWIG_0(), true) {
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Clear() {
-    CoreSWIGPINVOKE.std_TokenVector_Clear(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Add(openplx.Token x) {
-    CoreSWIGPINVOKE.std_TokenVector_Add(swigCPtr, openplx.Token.getCPtr(x));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private uint size() {
     uint ret = CoreSWIGPINVOKE.std_TokenVector_size(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  private openplx.Token getitemcopy(int index) {
-    // The copy is owned by the new wrapper.
-    openplx.Token ret = new openplx.Token(CoreSWIGPINVOKE.std_TokenVector_getitemcopy(swigCPtr, index), true);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -148,24 +107,6 @@ public class TokenVector : IDisposable, IEnumerable, IEnumerable<openplx.Token> 
     openplx.Token ret = new openplx.Token(CoreSWIGPINVOKE.std_TokenVector_getitem(swigCPtr, index), false);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
-  }
-
-  private void setitem(int index, openplx.Token val) {
-    CoreSWIGPINVOKE.std_TokenVector_setitem(swigCPtr, index, openplx.Token.getCPtr(val));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  /// <summary>
-  /// Inserts x before position index, moving later elements up by one.
-  /// </summary>
-  public void Insert(int index, openplx.Token x) {
-    CoreSWIGPINVOKE.std_TokenVector_Insert(swigCPtr, index, openplx.Token.getCPtr(x));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void RemoveAt(int index) {
-    CoreSWIGPINVOKE.std_TokenVector_RemoveAt(swigCPtr, index);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

@@ -70,14 +70,11 @@ public class TraitImplVector : IDisposable, IEnumerable, IEnumerable<openplx.Tra
   }
 
   /// <summary>
-  /// Reads go through getitem and writes through setitem; the index is checked natively.
+  /// Reads go through getitem; the index is checked natively.
   /// </summary>
   public openplx.TraitImpl this[int index] {
     get {
       return getitem(index);
-    }
-    set {
-      setitem(index, value);
     }
   }
 
@@ -85,20 +82,6 @@ public class TraitImplVector : IDisposable, IEnumerable, IEnumerable<openplx.Tra
     get {
       return (int)size();
     }
-  }
-
-  public void CopyTo(openplx.TraitImpl[] array, int arrayIndex) {
-    if (array == null)
-      throw new ArgumentNullException("array");
-    if (arrayIndex < 0)
-      throw new ArgumentOutOfRangeException("arrayIndex", "Value is less than zero");
-    if (array.Rank > 1)
-      throw new ArgumentException("Multi dimensional array.", "array");
-    int count = this.Count;
-    if (arrayIndex+count > array.Length)
-      throw new ArgumentException("Number of elements to copy is too large.");
-    for (int i=0; i<count; i++)
-      array.SetValue(getitemcopy(i), arrayIndex+i);
   }
 
   IEnumerator<openplx.TraitImpl> IEnumerable<openplx.TraitImpl>.GetEnumerator() {
@@ -113,33 +96,8 @@ public class TraitImplVector : IDisposable, IEnumerable, IEnumerable<openplx.Tra
     return new TraitImplVectorEnumerator(this);
   }
 
-  /// <summary>
-  /// Creates an empty native vector that this wrapper owns.
-  /// </summary>
-  public TraitImplVector() : this(CoreSWIGPINVOKE.new_std_TraitImplVector__SWIG_0(), true) {
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Clear() {
-    CoreSWIGPINVOKE.std_TraitImplVector_Clear(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Add(openplx.TraitImpl x) {
-    CoreSWIGPINVOKE.std_TraitImplVector_Add(swigCPtr, openplx.TraitImpl.getCPtr(x));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private uint size() {
     uint ret = CoreSWIGPINVOKE.std_TraitImplVector_size(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  private openplx.TraitImpl getitemcopy(int index) {
-    IntPtr cPtr = CoreSWIGPINVOKE.std_TraitImplVector_getitemcopy(swigCPtr, index);
-    // A zero pointer gives null; otherwise the wrapper owns its copy of the element.
-    openplx.TraitImpl ret = (cPtr == IntPtr.Zero) ? null : new openplx.TraitImpl(cPtr, true);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -150,24 +108,6 @@ public class TraitImplVector : IDisposable, IEnumerable, IEnumerable<openplx.Tra
     openplx.TraitImpl ret = (cPtr == IntPtr.Zero) ? null : new openplx.TraitImpl(cPtr, true);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
-  }
-
-  private void setitem(int index, openplx.TraitImpl val) {
-    CoreSWIGPINVOKE.std_TraitImplVector_setitem(swigCPtr, index, openplx.TraitImpl.getCPtr(val));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  /// <summary>
-  /// Inserts x before position index, moving later elements up by one.
-  /// </summary>
-  public void Insert(int index, openplx.TraitImpl x) {
-    CoreSWIGPINVOKE.std_TraitImplVector_Insert(swigCPtr, index, openplx.TraitImpl.getCPtr(x));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void RemoveAt(int index) {
-    CoreSWIGPINVOKE.std_TraitImplVector_RemoveAt(swigCPtr, index);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

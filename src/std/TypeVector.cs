@@ -70,14 +70,11 @@ public class TypeVector : IDisposable, IEnumerable, IEnumerable<openplx.Type> {
   }
 
   /// <summary>
-  /// Reads go through getitem and writes through setitem; the index is checked natively.
+  /// Reads go through getitem; the index is checked natively.
   /// </summary>
   public openplx.Type this[int index] {
     get {
       return getitem(index);
-    }
-    set {
-      setitem(index, value);
     }
   }
 
@@ -85,20 +82,6 @@ public class TypeVector : IDisposable, IEnumerable, IEnumerable<openplx.Type> {
     get {
       return (int)size();
     }
-  }
-
-  public void CopyTo(openplx.Type[] array, int arrayIndex) {
-    if (array == null)
-      throw new ArgumentNullException("array");
-    if (arrayIndex < 0)
-      throw new ArgumentOutOfRangeException("arrayIndex", "Value is less than zero");
-    if (array.Rank > 1)
-      throw new ArgumentException("Multi dimensional array.", "array");
-    int count = this.Count;
-    if (arrayIndex+count > array.Length)
-      throw new ArgumentException("Number of elements to copy is too large.");
-    for (int i=0; i<count; i++)
-      array.SetValue(getitemcopy(i), arrayIndex+i);
   }
 
   IEnumerator<openplx.Type> IEnumerable<openplx.Type>.GetEnumerator() {
@@ -113,33 +96,8 @@ public class TypeVector : IDisposable, IEnumerable, IEnumerable<openplx.Type> {
     return new TypeVectorEnumerator(this);
   }
 
-  /// <summary>
-  /// Creates an empty native vector that this wrapper owns.
-  /// </summary>
-  public TypeVector() : this(CoreSWIGPINVOKE.new_std_TypeVector__SWIG_0(), true) {
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Clear() {
-    CoreSWIGPINVOKE.std_TypeVector_Clear(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Add(openplx.Type x) {
-    CoreSWIGPINVOKE.std_TypeVector_Add(swigCPtr, openplx.Type.getCPtr(x));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private uint size() {
     uint ret = CoreSWIGPINVOKE.std_TypeVector_size(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  private openplx.Type getitemcopy(int index) {
-    IntPtr cPtr = CoreSWIGPINVOKE.std_TypeVector_getitemcopy(swigCPtr, index);
-    // A zero pointer gives null; otherwise the wrapper owns its copy of the element.
-    openplx.Type ret = (cPtr == IntPtr.Zero) ? null : new openplx.Type(cPtr, true);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -150,24 +108,6 @@ public class TypeVector : IDisposable, IEnumerable, IEnumerable<openplx.Type> {
     openplx.Type ret = (cPtr == IntPtr.Zero) ? null : new openplx.Type(cPtr, true);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
-  }
-
-  private void setitem(int index, openplx.Type val) {
-    CoreSWIGPINVOKE.std_TypeVector_setitem(swigCPtr, index, openplx.Type.getCPtr(val));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  /// <summary>
-  /// Inserts x before position index, moving later elements up by one.
-  /// </summary>
-  public void Insert(int index, openplx.Type x) {
-    CoreSWIGPINVOKE.std_TypeVector_Insert(swigCPtr, index, openplx.Type.getCPtr(x));
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void RemoveAt(int index) {
-    CoreSWIGPINVOKE.std_TypeVector_RemoveAt(swigCPtr, index);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

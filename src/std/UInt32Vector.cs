@@ -13,7 +13,7 @@ namespace std {
 /// <summary>
 /// std::vector< uint32_t > wrapper class
 /// </summary>
-public class UInt32Vector : IDisposable, IEnumerable, IList<uint> {
+public class UInt32Vector : IDisposable, IEnumerable, IEnumerable<uint> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -69,21 +69,12 @@ public class UInt32Vector : IDisposable, IEnumerable, IList<uint> {
     }
   }
 
-  public bool IsReadOnly {
-    get {
-      return false;
-    }
-  }
-
   /// <summary>
-  /// Reads go through getitem and writes through setitem; the index is checked natively.
+  /// Reads go through getitem; the index is checked natively.
   /// </summary>
   public uint this[int index] {
     get {
       return getitem(index);
-    }
-    set {
-      setitem(index, value);
     }
   }
 
@@ -91,20 +82,6 @@ public class UInt32Vector : IDisposable, IEnumerable, IList<uint> {
     get {
       return (int)size();
     }
-  }
-
-  public void CopyTo(uint[] array, int arrayIndex) {
-    if (array == null)
-      throw new ArgumentNullException("array");
-    if (arrayIndex < 0)
-      throw new ArgumentOutOfRangeException("arrayIndex", "Value is less than zero");
-    if (array.Rank > 1)
-      throw new ArgumentException("Multi dimensional array.", "array");
-    int count = this.Count;
-    if (arrayIndex+count > array.Length)
-      throw new ArgumentException("Number of elements to copy is too large.");
-    for (int i=0; i<count; i++)
-      array.SetValue(getitemcopy(i), arrayIndex+i);
   }
 
   IEnumerator<uint> IEnumerable<uint>.GetEnumerator() {
@@ -119,73 +96,14 @@ public class UInt32Vector : IDisposable, IEnumerable, IList<uint> {
     return new UInt32VectorEnumerator(this);
   }
 
-  /// <summary>
-  /// Creates an empty native vector that this wrapper owns.
-  /// </summary>
-  public UInt32Vector() : this(CoreSWIGPINVOKE.new_std_UInt32Vector__SWIG_0(), true) {
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Clear() {
-    CoreSWIGPINVOKE.std_UInt32Vector_Clear(swigCPtr);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Add(uint x) {
-    CoreSWIGPINVOKE.std_UInt32Vector_Add(swigCPtr, x);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private uint size() {
     uint ret = CoreSWIGPINVOKE.std_UInt32Vector_size(swigCPtr);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  private uint getitemcopy(int index) {
-    uint ret = CoreSWIGPINVOKE.std_UInt32Vector_getitemcopy(swigCPtr, index);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
   private uint getitem(int index) {
     uint ret = CoreSWIGPINVOKE.std_UInt32Vector_getitem(swigCPtr, index);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  private void setitem(int index, uint val) {
-    CoreSWIGPINVOKE.std_UInt32Vector_setitem(swigCPtr, index, val);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  /// <summary>
-  /// Inserts x before position index, moving later elements up by one.
-  /// </summary>
-  public void Insert(int index, uint x) {
-    CoreSWIGPINVOKE.std_UInt32Vector_Insert(swigCPtr, index, x);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void RemoveAt(int index) {
-    CoreSWIGPINVOKE.std_UInt32Vector_RemoveAt(swigCPtr, index);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public bool Contains(uint value) {
-    bool ret = CoreSWIGPINVOKE.std_UInt32Vector_Contains(swigCPtr, value);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  public int IndexOf(uint value) {
-    int ret = CoreSWIGPINVOKE.std_UInt32Vector_IndexOf(swigCPtr, value);
-    if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  public bool Remove(uint value) {
-    bool ret = CoreSWIGPINVOKE.std_UInt32Vector_Remove(swigCPtr, value);
     if (CoreSWIGPINVOKE.SWIGPendingException.Pending) throw CoreSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
