@@ -2335,9 +2335,6 @@ internal partial class CoreSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_Core_Object_getTraits")]
   public static extern IntPtr openplx_Core_Object_getTraits(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_Core_Object_getType")]
-  public static extern IntPtr openplx_Core_Object_getType(IntPtr jarg1);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_Core_Object_getTypeInfo")]
   public static extern IntPtr openplx_Core_Object_getTypeInfo(HandleRef jarg1);
 

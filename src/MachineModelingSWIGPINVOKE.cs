@@ -174,15 +174,6 @@ internal partial class MachineModelingSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_openplx_MachineModeling_Actuators_Linear_Connections_Base")]
   public static extern void delete_openplx_MachineModeling_Actuators_Linear_Connections_Base(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder")]
-  public static extern void delete_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings")]
-  public static extern void delete_openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings")]
-  public static extern void delete_openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings(HandleRef jarg1);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_AxleBearings")]
   public static extern void delete_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_AxleBearings(HandleRef jarg1);
 
@@ -203,12 +194,6 @@ internal partial class MachineModelingSWIGPINVOKE {
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_openplx_MachineModeling_Actuators_Linear_Connections_DoubleLinkage_Base")]
   public static extern void delete_openplx_MachineModeling_Actuators_Linear_Connections_DoubleLinkage_Base(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_openplx_MachineModeling_Actuators_Linear_Cylinder")]
-  public static extern void delete_openplx_MachineModeling_Actuators_Linear_Cylinder(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_openplx_MachineModeling_Actuators_Linear_CylinderBearings")]
-  public static extern void delete_openplx_MachineModeling_Actuators_Linear_CylinderBearings(HandleRef jarg1);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_openplx_MachineModeling_Actuators_Linear_Cylinder_Base")]
   public static extern void delete_openplx_MachineModeling_Actuators_Linear_Cylinder_Base(HandleRef jarg1);
@@ -492,17 +477,11 @@ internal partial class MachineModelingSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_MachineModelingActuatorsLinearConnectionsCylinderDualMateVector")]
   public static extern void delete_std_MachineModelingActuatorsLinearConnectionsCylinderDualMateVector(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_MachineModelingActuatorsLinearConnectionsCylinderVector")]
-  public static extern void delete_std_MachineModelingActuatorsLinearConnectionsCylinderVector(HandleRef jarg1);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_MachineModelingActuatorsLinearConnectionsDistanceVector")]
   public static extern void delete_std_MachineModelingActuatorsLinearConnectionsDistanceVector(HandleRef jarg1);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_MachineModelingActuatorsLinearCylinderBaseVector")]
   public static extern void delete_std_MachineModelingActuatorsLinearCylinderBaseVector(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_MachineModelingActuatorsLinearCylinderBearingsVector")]
-  public static extern void delete_std_MachineModelingActuatorsLinearCylinderBearingsVector(HandleRef jarg1);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_MachineModelingActuatorsLinearDistanceVector")]
   public static extern void delete_std_MachineModelingActuatorsLinearDistanceVector(HandleRef jarg1);
@@ -570,9 +549,6 @@ internal partial class MachineModelingSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_OptionalMachineModelingActuatorsLinearConnectionsBase")]
   public static extern void delete_std_OptionalMachineModelingActuatorsLinearConnectionsBase(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_OptionalMachineModelingActuatorsLinearConnectionsCylinder")]
-  public static extern void delete_std_OptionalMachineModelingActuatorsLinearConnectionsCylinder(HandleRef jarg1);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_OptionalMachineModelingActuatorsLinearConnectionsCylinderAxleBearings")]
   public static extern void delete_std_OptionalMachineModelingActuatorsLinearConnectionsCylinderAxleBearings(HandleRef jarg1);
 
@@ -593,9 +569,6 @@ internal partial class MachineModelingSWIGPINVOKE {
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_OptionalMachineModelingActuatorsLinearConnectionsDoubleLinkageBase")]
   public static extern void delete_std_OptionalMachineModelingActuatorsLinearConnectionsDoubleLinkageBase(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_OptionalMachineModelingActuatorsLinearCylinder")]
-  public static extern void delete_std_OptionalMachineModelingActuatorsLinearCylinder(HandleRef jarg1);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_OptionalMachineModelingActuatorsLinearCylinderBase")]
   public static extern void delete_std_OptionalMachineModelingActuatorsLinearCylinderBase(HandleRef jarg1);
@@ -732,15 +705,6 @@ internal partial class MachineModelingSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_openplx_MachineModeling_Actuators_Linear_Connections_Base")]
   public static extern IntPtr new_openplx_MachineModeling_Actuators_Linear_Connections_Base();
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder")]
-  public static extern IntPtr new_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings")]
-  public static extern IntPtr new_openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings")]
-  public static extern IntPtr new_openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings();
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_AxleBearings")]
   public static extern IntPtr new_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_AxleBearings();
 
@@ -761,12 +725,6 @@ internal partial class MachineModelingSWIGPINVOKE {
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_openplx_MachineModeling_Actuators_Linear_Connections_DoubleLinkage_Base")]
   public static extern IntPtr new_openplx_MachineModeling_Actuators_Linear_Connections_DoubleLinkage_Base();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_openplx_MachineModeling_Actuators_Linear_Cylinder")]
-  public static extern IntPtr new_openplx_MachineModeling_Actuators_Linear_Cylinder();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_openplx_MachineModeling_Actuators_Linear_CylinderBearings")]
-  public static extern IntPtr new_openplx_MachineModeling_Actuators_Linear_CylinderBearings();
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_openplx_MachineModeling_Actuators_Linear_Cylinder_Base")]
   public static extern IntPtr new_openplx_MachineModeling_Actuators_Linear_Cylinder_Base();
@@ -987,15 +945,6 @@ internal partial class MachineModelingSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_MachineModelingActuatorsLinearConnectionsCylinderDualMateVector__SWIG_2")]
   public static extern IntPtr new_std_MachineModelingActuatorsLinearConnectionsCylinderDualMateVector__SWIG_2(int jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_MachineModelingActuatorsLinearConnectionsCylinderVector__SWIG_0")]
-  public static extern IntPtr new_std_MachineModelingActuatorsLinearConnectionsCylinderVector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_MachineModelingActuatorsLinearConnectionsCylinderVector__SWIG_1")]
-  public static extern IntPtr new_std_MachineModelingActuatorsLinearConnectionsCylinderVector__SWIG_1(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_MachineModelingActuatorsLinearConnectionsCylinderVector__SWIG_2")]
-  public static extern IntPtr new_std_MachineModelingActuatorsLinearConnectionsCylinderVector__SWIG_2(int jarg1);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_MachineModelingActuatorsLinearConnectionsDistanceVector__SWIG_0")]
   public static extern IntPtr new_std_MachineModelingActuatorsLinearConnectionsDistanceVector__SWIG_0();
 
@@ -1013,15 +962,6 @@ internal partial class MachineModelingSWIGPINVOKE {
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_MachineModelingActuatorsLinearCylinderBaseVector__SWIG_2")]
   public static extern IntPtr new_std_MachineModelingActuatorsLinearCylinderBaseVector__SWIG_2(int jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_MachineModelingActuatorsLinearCylinderBearingsVector__SWIG_0")]
-  public static extern IntPtr new_std_MachineModelingActuatorsLinearCylinderBearingsVector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_MachineModelingActuatorsLinearCylinderBearingsVector__SWIG_1")]
-  public static extern IntPtr new_std_MachineModelingActuatorsLinearCylinderBearingsVector__SWIG_1(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_MachineModelingActuatorsLinearCylinderBearingsVector__SWIG_2")]
-  public static extern IntPtr new_std_MachineModelingActuatorsLinearCylinderBearingsVector__SWIG_2(int jarg1);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_MachineModelingActuatorsLinearDistanceVector__SWIG_0")]
   public static extern IntPtr new_std_MachineModelingActuatorsLinearDistanceVector__SWIG_0();
@@ -1215,9 +1155,6 @@ internal partial class MachineModelingSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_OptionalMachineModelingActuatorsLinearConnectionsBase")]
   public static extern IntPtr new_std_OptionalMachineModelingActuatorsLinearConnectionsBase();
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_OptionalMachineModelingActuatorsLinearConnectionsCylinder")]
-  public static extern IntPtr new_std_OptionalMachineModelingActuatorsLinearConnectionsCylinder();
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_OptionalMachineModelingActuatorsLinearConnectionsCylinderAxleBearings")]
   public static extern IntPtr new_std_OptionalMachineModelingActuatorsLinearConnectionsCylinderAxleBearings();
 
@@ -1238,9 +1175,6 @@ internal partial class MachineModelingSWIGPINVOKE {
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_OptionalMachineModelingActuatorsLinearConnectionsDoubleLinkageBase")]
   public static extern IntPtr new_std_OptionalMachineModelingActuatorsLinearConnectionsDoubleLinkageBase();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_OptionalMachineModelingActuatorsLinearCylinder")]
-  public static extern IntPtr new_std_OptionalMachineModelingActuatorsLinearCylinder();
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_OptionalMachineModelingActuatorsLinearCylinderBase")]
   public static extern IntPtr new_std_OptionalMachineModelingActuatorsLinearCylinderBase();
@@ -1434,84 +1368,6 @@ internal partial class MachineModelingSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_Base_triggerOnInit")]
   public static extern void openplx_MachineModeling_Actuators_Linear_Connections_Base_triggerOnInit(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_SWIGSmartPtrUpcast")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_SWIGSmartPtrUpcast(IntPtr jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_actuator")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_actuator(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_barrel_axle")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_barrel_axle(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_barrel_connection")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_barrel_connection(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_callDynamic")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_callDynamic(HandleRef jarg1, string jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_extractEntriesTo")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_extractEntriesTo(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_extractObjectFieldsTo")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_extractObjectFieldsTo(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_from_bearings")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_from_bearings(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_getDynamic")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_getDynamic(HandleRef jarg1, string jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_rod_axle")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_rod_axle(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_rod_connection")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_rod_connection(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_setDynamic")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_setDynamic(HandleRef jarg1, string jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_to_bearings")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_to_bearings(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_triggerOnInit")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_Connections_CylinderAxleBearings_triggerOnInit(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_SWIGSmartPtrUpcast")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_SWIGSmartPtrUpcast(IntPtr jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_actuator")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_actuator(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_barrel_connection")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_barrel_connection(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_callDynamic")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_callDynamic(HandleRef jarg1, string jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_extractEntriesTo")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_extractEntriesTo(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_extractObjectFieldsTo")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_extractObjectFieldsTo(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_from_bearings")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_from_bearings(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_getDynamic")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_getDynamic(HandleRef jarg1, string jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_rod_connection")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_rod_connection(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_setDynamic")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_setDynamic(HandleRef jarg1, string jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_to_bearings")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_to_bearings(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_triggerOnInit")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_Connections_CylinderBearings_triggerOnInit(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_AxleBearings_SWIGSmartPtrUpcast")]
   public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_AxleBearings_SWIGSmartPtrUpcast(IntPtr jarg1);
 
@@ -1698,42 +1554,6 @@ internal partial class MachineModelingSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_DualMate_triggerOnInit")]
   public static extern void openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_DualMate_triggerOnInit(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_SWIGSmartPtrUpcast")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_SWIGSmartPtrUpcast(IntPtr jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_actuator")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_actuator(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_barrel_connection")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_barrel_connection(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_callDynamic")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_callDynamic(HandleRef jarg1, string jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_disable_internal")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_disable_internal(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_extractEntriesTo")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_extractEntriesTo(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_extractObjectFieldsTo")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_extractObjectFieldsTo(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_getDynamic")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_getDynamic(HandleRef jarg1, string jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_internal_group")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_internal_group(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_rod_connection")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_rod_connection(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_setDynamic")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_setDynamic(HandleRef jarg1, string jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_triggerOnInit")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_Connections_Cylinder_triggerOnInit(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_Distance_SWIGSmartPtrUpcast")]
   public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Connections_Distance_SWIGSmartPtrUpcast(IntPtr jarg1);
 
@@ -1781,33 +1601,6 @@ internal partial class MachineModelingSWIGPINVOKE {
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Connections_DoubleLinkage_Base_triggerOnInit")]
   public static extern void openplx_MachineModeling_Actuators_Linear_Connections_DoubleLinkage_Base_triggerOnInit(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_CylinderBearings_SWIGSmartPtrUpcast")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_CylinderBearings_SWIGSmartPtrUpcast(IntPtr jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_CylinderBearings_barrel_separation")]
-  public static extern double openplx_MachineModeling_Actuators_Linear_CylinderBearings_barrel_separation(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_CylinderBearings_callDynamic")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_CylinderBearings_callDynamic(HandleRef jarg1, string jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_CylinderBearings_extractEntriesTo")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_CylinderBearings_extractEntriesTo(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_CylinderBearings_extractObjectFieldsTo")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_CylinderBearings_extractObjectFieldsTo(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_CylinderBearings_getDynamic")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_CylinderBearings_getDynamic(HandleRef jarg1, string jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_CylinderBearings_rod_separation")]
-  public static extern double openplx_MachineModeling_Actuators_Linear_CylinderBearings_rod_separation(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_CylinderBearings_setDynamic")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_CylinderBearings_setDynamic(HandleRef jarg1, string jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_CylinderBearings_triggerOnInit")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_CylinderBearings_triggerOnInit(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Cylinder_Base_SWIGSmartPtrUpcast")]
   public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Cylinder_Base_SWIGSmartPtrUpcast(IntPtr jarg1);
@@ -1875,9 +1668,6 @@ internal partial class MachineModelingSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Cylinder_Part_triggerOnInit")]
   public static extern void openplx_MachineModeling_Actuators_Linear_Cylinder_Part_triggerOnInit(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Cylinder_SWIGSmartPtrUpcast")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Cylinder_SWIGSmartPtrUpcast(IntPtr jarg1);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Cylinder_WithBearings_SWIGSmartPtrUpcast")]
   public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Cylinder_WithBearings_SWIGSmartPtrUpcast(IntPtr jarg1);
 
@@ -1904,36 +1694,6 @@ internal partial class MachineModelingSWIGPINVOKE {
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Cylinder_WithBearings_triggerOnInit")]
   public static extern void openplx_MachineModeling_Actuators_Linear_Cylinder_WithBearings_triggerOnInit(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Cylinder_barrel")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Cylinder_barrel(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Cylinder_callDynamic")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Cylinder_callDynamic(HandleRef jarg1, string jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Cylinder_cylindrical")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Cylinder_cylindrical(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Cylinder_extractEntriesTo")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_Cylinder_extractEntriesTo(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Cylinder_extractObjectFieldsTo")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_Cylinder_extractObjectFieldsTo(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Cylinder_getDynamic")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Cylinder_getDynamic(HandleRef jarg1, string jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Cylinder_range")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Cylinder_range(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Cylinder_rod")]
-  public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Cylinder_rod(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Cylinder_setDynamic")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_Cylinder_setDynamic(HandleRef jarg1, string jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Cylinder_triggerOnInit")]
-  public static extern void openplx_MachineModeling_Actuators_Linear_Cylinder_triggerOnInit(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_MachineModeling_Actuators_Linear_Traits_CylinderVisual_TraitProxy_CylinderVisual_GetInterfaceCPtr")]
   public static extern IntPtr openplx_MachineModeling_Actuators_Linear_Traits_CylinderVisual_TraitProxy_CylinderVisual_GetInterfaceCPtr(IntPtr jarg1);
@@ -4263,63 +4023,6 @@ internal partial class MachineModelingSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderDualMateVector_size")]
   public static extern uint std_MachineModelingActuatorsLinearConnectionsCylinderDualMateVector_size(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderVector_Add")]
-  public static extern void std_MachineModelingActuatorsLinearConnectionsCylinderVector_Add(HandleRef jarg1, IntPtr jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderVector_AddRange")]
-  public static extern void std_MachineModelingActuatorsLinearConnectionsCylinderVector_AddRange(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderVector_Clear")]
-  public static extern void std_MachineModelingActuatorsLinearConnectionsCylinderVector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderVector_GetRange")]
-  public static extern IntPtr std_MachineModelingActuatorsLinearConnectionsCylinderVector_GetRange(HandleRef jarg1, int jarg2, int jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderVector_Insert")]
-  public static extern void std_MachineModelingActuatorsLinearConnectionsCylinderVector_Insert(HandleRef jarg1, int jarg2, IntPtr jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderVector_InsertRange")]
-  public static extern void std_MachineModelingActuatorsLinearConnectionsCylinderVector_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderVector_RemoveAt")]
-  public static extern void std_MachineModelingActuatorsLinearConnectionsCylinderVector_RemoveAt(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderVector_RemoveRange")]
-  public static extern void std_MachineModelingActuatorsLinearConnectionsCylinderVector_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderVector_Repeat")]
-  public static extern IntPtr std_MachineModelingActuatorsLinearConnectionsCylinderVector_Repeat(IntPtr jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderVector_Reverse__SWIG_0")]
-  public static extern void std_MachineModelingActuatorsLinearConnectionsCylinderVector_Reverse__SWIG_0(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderVector_Reverse__SWIG_1")]
-  public static extern void std_MachineModelingActuatorsLinearConnectionsCylinderVector_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderVector_SetRange")]
-  public static extern void std_MachineModelingActuatorsLinearConnectionsCylinderVector_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderVector_capacity")]
-  public static extern uint std_MachineModelingActuatorsLinearConnectionsCylinderVector_capacity(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderVector_empty")]
-  public static extern bool std_MachineModelingActuatorsLinearConnectionsCylinderVector_empty(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderVector_getitem")]
-  public static extern IntPtr std_MachineModelingActuatorsLinearConnectionsCylinderVector_getitem(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderVector_getitemcopy")]
-  public static extern IntPtr std_MachineModelingActuatorsLinearConnectionsCylinderVector_getitemcopy(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderVector_reserve")]
-  public static extern void std_MachineModelingActuatorsLinearConnectionsCylinderVector_reserve(HandleRef jarg1, uint jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderVector_setitem")]
-  public static extern void std_MachineModelingActuatorsLinearConnectionsCylinderVector_setitem(HandleRef jarg1, int jarg2, IntPtr jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsCylinderVector_size")]
-  public static extern uint std_MachineModelingActuatorsLinearConnectionsCylinderVector_size(HandleRef jarg1);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearConnectionsDistanceVector_Add")]
   public static extern void std_MachineModelingActuatorsLinearConnectionsDistanceVector_Add(HandleRef jarg1, HandleRef jarg2);
 
@@ -4433,63 +4136,6 @@ internal partial class MachineModelingSWIGPINVOKE {
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBaseVector_size")]
   public static extern uint std_MachineModelingActuatorsLinearCylinderBaseVector_size(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBearingsVector_Add")]
-  public static extern void std_MachineModelingActuatorsLinearCylinderBearingsVector_Add(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBearingsVector_AddRange")]
-  public static extern void std_MachineModelingActuatorsLinearCylinderBearingsVector_AddRange(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBearingsVector_Clear")]
-  public static extern void std_MachineModelingActuatorsLinearCylinderBearingsVector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBearingsVector_GetRange")]
-  public static extern IntPtr std_MachineModelingActuatorsLinearCylinderBearingsVector_GetRange(HandleRef jarg1, int jarg2, int jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBearingsVector_Insert")]
-  public static extern void std_MachineModelingActuatorsLinearCylinderBearingsVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBearingsVector_InsertRange")]
-  public static extern void std_MachineModelingActuatorsLinearCylinderBearingsVector_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBearingsVector_RemoveAt")]
-  public static extern void std_MachineModelingActuatorsLinearCylinderBearingsVector_RemoveAt(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBearingsVector_RemoveRange")]
-  public static extern void std_MachineModelingActuatorsLinearCylinderBearingsVector_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBearingsVector_Repeat")]
-  public static extern IntPtr std_MachineModelingActuatorsLinearCylinderBearingsVector_Repeat(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBearingsVector_Reverse__SWIG_0")]
-  public static extern void std_MachineModelingActuatorsLinearCylinderBearingsVector_Reverse__SWIG_0(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBearingsVector_Reverse__SWIG_1")]
-  public static extern void std_MachineModelingActuatorsLinearCylinderBearingsVector_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBearingsVector_SetRange")]
-  public static extern void std_MachineModelingActuatorsLinearCylinderBearingsVector_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBearingsVector_capacity")]
-  public static extern uint std_MachineModelingActuatorsLinearCylinderBearingsVector_capacity(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBearingsVector_empty")]
-  public static extern bool std_MachineModelingActuatorsLinearCylinderBearingsVector_empty(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBearingsVector_getitem")]
-  public static extern IntPtr std_MachineModelingActuatorsLinearCylinderBearingsVector_getitem(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBearingsVector_getitemcopy")]
-  public static extern IntPtr std_MachineModelingActuatorsLinearCylinderBearingsVector_getitemcopy(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBearingsVector_reserve")]
-  public static extern void std_MachineModelingActuatorsLinearCylinderBearingsVector_reserve(HandleRef jarg1, uint jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBearingsVector_setitem")]
-  public static extern void std_MachineModelingActuatorsLinearCylinderBearingsVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearCylinderBearingsVector_size")]
-  public static extern uint std_MachineModelingActuatorsLinearCylinderBearingsVector_size(HandleRef jarg1);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_MachineModelingActuatorsLinearDistanceVector_Add")]
   public static extern void std_MachineModelingActuatorsLinearDistanceVector_Add(HandleRef jarg1, HandleRef jarg2);
@@ -5760,18 +5406,6 @@ internal partial class MachineModelingSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OptionalMachineModelingActuatorsLinearConnectionsCylinderDualMate_value")]
   public static extern IntPtr std_OptionalMachineModelingActuatorsLinearConnectionsCylinderDualMate_value(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OptionalMachineModelingActuatorsLinearConnectionsCylinder_NullOpt")]
-  public static extern IntPtr std_OptionalMachineModelingActuatorsLinearConnectionsCylinder_NullOpt();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OptionalMachineModelingActuatorsLinearConnectionsCylinder_Set")]
-  public static extern void std_OptionalMachineModelingActuatorsLinearConnectionsCylinder_Set(HandleRef jarg1, IntPtr jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OptionalMachineModelingActuatorsLinearConnectionsCylinder_has_value")]
-  public static extern bool std_OptionalMachineModelingActuatorsLinearConnectionsCylinder_has_value(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OptionalMachineModelingActuatorsLinearConnectionsCylinder_value")]
-  public static extern IntPtr std_OptionalMachineModelingActuatorsLinearConnectionsCylinder_value(HandleRef jarg1);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OptionalMachineModelingActuatorsLinearConnectionsDistance_NullOpt")]
   public static extern IntPtr std_OptionalMachineModelingActuatorsLinearConnectionsDistance_NullOpt();
 
@@ -5831,18 +5465,6 @@ internal partial class MachineModelingSWIGPINVOKE {
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OptionalMachineModelingActuatorsLinearCylinderWithBearings_value")]
   public static extern IntPtr std_OptionalMachineModelingActuatorsLinearCylinderWithBearings_value(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OptionalMachineModelingActuatorsLinearCylinder_NullOpt")]
-  public static extern IntPtr std_OptionalMachineModelingActuatorsLinearCylinder_NullOpt();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OptionalMachineModelingActuatorsLinearCylinder_Set")]
-  public static extern void std_OptionalMachineModelingActuatorsLinearCylinder_Set(HandleRef jarg1, IntPtr jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OptionalMachineModelingActuatorsLinearCylinder_has_value")]
-  public static extern bool std_OptionalMachineModelingActuatorsLinearCylinder_has_value(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OptionalMachineModelingActuatorsLinearCylinder_value")]
-  public static extern IntPtr std_OptionalMachineModelingActuatorsLinearCylinder_value(HandleRef jarg1);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OptionalMachineModelingActuatorsLinearDistance_NullOpt")]
   public static extern IntPtr std_OptionalMachineModelingActuatorsLinearDistance_NullOpt();

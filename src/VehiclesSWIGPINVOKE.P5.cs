@@ -1461,9 +1461,6 @@ internal partial class VehiclesSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_VehiclesTracksRigidCylindricalSprocketVector")]
   public static extern void delete_std_VehiclesTracksRigidCylindricalSprocketVector(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_VehiclesTracksSystemVector")]
-  public static extern void delete_std_VehiclesTracksSystemVector(HandleRef jarg1);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_VehiclesWheelLoaderComponentsEquipmentBaseVector")]
   public static extern void delete_std_VehiclesWheelLoaderComponentsEquipmentBaseVector(HandleRef jarg1);
 
@@ -3095,15 +3092,6 @@ internal partial class VehiclesSWIGPINVOKE {
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_VehiclesTracksRigidCylindricalSprocketVector__SWIG_2")]
   public static extern IntPtr new_std_VehiclesTracksRigidCylindricalSprocketVector__SWIG_2(int jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_VehiclesTracksSystemVector__SWIG_0")]
-  public static extern IntPtr new_std_VehiclesTracksSystemVector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_VehiclesTracksSystemVector__SWIG_1")]
-  public static extern IntPtr new_std_VehiclesTracksSystemVector__SWIG_1(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_VehiclesTracksSystemVector__SWIG_2")]
-  public static extern IntPtr new_std_VehiclesTracksSystemVector__SWIG_2(int jarg1);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_VehiclesWheelLoaderComponentsEquipmentBaseVector__SWIG_0")]
   public static extern IntPtr new_std_VehiclesWheelLoaderComponentsEquipmentBaseVector__SWIG_0();
@@ -16856,63 +16844,6 @@ internal partial class VehiclesSWIGPINVOKE {
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksRigidCylindricalSprocketVector_size")]
   public static extern uint std_VehiclesTracksRigidCylindricalSprocketVector_size(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksSystemVector_Add")]
-  public static extern void std_VehiclesTracksSystemVector_Add(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksSystemVector_AddRange")]
-  public static extern void std_VehiclesTracksSystemVector_AddRange(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksSystemVector_Clear")]
-  public static extern void std_VehiclesTracksSystemVector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksSystemVector_GetRange")]
-  public static extern IntPtr std_VehiclesTracksSystemVector_GetRange(HandleRef jarg1, int jarg2, int jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksSystemVector_Insert")]
-  public static extern void std_VehiclesTracksSystemVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksSystemVector_InsertRange")]
-  public static extern void std_VehiclesTracksSystemVector_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksSystemVector_RemoveAt")]
-  public static extern void std_VehiclesTracksSystemVector_RemoveAt(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksSystemVector_RemoveRange")]
-  public static extern void std_VehiclesTracksSystemVector_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksSystemVector_Repeat")]
-  public static extern IntPtr std_VehiclesTracksSystemVector_Repeat(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksSystemVector_Reverse__SWIG_0")]
-  public static extern void std_VehiclesTracksSystemVector_Reverse__SWIG_0(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksSystemVector_Reverse__SWIG_1")]
-  public static extern void std_VehiclesTracksSystemVector_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksSystemVector_SetRange")]
-  public static extern void std_VehiclesTracksSystemVector_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksSystemVector_capacity")]
-  public static extern uint std_VehiclesTracksSystemVector_capacity(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksSystemVector_empty")]
-  public static extern bool std_VehiclesTracksSystemVector_empty(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksSystemVector_getitem")]
-  public static extern IntPtr std_VehiclesTracksSystemVector_getitem(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksSystemVector_getitemcopy")]
-  public static extern IntPtr std_VehiclesTracksSystemVector_getitemcopy(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksSystemVector_reserve")]
-  public static extern void std_VehiclesTracksSystemVector_reserve(HandleRef jarg1, uint jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksSystemVector_setitem")]
-  public static extern void std_VehiclesTracksSystemVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesTracksSystemVector_size")]
-  public static extern uint std_VehiclesTracksSystemVector_size(HandleRef jarg1);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VehiclesWheelLoaderComponentsEquipmentBaseVector_Add")]
   public static extern void std_VehiclesWheelLoaderComponentsEquipmentBaseVector_Add(HandleRef jarg1, HandleRef jarg2);

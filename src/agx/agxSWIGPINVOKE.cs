@@ -3767,9 +3767,6 @@ internal partial class agxSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agx_TerrainWheelBound_getForceFeedbackHeightFieldTransform")]
   public static extern agx.AffineMatrix4x4 TerrainWheelBound_getForceFeedbackHeightFieldTransform(HandleRef jarg1);
 
-  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agx_TerrainWheelBound_getForceFeedbackHeightfieldNormal")]
-  public static extern IntPtr TerrainWheelBound_getForceFeedbackHeightfieldNormal(IntPtr jarg1);
-
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agx_TerrainWheelBound_getForceReferencePlaneTransform")]
   public static extern agx.AffineMatrix4x4 TerrainWheelBound_getForceReferencePlaneTransform(HandleRef jarg1);
 
@@ -3827,14 +3824,8 @@ internal partial class agxSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agx_TerrainWheelBound_getVolumetricDepths")]
   public static extern IntPtr TerrainWheelBound_getVolumetricDepths(HandleRef jarg1);
 
-  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agx_TerrainWheelBound_getWheelFrameAngVel")]
-  public static extern IntPtr TerrainWheelBound_getWheelFrameAngVel(IntPtr jarg1);
-
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agx_TerrainWheelBound_getWheelFrameAngularVelocity")]
   public static extern agx.Vec3 TerrainWheelBound_getWheelFrameAngularVelocity(HandleRef jarg1);
-
-  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agx_TerrainWheelBound_getWheelFrameVel")]
-  public static extern IntPtr TerrainWheelBound_getWheelFrameVel(IntPtr jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agx_TerrainWheelBound_getWheelFrameVelocity")]
   public static extern agx.Vec3 TerrainWheelBound_getWheelFrameVelocity(HandleRef jarg1);
@@ -3893,9 +3884,6 @@ internal partial class agxSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agx_TerrainWheelBound_setForceFeedbackHeightFieldTransform")]
   public static extern void TerrainWheelBound_setForceFeedbackHeightFieldTransform(HandleRef jarg1, agx.AffineMatrix4x4 jarg2);
 
-  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agx_TerrainWheelBound_setForceFeedbackHeightfieldNormal")]
-  public static extern IntPtr TerrainWheelBound_setForceFeedbackHeightfieldNormal(IntPtr jarg1);
-
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agx_TerrainWheelBound_setForceReferencePlaneTransform")]
   public static extern void TerrainWheelBound_setForceReferencePlaneTransform(HandleRef jarg1, agx.AffineMatrix4x4 jarg2);
 
@@ -3944,14 +3932,8 @@ internal partial class agxSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agx_TerrainWheelBound_setVolumetricDepths")]
   public static extern void TerrainWheelBound_setVolumetricDepths(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agx_TerrainWheelBound_setWheelFrameAngVel")]
-  public static extern IntPtr TerrainWheelBound_setWheelFrameAngVel(IntPtr jarg1);
-
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agx_TerrainWheelBound_setWheelFrameAngularVelocity")]
   public static extern void TerrainWheelBound_setWheelFrameAngularVelocity(HandleRef jarg1, agx.Vec3 jarg2);
-
-  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agx_TerrainWheelBound_setWheelFrameVel")]
-  public static extern IntPtr TerrainWheelBound_setWheelFrameVel(IntPtr jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agx_TerrainWheelBound_setWheelFrameVelocity")]
   public static extern void TerrainWheelBound_setWheelFrameVelocity(HandleRef jarg1, agx.Vec3 jarg2);

@@ -3155,9 +3155,6 @@ internal partial class agxModelSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_PressureFieldRenderer_updateTransform")]
   public static extern void PressureFieldRenderer_updateTransform(HandleRef jarg1, agx.AffineMatrix4x4 jarg2);
 
-  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_PressureFieldRenderer_updateTransformSwigExplicitPressureFieldRenderer")]
-  public static extern IntPtr PressureFieldRenderer_updateTransformSwigExplicitPressureFieldRenderer(IntPtr jarg1);
-
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_RealMatrix_Add")]
   public static extern void RealMatrix_Add(HandleRef jarg1, HandleRef jarg2);
 
@@ -4310,9 +4307,6 @@ internal partial class agxModelSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_WirePair_water_set")]
   public static extern void WindAndWaterController_WirePair_water_set(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_addWater")]
-  public static extern IntPtr WindAndWaterController_addWater(IntPtr jarg1);
-
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_addWater__SWIG_0")]
   public static extern bool WindAndWaterController_addWater__SWIG_0(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
@@ -4381,9 +4375,6 @@ internal partial class agxModelSWIGPINVOKE {
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_getEnableAerodynamicsForEverything")]
   public static extern bool WindAndWaterController_getEnableAerodynamicsForEverything(HandleRef jarg1);
-
-  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_getEnableCenterOfBuoyancy")]
-  public static extern IntPtr WindAndWaterController_getEnableCenterOfBuoyancy(IntPtr jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_getEnableCenterOfBuoyancy__SWIG_0")]
   public static extern bool WindAndWaterController_getEnableCenterOfBuoyancy__SWIG_0(HandleRef jarg1, HandleRef jarg2);
@@ -4560,9 +4551,6 @@ internal partial class agxModelSWIGPINVOKE {
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_setEnableAerodynamics__SWIG_4")]
   public static extern bool WindAndWaterController_setEnableAerodynamics__SWIG_4(HandleRef jarg1, HandleRef jarg2, bool jarg3);
-
-  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_setEnableAerodynamics__SWIG_5")]
-  public static extern IntPtr WindAndWaterController_setEnableAerodynamics__SWIG_5(IntPtr jarg1);
 
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxModel_WindAndWaterController_setEnableCenterOfBuoyancy__SWIG_0")]
   public static extern void WindAndWaterController_setEnableCenterOfBuoyancy__SWIG_0(HandleRef jarg1, HandleRef jarg2, bool jarg3);

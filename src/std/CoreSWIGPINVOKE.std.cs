@@ -47,530 +47,155 @@ internal partial class CoreSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_PathVector")]
   public static extern void delete_std_PathVector(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_PathVector__SWIG_0")]
-  public static extern IntPtr new_std_PathVector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PathVector_Clear")]
-  public static extern void std_PathVector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PathVector_Add")]
-  public static extern void std_PathVector_Add(HandleRef jarg1, string jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PathVector_size")]
   public static extern uint std_PathVector_size(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PathVector_getitemcopy")]
-  public static extern string std_PathVector_getitemcopy(HandleRef jarg1, int jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PathVector_getitem")]
   public static extern string std_PathVector_getitem(HandleRef jarg1, int jarg2);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PathVector_setitem")]
-  public static extern void std_PathVector_setitem(HandleRef jarg1, int jarg2, string jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PathVector_Insert")]
-  public static extern void std_PathVector_Insert(HandleRef jarg1, int jarg2, string jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PathVector_RemoveAt")]
-  public static extern void std_PathVector_RemoveAt(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PathVector_Contains")]
-  public static extern bool std_PathVector_Contains(HandleRef jarg1, string jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PathVector_IndexOf")]
-  public static extern int std_PathVector_IndexOf(HandleRef jarg1, string jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PathVector_Remove")]
-  public static extern bool std_PathVector_Remove(HandleRef jarg1, string jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_UInt32Vector")]
   public static extern void delete_std_UInt32Vector(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_UInt32Vector__SWIG_0")]
-  public static extern IntPtr new_std_UInt32Vector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_UInt32Vector_Clear")]
-  public static extern void std_UInt32Vector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_UInt32Vector_Add")]
-  public static extern void std_UInt32Vector_Add(HandleRef jarg1, uint jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_UInt32Vector_size")]
   public static extern uint std_UInt32Vector_size(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_UInt32Vector_getitemcopy")]
-  public static extern uint std_UInt32Vector_getitemcopy(HandleRef jarg1, int jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_UInt32Vector_getitem")]
   public static extern uint std_UInt32Vector_getitem(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_UInt32Vector_setitem")]
-  public static extern void std_UInt32Vector_setitem(HandleRef jarg1, int jarg2, uint jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_UInt32Vector_Insert")]
-  public static extern void std_UInt32Vector_Insert(HandleRef jarg1, int jarg2, uint jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_UInt32Vector_RemoveAt")]
-  public static extern void std_UInt32Vector_RemoveAt(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_UInt32Vector_Contains")]
-  public static extern bool std_UInt32Vector_Contains(HandleRef jarg1, uint jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_UInt32Vector_IndexOf")]
-  public static extern int std_UInt32Vector_IndexOf(HandleRef jarg1, uint jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_UInt32Vector_Remove")]
-  public static extern bool std_UInt32Vector_Remove(HandleRef jarg1, uint jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_TokenVector")]
   public static extern void delete_std_TokenVector(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_TokenVector__SWIG_0")]
-  public static extern IntPtr new_std_TokenVector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TokenVector_Clear")]
-  public static extern void std_TokenVector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TokenVector_Add")]
-  public static extern void std_TokenVector_Add(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TokenVector_size")]
   public static extern uint std_TokenVector_size(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TokenVector_getitemcopy")]
-  public static extern IntPtr std_TokenVector_getitemcopy(HandleRef jarg1, int jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TokenVector_getitem")]
   public static extern IntPtr std_TokenVector_getitem(HandleRef jarg1, int jarg2);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TokenVector_setitem")]
-  public static extern void std_TokenVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TokenVector_Insert")]
-  public static extern void std_TokenVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TokenVector_RemoveAt")]
-  public static extern void std_TokenVector_RemoveAt(HandleRef jarg1, int jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_AnyVector")]
   public static extern void delete_std_AnyVector(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_AnyVector__SWIG_0")]
-  public static extern IntPtr new_std_AnyVector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_AnyVector_Clear")]
-  public static extern void std_AnyVector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_AnyVector_Add")]
-  public static extern void std_AnyVector_Add(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_AnyVector_size")]
   public static extern uint std_AnyVector_size(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_AnyVector_getitemcopy")]
-  public static extern IntPtr std_AnyVector_getitemcopy(HandleRef jarg1, int jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_AnyVector_getitem")]
   public static extern IntPtr std_AnyVector_getitem(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_AnyVector_setitem")]
-  public static extern void std_AnyVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_AnyVector_Insert")]
-  public static extern void std_AnyVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_AnyVector_RemoveAt")]
-  public static extern void std_AnyVector_RemoveAt(HandleRef jarg1, int jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_ConstAnyVector")]
   public static extern void delete_std_ConstAnyVector(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_ConstAnyVector__SWIG_0")]
-  public static extern IntPtr new_std_ConstAnyVector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ConstAnyVector_Clear")]
-  public static extern void std_ConstAnyVector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ConstAnyVector_Add")]
-  public static extern void std_ConstAnyVector_Add(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ConstAnyVector_size")]
   public static extern uint std_ConstAnyVector_size(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ConstAnyVector_getitemcopy")]
-  public static extern IntPtr std_ConstAnyVector_getitemcopy(HandleRef jarg1, int jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ConstAnyVector_getitem")]
   public static extern IntPtr std_ConstAnyVector_getitem(HandleRef jarg1, int jarg2);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ConstAnyVector_setitem")]
-  public static extern void std_ConstAnyVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ConstAnyVector_Insert")]
-  public static extern void std_ConstAnyVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ConstAnyVector_RemoveAt")]
-  public static extern void std_ConstAnyVector_RemoveAt(HandleRef jarg1, int jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_AnnotationVector")]
   public static extern void delete_std_AnnotationVector(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_AnnotationVector__SWIG_0")]
-  public static extern IntPtr new_std_AnnotationVector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_AnnotationVector_Clear")]
-  public static extern void std_AnnotationVector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_AnnotationVector_Add")]
-  public static extern void std_AnnotationVector_Add(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_AnnotationVector_size")]
   public static extern uint std_AnnotationVector_size(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_AnnotationVector_getitemcopy")]
-  public static extern IntPtr std_AnnotationVector_getitemcopy(HandleRef jarg1, int jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_AnnotationVector_getitem")]
   public static extern IntPtr std_AnnotationVector_getitem(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_AnnotationVector_setitem")]
-  public static extern void std_AnnotationVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_AnnotationVector_Insert")]
-  public static extern void std_AnnotationVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_AnnotationVector_RemoveAt")]
-  public static extern void std_AnnotationVector_RemoveAt(HandleRef jarg1, int jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_DocumentContextVector")]
   public static extern void delete_std_DocumentContextVector(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_DocumentContextVector__SWIG_0")]
-  public static extern IntPtr new_std_DocumentContextVector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_DocumentContextVector_Clear")]
-  public static extern void std_DocumentContextVector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_DocumentContextVector_Add")]
-  public static extern void std_DocumentContextVector_Add(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_DocumentContextVector_size")]
   public static extern uint std_DocumentContextVector_size(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_DocumentContextVector_getitemcopy")]
-  public static extern IntPtr std_DocumentContextVector_getitemcopy(HandleRef jarg1, int jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_DocumentContextVector_getitem")]
   public static extern IntPtr std_DocumentContextVector_getitem(HandleRef jarg1, int jarg2);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_DocumentContextVector_setitem")]
-  public static extern void std_DocumentContextVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_DocumentContextVector_Insert")]
-  public static extern void std_DocumentContextVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_DocumentContextVector_RemoveAt")]
-  public static extern void std_DocumentContextVector_RemoveAt(HandleRef jarg1, int jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_DocumentVector")]
   public static extern void delete_std_DocumentVector(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_DocumentVector__SWIG_0")]
-  public static extern IntPtr new_std_DocumentVector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_DocumentVector_Clear")]
-  public static extern void std_DocumentVector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_DocumentVector_Add")]
-  public static extern void std_DocumentVector_Add(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_DocumentVector_size")]
   public static extern uint std_DocumentVector_size(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_DocumentVector_getitemcopy")]
-  public static extern IntPtr std_DocumentVector_getitemcopy(HandleRef jarg1, int jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_DocumentVector_getitem")]
   public static extern IntPtr std_DocumentVector_getitem(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_DocumentVector_setitem")]
-  public static extern void std_DocumentVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_DocumentVector_Insert")]
-  public static extern void std_DocumentVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_DocumentVector_RemoveAt")]
-  public static extern void std_DocumentVector_RemoveAt(HandleRef jarg1, int jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_ErrorVector")]
   public static extern void delete_std_ErrorVector(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_ErrorVector__SWIG_0")]
-  public static extern IntPtr new_std_ErrorVector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ErrorVector_Clear")]
-  public static extern void std_ErrorVector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ErrorVector_Add")]
-  public static extern void std_ErrorVector_Add(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ErrorVector_size")]
   public static extern uint std_ErrorVector_size(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ErrorVector_getitemcopy")]
-  public static extern IntPtr std_ErrorVector_getitemcopy(HandleRef jarg1, int jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ErrorVector_getitem")]
   public static extern IntPtr std_ErrorVector_getitem(HandleRef jarg1, int jarg2);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ErrorVector_setitem")]
-  public static extern void std_ErrorVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ErrorVector_Insert")]
-  public static extern void std_ErrorVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ErrorVector_RemoveAt")]
-  public static extern void std_ErrorVector_RemoveAt(HandleRef jarg1, int jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_ModelDeclarationVector")]
   public static extern void delete_std_ModelDeclarationVector(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_ModelDeclarationVector__SWIG_0")]
-  public static extern IntPtr new_std_ModelDeclarationVector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ModelDeclarationVector_Clear")]
-  public static extern void std_ModelDeclarationVector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ModelDeclarationVector_Add")]
-  public static extern void std_ModelDeclarationVector_Add(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ModelDeclarationVector_size")]
   public static extern uint std_ModelDeclarationVector_size(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ModelDeclarationVector_getitemcopy")]
-  public static extern IntPtr std_ModelDeclarationVector_getitemcopy(HandleRef jarg1, int jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ModelDeclarationVector_getitem")]
   public static extern IntPtr std_ModelDeclarationVector_getitem(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ModelDeclarationVector_setitem")]
-  public static extern void std_ModelDeclarationVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ModelDeclarationVector_Insert")]
-  public static extern void std_ModelDeclarationVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ModelDeclarationVector_RemoveAt")]
-  public static extern void std_ModelDeclarationVector_RemoveAt(HandleRef jarg1, int jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_NodeVector")]
   public static extern void delete_std_NodeVector(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_NodeVector__SWIG_0")]
-  public static extern IntPtr new_std_NodeVector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_NodeVector_Clear")]
-  public static extern void std_NodeVector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_NodeVector_Add")]
-  public static extern void std_NodeVector_Add(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_NodeVector_size")]
   public static extern uint std_NodeVector_size(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_NodeVector_getitemcopy")]
-  public static extern IntPtr std_NodeVector_getitemcopy(HandleRef jarg1, int jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_NodeVector_getitem")]
   public static extern IntPtr std_NodeVector_getitem(HandleRef jarg1, int jarg2);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_NodeVector_setitem")]
-  public static extern void std_NodeVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_NodeVector_Insert")]
-  public static extern void std_NodeVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_NodeVector_RemoveAt")]
-  public static extern void std_NodeVector_RemoveAt(HandleRef jarg1, int jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_OuterSymbolVector")]
   public static extern void delete_std_OuterSymbolVector(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_OuterSymbolVector__SWIG_0")]
-  public static extern IntPtr new_std_OuterSymbolVector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OuterSymbolVector_Clear")]
-  public static extern void std_OuterSymbolVector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OuterSymbolVector_Add")]
-  public static extern void std_OuterSymbolVector_Add(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OuterSymbolVector_size")]
   public static extern uint std_OuterSymbolVector_size(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OuterSymbolVector_getitemcopy")]
-  public static extern IntPtr std_OuterSymbolVector_getitemcopy(HandleRef jarg1, int jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OuterSymbolVector_getitem")]
   public static extern IntPtr std_OuterSymbolVector_getitem(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OuterSymbolVector_setitem")]
-  public static extern void std_OuterSymbolVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OuterSymbolVector_Insert")]
-  public static extern void std_OuterSymbolVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OuterSymbolVector_RemoveAt")]
-  public static extern void std_OuterSymbolVector_RemoveAt(HandleRef jarg1, int jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_ParameterVector")]
   public static extern void delete_std_ParameterVector(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_ParameterVector__SWIG_0")]
-  public static extern IntPtr new_std_ParameterVector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ParameterVector_Clear")]
-  public static extern void std_ParameterVector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ParameterVector_Add")]
-  public static extern void std_ParameterVector_Add(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ParameterVector_size")]
   public static extern uint std_ParameterVector_size(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ParameterVector_getitemcopy")]
-  public static extern IntPtr std_ParameterVector_getitemcopy(HandleRef jarg1, int jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ParameterVector_getitem")]
   public static extern IntPtr std_ParameterVector_getitem(HandleRef jarg1, int jarg2);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ParameterVector_setitem")]
-  public static extern void std_ParameterVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ParameterVector_Insert")]
-  public static extern void std_ParameterVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_ParameterVector_RemoveAt")]
-  public static extern void std_ParameterVector_RemoveAt(HandleRef jarg1, int jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_PluginVector")]
   public static extern void delete_std_PluginVector(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_PluginVector__SWIG_0")]
-  public static extern IntPtr new_std_PluginVector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PluginVector_Clear")]
-  public static extern void std_PluginVector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PluginVector_Add")]
-  public static extern void std_PluginVector_Add(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PluginVector_size")]
   public static extern uint std_PluginVector_size(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PluginVector_getitemcopy")]
-  public static extern IntPtr std_PluginVector_getitemcopy(HandleRef jarg1, int jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PluginVector_getitem")]
   public static extern IntPtr std_PluginVector_getitem(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PluginVector_setitem")]
-  public static extern void std_PluginVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PluginVector_Insert")]
-  public static extern void std_PluginVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PluginVector_RemoveAt")]
-  public static extern void std_PluginVector_RemoveAt(HandleRef jarg1, int jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_TraitImplVector")]
   public static extern void delete_std_TraitImplVector(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_TraitImplVector__SWIG_0")]
-  public static extern IntPtr new_std_TraitImplVector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TraitImplVector_Clear")]
-  public static extern void std_TraitImplVector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TraitImplVector_Add")]
-  public static extern void std_TraitImplVector_Add(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TraitImplVector_size")]
   public static extern uint std_TraitImplVector_size(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TraitImplVector_getitemcopy")]
-  public static extern IntPtr std_TraitImplVector_getitemcopy(HandleRef jarg1, int jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TraitImplVector_getitem")]
   public static extern IntPtr std_TraitImplVector_getitem(HandleRef jarg1, int jarg2);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TraitImplVector_setitem")]
-  public static extern void std_TraitImplVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TraitImplVector_Insert")]
-  public static extern void std_TraitImplVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TraitImplVector_RemoveAt")]
-  public static extern void std_TraitImplVector_RemoveAt(HandleRef jarg1, int jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_TypeVector")]
   public static extern void delete_std_TypeVector(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_TypeVector__SWIG_0")]
-  public static extern IntPtr new_std_TypeVector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TypeVector_Clear")]
-  public static extern void std_TypeVector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TypeVector_Add")]
-  public static extern void std_TypeVector_Add(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TypeVector_size")]
   public static extern uint std_TypeVector_size(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TypeVector_getitemcopy")]
-  public static extern IntPtr std_TypeVector_getitemcopy(HandleRef jarg1, int jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TypeVector_getitem")]
   public static extern IntPtr std_TypeVector_getitem(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TypeVector_setitem")]
-  public static extern void std_TypeVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TypeVector_Insert")]
-  public static extern void std_TypeVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_TypeVector_RemoveAt")]
-  public static extern void std_TypeVector_RemoveAt(HandleRef jarg1, int jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_VarAssignmentVector")]
   public static extern void delete_std_VarAssignmentVector(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_new_std_VarAssignmentVector__SWIG_0")]
-  public static extern IntPtr new_std_VarAssignmentVector__SWIG_0();
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VarAssignmentVector_Clear")]
-  public static extern void std_VarAssignmentVector_Clear(HandleRef jarg1);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VarAssignmentVector_Add")]
-  public static extern void std_VarAssignmentVector_Add(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VarAssignmentVector_size")]
   public static extern uint std_VarAssignmentVector_size(HandleRef jarg1);
 
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VarAssignmentVector_getitemcopy")]
-  public static extern IntPtr std_VarAssignmentVector_getitemcopy(HandleRef jarg1, int jarg2);
-
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VarAssignmentVector_getitem")]
   public static extern IntPtr std_VarAssignmentVector_getitem(HandleRef jarg1, int jarg2);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VarAssignmentVector_setitem")]
-  public static extern void std_VarAssignmentVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VarAssignmentVector_Insert")]
-  public static extern void std_VarAssignmentVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
-
-  [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VarAssignmentVector_RemoveAt")]
-  public static extern void std_VarAssignmentVector_RemoveAt(HandleRef jarg1, int jarg2);
 
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_ExpressionStringVectorPair")]
   public static extern void delete_std_ExpressionStringVectorPair(HandleRef jarg1);
