@@ -3,12 +3,6 @@ using System;
 using System.Runtime.InteropServices;
 
 internal partial class TerrainSWIGPINVOKE {
-
-  // An explicit static constructor makes the first call of any entry point run the field
-  // initializers, so the exception and string callbacks are registered before native code can
-  // raise through them.
-  static TerrainSWIGPINVOKE() {
-  }
   [DllImport("LibTerrainPINVOKE", EntryPoint="CSharp_delete_openplx_Terrain_MaterialLibrary_defaultTerrainMaterial")]
   public static extern void delete_openplx_Terrain_MaterialLibrary_defaultTerrainMaterial(HandleRef jarg1);
 

@@ -8,6 +8,12 @@ using System.Runtime.InteropServices;
 /// </summary>
 partial class TerrainSWIGPINVOKE {
 
+  // An explicit static constructor makes the first call of any entry point run the field
+  // initializers, so the exception and string callbacks are registered before native code can
+  // raise through them.
+  static TerrainSWIGPINVOKE() {
+  }
+
   /// <summary>
   /// Holds a native error until the wrapper that made the call can throw it. Only one exception can
   /// wait per thread.

@@ -26,9 +26,9 @@ using openplx;
 
 // using openplx.IR.AST; (no such namespace in the bindings)
 
-// using openplx.Physics1D; (bundle namespace, not referenced here)
+using openplx.Physics1D;
 
-// using openplx.Physics3D; (bundle namespace, not referenced here)
+using openplx.Physics3D;
 
 // using openplx.Render3D; (no such namespace in the bindings)
 
