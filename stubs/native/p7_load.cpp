@@ -20,7 +20,6 @@ using namespace plx;
 using namespace p7;
 namespace fs = std::filesystem;
 
-
 SWIG_MODULE(agxOpenPLX)
 
 // openplx_lang.cpp, openplx_objects.cpp

@@ -1,13 +1,13 @@
-// Stand-in for the native simulation runtime: agx rigid bodies, frames and joints
-// (a frame keeps its local translation), geometries and boxes, and the ralneVo simulation with its assemblies, listeners and callbacks.
-// An assembly finds its bodies and joints by name (in its sub-assemblies too, unless asked not to
-// recurse); the stand-ins that build assemblies name them (sim_state.h). A step integrates
-// gravity and velocity explicitly, finds contacts between boxes from their bounds (axis-aligned,
-// at the positions of their bodies) and calls back the overrides of managed listener and callback
-// subclasses through their director delegates. A body keeps the angular velocity set on it (through
-// its assembly) but does not turn. Nothing more: joints are kept but not solved,
-// contacts are reported but not resolved. Objects are counted as in terrain_objects.h, so
-// agx.Referenced's unreference frees them.
+// Stand-in for the native simulation runtime: agx rigid bodies, frames (with their local
+// translation) and joints, agxCollide geometries and boxes, and the ralneVo simulation with its
+// assemblies, listeners and callbacks. An assembly finds its bodies and joints by name (in its
+// sub-assemblies too, unless asked not to recurse); the stand-ins that build assemblies name them
+// (sim_state.h). A step integrates gravity and velocity explicitly, finds contacts between boxes
+// from their bounds (axis-aligned, at the positions of their bodies) and calls back the overrides
+// of managed listener and callback subclasses through their director delegates. A body keeps the
+// angular velocity set on it (through its assembly) but does not turn. Nothing more: joints are
+// kept but not solved, contacts are reported but not resolved. Objects are counted as in
+// terrain_objects.h, so agx.Referenced's unreference frees them.
 #include "sim_state.h"
 #include <algorithm>
 #include <functional>

@@ -1,6 +1,7 @@
 // Stand-in for the few agx-module entry points that the terrain and vehicle jobs reach through
 // shared base classes: agx.Referenced's reference counting of the objects that terrain_*.cpp make,
-// agx.Vec3Vector (the points of a path) and the upcasts of agx.Constraint and agx.Interaction.
+// agx.Vec3Vector (the points of a path, the vertices util_io.cpp reads) and the upcasts of
+// agx.Constraint and agx.Interaction.
 #include "terrain_objects.h"
 #include <mutex>
 #include <set>
@@ -44,4 +45,5 @@ EXPORT void *CSharp_agx_Interaction_SWIGUpcast(void *p) { return p; }
 
 EXPORT void *CSharp_agx_new_Vec3Vector__SWIG_0() { return new std::vector<Vec3>(); }
 EXPORT void CSharp_agx_Vec3Vector_Add(std::vector<Vec3> *v, Vec3 x) { v->push_back(x); }
+EXPORT unsigned CSharp_agx_Vec3Vector_size(std::vector<Vec3> *v) { return v->size(); }
 EXPORT void CSharp_agx_delete_Vec3Vector(std::vector<Vec3> *v) { delete v; }

@@ -81,8 +81,6 @@ EXPORT unsigned CSharp_agxIO_MeshReaderOBJ_readString__SWIG_0(MeshReader *r, con
 EXPORT unsigned CSharp_agxIO_MeshReader_getNumTriangles(MeshReader *r) { return r->indices.size() / 3; }
 EXPORT void *CSharp_agxIO_MeshReader_getVertices(MeshReader *r) { return &r->vertices; }
 
-EXPORT unsigned CSharp_agx_Vec3Vector_size(std::vector<Vec3> *v) { return v->size(); }
-
 // ---- the argument parser
 EXPORT void *CSharp_agxIO_ArgumentParser_SWIGUpcast(void *p) { return p; }
 EXPORT void *CSharp_agxIO_new_ArgumentParser__SWIG_0() { return new ArgumentParser(); }
