@@ -144,9 +144,13 @@ EXPORT int CSharp_agx_RigidBody_add(Body *b, Geometry *g) {
 }
 
 EXPORT void *CSharp_agx_new_Frame__SWIG_0() { return new Frame(); }
-EXPORT void CSharp_agx_Frame_setLocalTranslate__SWIG_0(Frame *f, Vec3 t) { f->translate = t; }
-EXPORT void CSharp_agx_Frame_setLocalTranslate__SWIG_1(Frame *f, double x, double y, double z) { f->translate = Vec3{x, y, z}; }
 // A frame of another stand-in (a body's own frame, sensors.cpp) has no offset.
+EXPORT void CSharp_agx_Frame_setLocalTranslate__SWIG_0(Counted *f, Vec3 t) {
+  if (auto *frame = dynamic_cast<Frame *>(f)) frame->translate = t;
+}
+EXPORT void CSharp_agx_Frame_setLocalTranslate__SWIG_1(Counted *f, double x, double y, double z) {
+  if (auto *frame = dynamic_cast<Frame *>(f)) frame->translate = Vec3{x, y, z};
+}
 EXPORT Vec3 CSharp_agx_Frame_getLocalTranslate(Counted *f) {
   auto *frame = dynamic_cast<Frame *>(f);
   return frame ? frame->translate : Vec3{0, 0, 0};

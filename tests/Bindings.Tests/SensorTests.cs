@@ -31,6 +31,7 @@ public class SensorTests {
     spinning.add(carrier);
     spinning.setAngularVelocity(new Vec3(0, 0, 1.5));
     var imu = new IMU(carrier.getFrame(), IMUModel.makeIdealSixDoFModel());
+    carrier.getFrame().setLocalTranslate(0, 0, 1);
     Assert.True(env.add(imu));
     uint imuOutput = imu.getOutputHandler().add(new IMUOutputSixDoF());
 
