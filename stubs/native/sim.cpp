@@ -149,7 +149,7 @@ EXPORT void CSharp_agx_Frame_setLocalTranslate__SWIG_0(Counted *f, Vec3 t) {
   if (auto *frame = dynamic_cast<Frame *>(f)) frame->translate = t;
 }
 EXPORT void CSharp_agx_Frame_setLocalTranslate__SWIG_1(Counted *f, double x, double y, double z) {
-  if (auto *frame = dynamic_cast<Frame *>(f)) frame->translate = Vec3{x, y, z};
+  CSharp_agx_Frame_setLocalTranslate__SWIG_0(f, Vec3{x, y, z});
 }
 EXPORT Vec3 CSharp_agx_Frame_getLocalTranslate(Counted *f) {
   auto *frame = dynamic_cast<Frame *>(f);
