@@ -1,5 +1,6 @@
-// Stand-in for the openplx language runtime (the Core and Math modules): the data shared by the
-// model reader (openplx_lang.cpp) and the exports that read evaluated objects (openplx_objects.cpp).
+// Stand-in for the openplx language runtime (the Core and Math modules): the data and helpers shared
+// by the model reader (openplx_lang.cpp) and the exports that read evaluated objects
+// (openplx_objects.cpp, and the bundle classes of p3_*.cpp, p4_bundles.cpp, p5_vehicles.cpp, p7_*.cpp).
 // Every value handed to managed code is a new std::shared_ptr<T> (as the SWIG smart-pointer
 // wrappers expect), which the wrapper's delete_* entry point frees.
 #pragma once
@@ -105,4 +106,48 @@ template <class T> std::shared_ptr<T> &shared(void *h) { return *static_cast<std
 template <class T> T *get(void *h) { return h ? static_cast<std::shared_ptr<T> *>(h)->get() : nullptr; }
 template <class T> void release(void *h) { delete static_cast<std::shared_ptr<T> *>(h); }
 
+// The attribute a bundle class's typed getter reads, or null (with an ArgumentNullException raised)
+// for a disposed wrapper, whose handle is zero. A number or flag the source leaves out reads as 0
+// (false); an object it leaves out reads as null.
+inline Attr *getterAttribute(const char *module, void *h, const char *name) {
+  Object *o = get<Object>(h);
+  if (!o) { swigRaiseArgument(module, ArgumentNull, "the object is null", "self"); return nullptr; }
+  return o->find(name);
+}
+inline double numberAttribute(const char *module, void *h, const char *name) {
+  Attr *a = getterAttribute(module, h, name);
+  return a && a->kind == Value::Number && !a->object ? a->number : 0;
+}
+inline int flagAttribute(const char *module, void *h, const char *name) {
+  Attr *a = getterAttribute(module, h, name);
+  return a && a->kind == Value::Bool && !a->object && a->number != 0;
+}
+inline void *objectAttribute(const char *module, void *h, const char *name) {
+  Attr *a = getterAttribute(module, h, name);
+  return a && a->object ? handle(a->object) : nullptr;
+}
+
+// JSON's quoted form of a string.
+inline std::string quote(const std::string &s) {
+  std::string q = "\"";
+  for (char c : s) {
+    if (c == '"' || c == '\\') q += '\\';
+    q += c;
+  }
+  return q + "\"";
+}
+
 }  // namespace plx
+
+// Every level of a wrapper of an evaluated object holds its own shared_ptr to the one object.
+#define PLX_CLASS(name)                                                                            \
+  EXPORT void *CSharp_##name##_SWIGSmartPtrUpcast(void *h) {                                      \
+    return h ? new std::shared_ptr<plx::Object>(plx::shared<plx::Object>(h)) : nullptr;           \
+  }                                                                                               \
+  EXPORT void CSharp_delete_##name(void *h) { plx::release<plx::Object>(h); }
+#define PLX_NUMBER(module, entry, attr) \
+  EXPORT double CSharp_##entry(void *h) { return plx::numberAttribute(#module, h, attr); }
+#define PLX_FLAG(module, entry, attr) \
+  EXPORT int CSharp_##entry(void *h) { return plx::flagAttribute(#module, h, attr); }
+#define PLX_OBJECT(module, entry, attr) \
+  EXPORT void *CSharp_##entry(void *h) { return plx::objectAttribute(#module, h, attr); }

@@ -27,15 +27,6 @@ Attr *Object::find(const std::string &key) {
   }
 }
 
-static std::string quote(const std::string &s) {
-  std::string q = "\"";
-  for (char c : s) {
-    if (c == '"' || c == '\\') q += '\\';
-    q += c;
-  }
-  return q + "\"";
-}
-
 static std::string number(double v) {
   char text[32];
   snprintf(text, sizeof text, "%.15g", v);
@@ -222,5 +213,4 @@ EXPORT double CSharp_openplx_Math_Vec3_dot(void *a, void *b) {
   return coordinate(a, "x") * coordinate(b, "x") + coordinate(a, "y") * coordinate(b, "y") + coordinate(a, "z") * coordinate(b, "z");
 }
 EXPORT double CSharp_openplx_Math_Vec3_length(void *h) { return std::sqrt(CSharp_openplx_Math_Vec3_dot(h, h)); }
-EXPORT void *CSharp_openplx_Math_Vec3_SWIGSmartPtrUpcast(void *h) { return h ? new std::shared_ptr<Object>(shared<Object>(h)) : nullptr; }
-EXPORT void CSharp_delete_openplx_Math_Vec3(void *h) { release<Object>(h); }
+PLX_CLASS(openplx_Math_Vec3)

@@ -113,15 +113,6 @@ static std::string text(const Attr &a) {
   return s;
 }
 
-static std::string quote(const std::string &s) {
-  std::string q = "\"";
-  for (char c : s) {
-    if (c == '"' || c == '\\') q += '\\';
-    q += c;
-  }
-  return q + "\"";
-}
-
 // Reads a number, true/false, or {"value": <number or bool>}.
 static bool parseValue(const std::string &json, Attr &out) {
   std::string s = json;

@@ -9,50 +9,20 @@ using namespace plx;
 SWIG_MODULE(Physics)
 SWIG_MODULE(Physics1D)
 
-// Every level of a wrapper holds its own shared_ptr to the one evaluated object.
-#define P3_CLASS(name)                                                                            \
-  EXPORT void *CSharp_##name##_SWIGSmartPtrUpcast(void *h) {                                      \
-    return h ? new std::shared_ptr<Object>(shared<Object>(h)) : nullptr;                          \
-  }                                                                                               \
-  EXPORT void CSharp_delete_##name(void *h) { release<Object>(h); }
-
-static Object *self(const char *module, void *h) {
-  Object *o = get<Object>(h);
-  if (!o) swigRaiseArgument(module, ArgumentNull, "the object is null", "self");
-  return o;
-}
-
-static double number(const char *module, void *h, const char *name) {
-  Object *o = self(module, h);
-  Attr *a = o ? o->find(name) : nullptr;
-  return a && a->kind == Value::Number && !a->object ? a->number : 0;
-}
-
-static void *member(const char *module, void *h, const char *name) {
-  Object *o = self(module, h);
-  Attr *a = o ? o->find(name) : nullptr;
-  return a && a->object ? handle(a->object) : nullptr;
-}
-
-#define P3_NUMBER(module, entry, attr) \
-  EXPORT double CSharp_##entry(void *h) { return number(#module, h, attr); }
-#define P3_OBJECT(module, entry, attr) \
-  EXPORT void *CSharp_##entry(void *h) { return member(#module, h, attr); }
-
 // ---- openplx.Physics ------------------------------------------------------------------------------
-P3_CLASS(openplx_Physics_System)
-P3_CLASS(openplx_Physics_Bodies_Body)
-P3_CLASS(openplx_Physics_Bodies_Inertia)
-P3_CLASS(openplx_Physics_Bodies_Kinematics)
+PLX_CLASS(openplx_Physics_System)
+PLX_CLASS(openplx_Physics_Bodies_Body)
+PLX_CLASS(openplx_Physics_Bodies_Inertia)
+PLX_CLASS(openplx_Physics_Bodies_Kinematics)
 
 // ---- openplx.Physics1D ----------------------------------------------------------------------------
-P3_CLASS(openplx_Physics1D_Bodies_Body)
-P3_CLASS(openplx_Physics1D_Bodies_RotationalBody)
-P3_CLASS(openplx_Physics1D_Bodies_Inertia)
-P3_CLASS(openplx_Physics1D_Bodies_Kinematics)
-P3_CLASS(openplx_Physics1D_Bodies_RotationalKinematics)
-P3_OBJECT(Physics1D, openplx_Physics1D_Bodies_Body_inertia, "inertia")
-P3_OBJECT(Physics1D, openplx_Physics1D_Bodies_RotationalBody_kinematics, "kinematics")
-P3_NUMBER(Physics1D, openplx_Physics1D_Bodies_Inertia_inertia, "inertia")
-P3_NUMBER(Physics1D, openplx_Physics1D_Bodies_Kinematics_velocity, "velocity")
-P3_NUMBER(Physics1D, openplx_Physics1D_Bodies_RotationalKinematics_angle, "angle")
+PLX_CLASS(openplx_Physics1D_Bodies_Body)
+PLX_CLASS(openplx_Physics1D_Bodies_RotationalBody)
+PLX_CLASS(openplx_Physics1D_Bodies_Inertia)
+PLX_CLASS(openplx_Physics1D_Bodies_Kinematics)
+PLX_CLASS(openplx_Physics1D_Bodies_RotationalKinematics)
+PLX_OBJECT(Physics1D, openplx_Physics1D_Bodies_Body_inertia, "inertia")
+PLX_OBJECT(Physics1D, openplx_Physics1D_Bodies_RotationalBody_kinematics, "kinematics")
+PLX_NUMBER(Physics1D, openplx_Physics1D_Bodies_Inertia_inertia, "inertia")
+PLX_NUMBER(Physics1D, openplx_Physics1D_Bodies_Kinematics_velocity, "velocity")
+PLX_NUMBER(Physics1D, openplx_Physics1D_Bodies_RotationalKinematics_angle, "angle")

@@ -340,8 +340,7 @@ EXPORT void CSharp_delete_agxopenplx_AgxObjectMap(void *h) { release<ObjectMap>(
 EXPORT void CSharp_delete_agxopenplx_AgxMetadata(void *h) { release<Metadata>(h); }
 
 // The scene's class: a Physics3D system is a Physics system (p3_physics.cpp).
-EXPORT void *CSharp_openplx_Physics3D_System_SWIGSmartPtrUpcast(void *h) { return h ? new ObjectPtr(shared<Object>(h)) : nullptr; }
-EXPORT void CSharp_delete_openplx_Physics3D_System(void *h) { release<Object>(h); }
+PLX_CLASS(openplx_Physics3D_System)
 
 // ---- error texts -----------------------------------------------------------------------------
 

@@ -33,19 +33,15 @@ static ObjectPtr signal(const char *base, const char *kind, double value, const 
   return s;
 }
 
-// Every level of a wrapper holds its own shared_ptr to the one object.
-#define SIGNAL_CLASS(name)                                                                                \
-  EXPORT void *CSharp_##name##_SWIGSmartPtrUpcast(void *h) { return h ? new ObjectPtr(shared<Object>(h)) : nullptr; } \
-  EXPORT void CSharp_delete_##name(void *h) { release<Object>(h); }
-SIGNAL_CLASS(openplx_Physics_Signals_Input)
-SIGNAL_CLASS(openplx_Physics_Signals_LinearVelocity1DInput)
-SIGNAL_CLASS(openplx_Physics_Signals_Output)
-SIGNAL_CLASS(openplx_Physics_Signals_Position1DOutput)
-SIGNAL_CLASS(openplx_Physics_Signals_LinearVelocity1DOutput)
-SIGNAL_CLASS(openplx_Physics_Signals_InputSignal)
-SIGNAL_CLASS(openplx_Physics_Signals_RealInputSignal)
-SIGNAL_CLASS(openplx_Physics_Signals_OutputSignal)
-SIGNAL_CLASS(openplx_Physics_Signals_ValueOutputSignal)
+PLX_CLASS(openplx_Physics_Signals_Input)
+PLX_CLASS(openplx_Physics_Signals_LinearVelocity1DInput)
+PLX_CLASS(openplx_Physics_Signals_Output)
+PLX_CLASS(openplx_Physics_Signals_Position1DOutput)
+PLX_CLASS(openplx_Physics_Signals_LinearVelocity1DOutput)
+PLX_CLASS(openplx_Physics_Signals_InputSignal)
+PLX_CLASS(openplx_Physics_Signals_RealInputSignal)
+PLX_CLASS(openplx_Physics_Signals_OutputSignal)
+PLX_CLASS(openplx_Physics_Signals_ValueOutputSignal)
 
 EXPORT void *CSharp_openplx_Physics_Signals_RealInputSignal_create(double value, void *target) {
   return handle(signal("InputSignal", "RealInputSignal", value, "target", target ? shared<Object>(target) : nullptr));
