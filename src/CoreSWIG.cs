@@ -38,6 +38,7 @@ public class CoreSWIG {
     // Stays null until a name resolves; null after the loop means fall back to T.
     global::System.Type csharpOpenPlxType = null;
     std.type_index openplxType = GetTypeIndex(cPtr);
+    lock (s_constructorCache) {
 
     // Fast path: on a hit, no type names are read and no assemblies are scanned. The entry is
     // keyed only by the native type, so it is shared by every T, and the delegate's result is cast
@@ -92,6 +93,7 @@ public class CoreSWIG {
     // Falling back to T means an object whose names all fail to resolve is still wrapped, as the
     // requested type. The resolved type is not checked against T here, so the casts on return
     // throw InvalidCastException if it is not assignable to T.
+    bool resolvedFromNames = csharpOpenPlxType != null;
     if (csharpOpenPlxType == null || csharpOpenPlxType == typeof(T)) { // No downcast required if same type
       csharpOpenPlxType = typeof(T);
     }
@@ -116,13 +118,16 @@ public class CoreSWIG {
     var lambda = System.Linq.Expressions.Expression.Lambda<global::System.Func<global::System.IntPtr, bool, openplx.Core.Object>>(
       body, instance, owner).Compile();
       
-    // Stored under the native type key, so later wraps of the same native type reuse this
-    // delegate, with any T.
-    s_constructorCache[openplxType] = lambda;
+    // Stored under the native type key only when a name resolved, so later wraps of the same
+    // native type reuse this delegate, with any T; a fallback to T is not stored.
+    if (resolvedFromNames) {
+      s_constructorCache[openplxType] = lambda;
+    }
 
     // Passes the same ownership flag, true, as the cached path, so both paths build the same kind
     // of wrapper.
     return (T)lambda(cPtr, true);
+    }
   }
 
   /// <summary>
