@@ -368,8 +368,8 @@ public class CharVector : CSBase, IDisposable, ICollection, IList<char> {
   public CharVector GetRange(int index, int count)
   {
     IntPtr cPtr = agxSWIGPINVOKE.CharVector_GetRange(swigCPtr, index, count);
-    // The wrapper does not own the native range it wraps, so disposing it never frees that range.
-    CharVector ret = (cPtr == IntPtr.Zero) ? null : new CharVector(cPtr, false);
+    // The wrapper owns the native range it wraps, so disposing it frees that range.
+    CharVector ret = (cPtr == IntPtr.Zero) ? null : new CharVector(cPtr, true);
     if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -401,9 +401,9 @@ public class CharVector : CSBase, IDisposable, ICollection, IList<char> {
   public static CharVector Repeat(char value, int count)
   {
     IntPtr cPtr = agxSWIGPINVOKE.CharVector_Repeat(value, count);
-    // Like GetRange, the wrapper is created without ownership, so disposing it leaves the native
-    // vector alive.
-    CharVector ret = (cPtr == IntPtr.Zero) ? null : new CharVector(cPtr, false);
+    // Like GetRange, the wrapper is created with ownership, so disposing it frees the native
+    // vector.
+    CharVector ret = (cPtr == IntPtr.Zero) ? null : new CharVector(cPtr, true);
     if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
