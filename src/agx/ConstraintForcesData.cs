@@ -73,6 +73,7 @@ public class ConstraintForcesData : agxData.EntityData {
           throw new MethodAccessException("C++ destructor does not have public access");
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       // Base disposal still runs whichever branch was taken and must come last, after this class
       // has dealt with its own pointer.
       base.Dispose(disposing);
