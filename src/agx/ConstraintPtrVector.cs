@@ -120,6 +120,7 @@ public class ConstraintPtrVector : CSBase, IDisposable, ICollection, IList<Const
         }
         
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
   }
 
