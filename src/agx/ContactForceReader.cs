@@ -92,6 +92,7 @@ namespace agx
             agxSWIGPINVOKE.delete_ContactForceReader(swigCPtr);
           }
         }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
         // The base wrapper is disposed in both branches and after this class has given up
         // ownership, so the base never sees swigCMemOwn as still true for this object.
         base.Dispose(disposing);
