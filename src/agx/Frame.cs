@@ -64,6 +64,7 @@ public class Frame : Referenced {
           throw new MethodAccessException("C++ destructor does not have public access");
           }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       base.Dispose(disposing);
     }
   }
