@@ -83,6 +83,7 @@ namespace agx {
             // Ownership is cleared before the native delete, so a repeated Dispose can never
             // delete the timer twice.
             agxSWIGPINVOKE.delete_HighAccuracyTimer(swigCPtr);
+            swigCPtr = new HandleRef(null, IntPtr.Zero);
           }
         }
       }
