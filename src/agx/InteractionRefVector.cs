@@ -371,9 +371,9 @@ namespace agx {
 
         public InteractionRefVector GetRange(int index, int count) {
             IntPtr cPtr = agxSWIGPINVOKE.InteractionRefVector_GetRange(swigCPtr, index, count);
-            // The result is wrapped without ownership, so disposing it does not release the native
+            // The result is wrapped with ownership, so disposing it releases the native
             // vector. A zero pointer gives null.
-            InteractionRefVector ret = (cPtr == IntPtr.Zero) ? null : new InteractionRefVector(cPtr, false);
+            InteractionRefVector ret = (cPtr == IntPtr.Zero) ? null : new InteractionRefVector(cPtr, true);
             if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -400,7 +400,7 @@ namespace agx {
 
         public static InteractionRefVector Repeat(InteractionRef value, int count) {
             IntPtr cPtr = agxSWIGPINVOKE.InteractionRefVector_Repeat(InteractionRef.getCPtr(value), count);
-            InteractionRefVector ret = (cPtr == IntPtr.Zero) ? null : new InteractionRefVector(cPtr, false);
+            InteractionRefVector ret = (cPtr == IntPtr.Zero) ? null : new InteractionRefVector(cPtr, true);
             if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
