@@ -65,7 +65,7 @@ public WheelJoint(RigidBody rb1, Frame rb1AttachmentFrame) : this(agxSWIGPINVOKE
     ALL_DOF = -1,
     TRANSLATIONAL_1 = 0,
     TRANSLATIONAL_2 = 1,
-    ROTATIONAL_1 = 3,
+    ROTATIONAL_1 = 2,
     NUM_DOF = 3
   }
 
