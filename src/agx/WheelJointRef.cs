@@ -91,11 +91,13 @@ public class WheelJointRef : CSBase, System.IDisposable {
           try {
           unreference();
           } catch (System.AccessViolationException) { }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
       } else {
         if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
           swigCMemOwn = false;
           agxSWIGPINVOKE.delete_WheelJointRef(swigCPtr);
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
       }
     }
