@@ -336,7 +336,7 @@ public class ShapeRefVector : agx.CSBase, IDisposable, System.Collections.IColle
 
   public ShapeRefVector GetRange(int index, int count) {
     IntPtr cPtr = agxCollideSWIGPINVOKE.ShapeRefVector_GetRange(swigCPtr, index, count);
-    ShapeRefVector ret = (cPtr == IntPtr.Zero) ? null : new ShapeRefVector(cPtr, false);
+    ShapeRefVector ret = (cPtr == IntPtr.Zero) ? null : new ShapeRefVector(cPtr, true);
     if (agxCollideSWIGPINVOKE.SWIGPendingException.Pending) throw agxCollideSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -363,7 +363,7 @@ public class ShapeRefVector : agx.CSBase, IDisposable, System.Collections.IColle
 
   public static ShapeRefVector Repeat(ShapeRef value, int count) {
     IntPtr cPtr = agxCollideSWIGPINVOKE.ShapeRefVector_Repeat(ShapeRef.getCPtr(value), count);
-    ShapeRefVector ret = (cPtr == IntPtr.Zero) ? null : new ShapeRefVector(cPtr, false);
+    ShapeRefVector ret = (cPtr == IntPtr.Zero) ? null : new ShapeRefVector(cPtr, true);
     if (agxCollideSWIGPINVOKE.SWIGPendingException.Pending) throw agxCollideSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
