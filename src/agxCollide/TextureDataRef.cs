@@ -94,6 +94,7 @@ class TextureDataRef : agx.CSBase, System.IDisposable {
         if (swigCMemOwn && swigCPtr.Handle != System.IntPtr.Zero) {
           swigCMemOwn = false;
           agxCollideSWIGPINVOKE.delete_TextureDataRef(swigCPtr);
+          swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
         }
       }
     }
