@@ -73,6 +73,7 @@ public class Clutch : agxPowerLine.RotationalConnector {
           throw new MethodAccessException("C++ destructor does not have public access");
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       base.Dispose(disposing);
     }
   }
