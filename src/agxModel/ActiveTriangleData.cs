@@ -114,6 +114,7 @@ public class ActiveTriangleData : agx.CSBase, IDisposable {
     } 
     get {
       agx.Vec3 ret = agxModelSWIGPINVOKE.ActiveTriangleData_worldNormal_get(swigCPtr);
+      if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
