@@ -63,6 +63,7 @@ public class AerodynamicsParameters : WindAndWaterParameters {
         swigCMemOwn = false;
         throw new System.MethodAccessException("C++ destructor does not have public access");
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       base.Dispose(disposing);
     }
   }
