@@ -411,7 +411,7 @@ public class ConstraintPositionVector : agx.CSBase, System.IDisposable, System.C
   /// </summary>
   public ConstraintPositionVector GetRange(int index, int count) {
     IntPtr cPtr = agxModelSWIGPINVOKE.ConstraintPositionVector_GetRange(swigCPtr, index, count);
-    ConstraintPositionVector ret = (cPtr == IntPtr.Zero) ? null : new ConstraintPositionVector(cPtr, false);
+    ConstraintPositionVector ret = (cPtr == IntPtr.Zero) ? null : new ConstraintPositionVector(cPtr, true);
     if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -438,7 +438,7 @@ public class ConstraintPositionVector : agx.CSBase, System.IDisposable, System.C
 
   public static ConstraintPositionVector Repeat(ConstraintPosition value, int count) {
     IntPtr cPtr = agxModelSWIGPINVOKE.ConstraintPositionVector_Repeat(ConstraintPosition.getCPtr(value), count);
-    ConstraintPositionVector ret = (cPtr == IntPtr.Zero) ? null : new ConstraintPositionVector(cPtr, false);
+    ConstraintPositionVector ret = (cPtr == IntPtr.Zero) ? null : new ConstraintPositionVector(cPtr, true);
     if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
