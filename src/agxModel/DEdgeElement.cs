@@ -108,6 +108,7 @@ namespace agxModel {
               // Cleared before the delete so that a second Dispose is a no-op.
               swigCMemOwn = false;
               agxModelSWIGPINVOKE.delete_DEdgeElement(swigCPtr);
+              swigCPtr = new HandleRef(null, IntPtr.Zero);
             }
           }
         }
