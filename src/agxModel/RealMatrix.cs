@@ -405,9 +405,9 @@ public class RealMatrix : agx.CSBase, IDisposable, System.Collections.ICollectio
 
   public RealMatrix GetRange(int index, int count) {
     IntPtr cPtr = agxModelSWIGPINVOKE.RealMatrix_GetRange(swigCPtr, index, count);
-    // A zero pointer becomes null. Otherwise the result is wrapped with cMemoryOwn false, so its
-    // Dispose releases nothing.
-    RealMatrix ret = (cPtr == IntPtr.Zero) ? null : new RealMatrix(cPtr, false);
+    // A zero pointer becomes null. Otherwise the result is wrapped with cMemoryOwn true, so its
+    // Dispose releases the native list.
+    RealMatrix ret = (cPtr == IntPtr.Zero) ? null : new RealMatrix(cPtr, true);
     if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -436,8 +436,8 @@ public class RealMatrix : agx.CSBase, IDisposable, System.Collections.ICollectio
 
   public static RealMatrix Repeat(agx.RealVector value, int count) {
     IntPtr cPtr = agxModelSWIGPINVOKE.RealMatrix_Repeat(agx.RealVector.getCPtr(value), count);
-    // As with GetRange, the result is wrapped without ownership.
-    RealMatrix ret = (cPtr == IntPtr.Zero) ? null : new RealMatrix(cPtr, false);
+    // As with GetRange, the result is wrapped with ownership.
+    RealMatrix ret = (cPtr == IntPtr.Zero) ? null : new RealMatrix(cPtr, true);
     if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
