@@ -61,6 +61,7 @@ public class TwoBodyTire : Tire {
             unreference();
           } catch(global::System.AccessViolationException) {
           }
+          swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
         }
       } else if (swigCMemOwn && (swigCPtr.Handle != global::System.IntPtr.Zero)) {
         swigCMemOwn = false;
