@@ -426,12 +426,12 @@ public class WaterWrapperRefVector : agx.CSBase, IDisposable, System.Collections
   }
 
   /// <summary>
-  /// The returned list wrapper has ownership false, and is null when the native call returns a zero
+  /// The returned list wrapper has ownership true, and is null when the native call returns a zero
   /// address.
   /// </summary>
   public WaterWrapperRefVector GetRange(int index, int count) {
     IntPtr cPtr = agxModelSWIGPINVOKE.WaterWrapperRefVector_GetRange(swigCPtr, index, count);
-    WaterWrapperRefVector ret = (cPtr == IntPtr.Zero) ? null : new WaterWrapperRefVector(cPtr, false);
+    WaterWrapperRefVector ret = (cPtr == IntPtr.Zero) ? null : new WaterWrapperRefVector(cPtr, true);
     if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -457,12 +457,12 @@ public class WaterWrapperRefVector : agx.CSBase, IDisposable, System.Collections
   }
 
   /// <summary>
-  /// Static: a new list with count entries of value, wrapped without ownership, or null for a zero
+  /// Static: a new list with count entries of value, wrapped with ownership, or null for a zero
   /// address.
   /// </summary>
   public static WaterWrapperRefVector Repeat(WaterWrapperRef value, int count) {
     IntPtr cPtr = agxModelSWIGPINVOKE.WaterWrapperRefVector_Repeat(WaterWrapperRef.getCPtr(value), count);
-    WaterWrapperRefVector ret = (cPtr == IntPtr.Zero) ? null : new WaterWrapperRefVector(cPtr, false);
+    WaterWrapperRefVector ret = (cPtr == IntPtr.Zero) ? null : new WaterWrapperRefVector(cPtr, true);
     if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
