@@ -339,9 +339,9 @@ public class ConnectionRefVector : agx.CSBase , IDisposable, System.Collections.
 
   public ConnectionRefVector GetRange(int index, int count) {
     IntPtr cPtr = agxPowerLineSWIGPINVOKE.ConnectionRefVector_GetRange(swigCPtr, index, count);
-    // The new vector is wrapped as non-owning, so disposing the result does not free the native
+    // The new vector is wrapped as owning, so disposing the result frees the native copy of the
     // range. A zero pointer yields null.
-    ConnectionRefVector ret = (cPtr == IntPtr.Zero) ? null : new ConnectionRefVector(cPtr, false);
+    ConnectionRefVector ret = (cPtr == IntPtr.Zero) ? null : new ConnectionRefVector(cPtr, true);
     if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -368,8 +368,8 @@ public class ConnectionRefVector : agx.CSBase , IDisposable, System.Collections.
 
   public static ConnectionRefVector Repeat(ConnectionRef value, int count) {
     IntPtr cPtr = agxPowerLineSWIGPINVOKE.ConnectionRefVector_Repeat(ConnectionRef.getCPtr(value), count);
-    // Same as GetRange: a non-owning wrapper, or null for a zero pointer.
-    ConnectionRefVector ret = (cPtr == IntPtr.Zero) ? null : new ConnectionRefVector(cPtr, false);
+    // Same as GetRange: an owning wrapper, or null for a zero pointer.
+    ConnectionRefVector ret = (cPtr == IntPtr.Zero) ? null : new ConnectionRefVector(cPtr, true);
     if (agxPowerLineSWIGPINVOKE.SWIGPendingException.Pending) throw agxPowerLineSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
