@@ -319,7 +319,7 @@ unreference();
 
     public ClamShellBucketVector GetRange(int index, int count) {
       IntPtr cPtr = agxTerrainSWIGPINVOKE.ClamShellBucketVector_GetRange(swigCPtr, index, count);
-      ClamShellBucketVector ret = (cPtr == IntPtr.Zero) ? null : new ClamShellBucketVector(cPtr, false);
+      ClamShellBucketVector ret = (cPtr == IntPtr.Zero) ? null : new ClamShellBucketVector(cPtr, true);
       if (agxTerrainSWIGPINVOKE.SWIGPendingException.Pending) throw agxTerrainSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -346,7 +346,7 @@ unreference();
 
     public static ClamShellBucketVector Repeat(ClamShellBucket value, int count) {
       IntPtr cPtr = agxTerrainSWIGPINVOKE.ClamShellBucketVector_Repeat(ClamShellBucket.getCPtr(value), count);
-      ClamShellBucketVector ret = (cPtr == IntPtr.Zero) ? null : new ClamShellBucketVector(cPtr, false);
+      ClamShellBucketVector ret = (cPtr == IntPtr.Zero) ? null : new ClamShellBucketVector(cPtr, true);
       if (agxTerrainSWIGPINVOKE.SWIGPendingException.Pending) throw agxTerrainSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
