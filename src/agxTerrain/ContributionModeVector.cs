@@ -117,11 +117,13 @@ public class ContributionModeVector : agx.CSBase, System.IDisposable, System.Col
               // the unreference seems to be executed after the
               // .dll is unloaded in gc finalize
           }
+          swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
         }
       } else {
         if (swigCMemOwn && (swigCPtr.Handle != System.IntPtr.Zero)) {
           swigCMemOwn = false;
           agxTerrainSWIGPINVOKE.delete_ContributionModeVector(swigCPtr);
+          swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
         }
       }
     }
