@@ -73,6 +73,7 @@ public class DeformController : agx.Referenced {
         }
       }
       
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       base.Dispose(disposing);
     }
   }
