@@ -93,6 +93,7 @@ public class GeotiffHeightReadParams : agx.CSBase, IDisposable {
           swigCMemOwn = false;
 
           agxTerrainSWIGPINVOKE.delete_GeotiffHeightReadParams(swigCPtr);
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
       }
     }
