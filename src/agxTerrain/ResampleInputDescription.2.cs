@@ -72,6 +72,7 @@ public class ResampleInputDescription : agx.Referenced {
           throw new MethodAccessException("C++ destructor does not have public access");
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       base.Dispose(disposing);
     }
   }
