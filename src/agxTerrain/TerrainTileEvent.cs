@@ -86,10 +86,12 @@ namespace agxTerrain {
             }
             catch (System.AccessViolationException) {
             }
+            swigCPtr = new HandleRef(null, IntPtr.Zero);
           }
         } else if (swigCMemOwn && (swigCPtr.Handle != IntPtr.Zero)) {
           swigCMemOwn = false;
           agxTerrainSWIGPINVOKE.delete_TerrainTileEvent(swigCPtr);
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
       }
     }
