@@ -116,12 +116,14 @@ public class TerrainToolCollectionRef : agx.CSBase, IDisposable {
             unreference();
           } catch(AccessViolationException){
           }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
       }
       else {
         if (swigCMemOwn && (swigCPtr.Handle != IntPtr.Zero)) {
           swigCMemOwn = false;
           agxTerrainSWIGPINVOKE.delete_TerrainToolCollectionRef(swigCPtr);
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
       }
     }
