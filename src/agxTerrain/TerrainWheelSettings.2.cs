@@ -67,6 +67,7 @@ namespace agxTerrain {
             agxTerrainSWIGPINVOKE.delete_TerrainWheelSettings(swigCPtr);
           }
         }
+        swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
         // The base class is disposed last, after the native object has been released through the
         // derived pointer.
         base.Dispose(disposing);
