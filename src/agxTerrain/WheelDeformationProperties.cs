@@ -91,6 +91,7 @@ public class WheelDeformationProperties : agx.Referenced {
           }
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       // Runs whether or not anything was released, so the base class always cleans up its own
       // state.
       base.Dispose(disposing);
