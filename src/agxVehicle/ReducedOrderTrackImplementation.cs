@@ -59,10 +59,11 @@ public class ReducedOrderTrackImplementation : TrackImplementation {
 
   /// <summary>
   /// Looks up the reduced-order implementation behind a generic one. The wrapper never owns the
-  /// object and is built without a zero-pointer check.
+  /// object, and null is returned when the native lookup finds none.
   /// </summary>
   public static ReducedOrderTrackImplementation get(TrackImplementation implementation) {
-    ReducedOrderTrackImplementation ret = new ReducedOrderTrackImplementation(agxVehicleSWIGPINVOKE.ReducedOrderTrackImplementation_get(TrackImplementation.getCPtr(implementation)), false);
+    IntPtr cPtr = agxVehicleSWIGPINVOKE.ReducedOrderTrackImplementation_get(TrackImplementation.getCPtr(implementation));
+    ReducedOrderTrackImplementation ret = (cPtr == IntPtr.Zero) ? null : new ReducedOrderTrackImplementation(cPtr, false);
     if (agxVehicleSWIGPINVOKE.SWIGPendingException.Pending) throw agxVehicleSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
