@@ -62,6 +62,7 @@ public class Steering : agx.Constraint {
           throw new System.MethodAccessException("C++ destructor does not have public access");
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       // The shared ownership flag is already cleared when the base runs, and the base disposes
       // while the lock is still held.
       base.Dispose(disposing);
