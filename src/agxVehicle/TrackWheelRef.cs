@@ -120,6 +120,7 @@ public class TrackWheelRef : agx.CSBase, IDisposable {
           agxVehicleSWIGPINVOKE.delete_TrackWheelRef(swigCPtr);
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
   }
   /// <summary>
