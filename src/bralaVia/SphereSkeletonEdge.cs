@@ -97,6 +97,7 @@ public class SphereSkeletonEdge : agx.CSBase, IDisposable {
         if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
           swigCMemOwn = false;
           bralaViaSWIGPINVOKE.delete_SphereSkeletonEdge(swigCPtr);
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
       }
     }
