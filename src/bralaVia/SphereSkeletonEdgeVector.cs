@@ -352,9 +352,9 @@ public class SphereSkeletonEdgeVector : agx.CSBase, IDisposable, System.Collecti
 
   public SphereSkeletonEdgeVector GetRange(int index, int count) {
     IntPtr cPtr = bralaViaSWIGPINVOKE.SphereSkeletonEdgeVector_GetRange(swigCPtr, index, count);
-    // A zero native pointer gives null. The wrapper is created without ownership, so disposing it
-    // does not free the native vector.
-    SphereSkeletonEdgeVector ret = (cPtr == IntPtr.Zero) ? null : new SphereSkeletonEdgeVector(cPtr, false);
+    // A zero native pointer gives null. The wrapper is created with ownership, so disposing it
+    // frees the native vector.
+    SphereSkeletonEdgeVector ret = (cPtr == IntPtr.Zero) ? null : new SphereSkeletonEdgeVector(cPtr, true);
     if (bralaViaSWIGPINVOKE.SWIGPendingException.Pending) throw bralaViaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -381,8 +381,8 @@ public class SphereSkeletonEdgeVector : agx.CSBase, IDisposable, System.Collecti
 
   public static SphereSkeletonEdgeVector Repeat(SphereSkeletonEdge value, int count) {
     IntPtr cPtr = bralaViaSWIGPINVOKE.SphereSkeletonEdgeVector_Repeat(SphereSkeletonEdge.getCPtr(value), count);
-    // A zero native pointer gives null. The result is wrapped without ownership, as in GetRange.
-    SphereSkeletonEdgeVector ret = (cPtr == IntPtr.Zero) ? null : new SphereSkeletonEdgeVector(cPtr, false);
+    // A zero native pointer gives null. The result is wrapped with ownership, as in GetRange.
+    SphereSkeletonEdgeVector ret = (cPtr == IntPtr.Zero) ? null : new SphereSkeletonEdgeVector(cPtr, true);
     if (bralaViaSWIGPINVOKE.SWIGPendingException.Pending) throw bralaViaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
