@@ -384,9 +384,9 @@ public class SphereSkeletonJointVector : agx.CSBase, System.IDisposable, System.
 
   public SphereSkeletonJointVector GetRange(int index, int count) {
     global::System.IntPtr cPtr = bralaViaSWIGPINVOKE.SphereSkeletonJointVector_GetRange(swigCPtr, index, count);
-    // A zero pointer becomes null. The wrapper is created with cMemoryOwn false, so disposing it
-    // never deletes the native vector.
-    SphereSkeletonJointVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new SphereSkeletonJointVector(cPtr, false);
+    // A zero pointer becomes null. The wrapper is created with cMemoryOwn true, so disposing it
+    // deletes the native vector.
+    SphereSkeletonJointVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new SphereSkeletonJointVector(cPtr, true);
     if (bralaViaSWIGPINVOKE.SWIGPendingException.Pending) throw bralaViaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -413,9 +413,9 @@ public class SphereSkeletonJointVector : agx.CSBase, System.IDisposable, System.
 
   public static SphereSkeletonJointVector Repeat(SphereSkeleton.Joint value, int count) {
     global::System.IntPtr cPtr = bralaViaSWIGPINVOKE.SphereSkeletonJointVector_Repeat(SphereSkeleton.Joint.getCPtr(value), count);
-    // Same ownership rule as GetRange: a zero pointer gives null, and a non-zero one gives a
-    // non-owning wrapper.
-    SphereSkeletonJointVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new SphereSkeletonJointVector(cPtr, false);
+    // Same ownership rule as GetRange: a zero pointer gives null, and a non-zero one gives an
+    // owning wrapper.
+    SphereSkeletonJointVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new SphereSkeletonJointVector(cPtr, true);
     if (bralaViaSWIGPINVOKE.SWIGPendingException.Pending) throw bralaViaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
