@@ -379,9 +379,9 @@ public class SphereSkeletonVector : agx.CSBase, System.IDisposable, System.Colle
 
   public SphereSkeletonVector GetRange(int index, int count) {
     global::System.IntPtr cPtr = bralaViaSWIGPINVOKE.SphereSkeletonVector_GetRange(swigCPtr, index, count);
-    // A zero pointer gives null. The result is non-owning, so disposing it leaves the native
-    // vector in place.
-    SphereSkeletonVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new SphereSkeletonVector(cPtr, false);
+    // A zero pointer gives null. The result owns the new native vector, so disposing it releases
+    // that vector.
+    SphereSkeletonVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new SphereSkeletonVector(cPtr, true);
     if (bralaViaSWIGPINVOKE.SWIGPendingException.Pending) throw bralaViaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -408,8 +408,8 @@ public class SphereSkeletonVector : agx.CSBase, System.IDisposable, System.Colle
 
   public static SphereSkeletonVector Repeat(SphereSkeleton value, int count) {
     global::System.IntPtr cPtr = bralaViaSWIGPINVOKE.SphereSkeletonVector_Repeat(SphereSkeleton.getCPtr(value), count);
-    // Same as GetRange: null for a zero pointer, otherwise a non-owning wrapper.
-    SphereSkeletonVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new SphereSkeletonVector(cPtr, false);
+    // Same as GetRange: null for a zero pointer, otherwise an owning wrapper.
+    SphereSkeletonVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new SphereSkeletonVector(cPtr, true);
     if (bralaViaSWIGPINVOKE.SWIGPendingException.Pending) throw bralaViaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
