@@ -57,6 +57,7 @@ swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
         swigCMemOwn = false;
         throw new global::System.MethodAccessException("C++ destructor does not have public access");
       }
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       base.Dispose(disposing);
     }
   }
