@@ -67,6 +67,7 @@ public class CameraActiveIllumination : SystemNodeProxy {
           garveRiaSWIGPINVOKE.delete_CameraActiveIllumination(swigCPtr);
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       base.Dispose(disposing);
     }
   }
