@@ -391,9 +391,9 @@ public class CameraActiveIlluminationRefVector : agx.CSBase, System.Collections.
 
   public CameraActiveIlluminationRefVector GetRange(int index, int count) {
     global::System.IntPtr cPtr = garveRiaSWIGPINVOKE.CameraActiveIlluminationRefVector_GetRange(swigCPtr, index, count);
-    // A zero pointer gives null. Otherwise the wrapper is created without ownership of the
+    // A zero pointer gives null. Otherwise the wrapper is created with ownership of the
     // returned vector.
-    CameraActiveIlluminationRefVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new CameraActiveIlluminationRefVector(cPtr, false);
+    CameraActiveIlluminationRefVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new CameraActiveIlluminationRefVector(cPtr, true);
     if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -420,9 +420,9 @@ public class CameraActiveIlluminationRefVector : agx.CSBase, System.Collections.
 
   public static CameraActiveIlluminationRefVector Repeat(CameraActiveIlluminationRef value, int count) {
     global::System.IntPtr cPtr = garveRiaSWIGPINVOKE.CameraActiveIlluminationRefVector_Repeat(CameraActiveIlluminationRef.getCPtr(value), count);
-    // Same rule as GetRange: a zero pointer gives null, and a non-zero one gives a non-owning
+    // Same rule as GetRange: a zero pointer gives null, and a non-zero one gives an owning
     // wrapper.
-    CameraActiveIlluminationRefVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new CameraActiveIlluminationRefVector(cPtr, false);
+    CameraActiveIlluminationRefVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new CameraActiveIlluminationRefVector(cPtr, true);
     if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
