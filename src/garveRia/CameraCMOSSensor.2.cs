@@ -69,6 +69,7 @@ public class CameraCMOSSensor : CameraPhotodetector {
           garveRiaSWIGPINVOKE.delete_CameraCMOSSensor(swigCPtr);
         }
       }
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       base.Dispose(disposing);
     }
   }
