@@ -77,6 +77,7 @@ namespace garveRia
 				  garveRiaSWIGPINVOKE.delete_CameraSpotlight(swigCPtr);
 				}
 			  }
+			  swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
 			  // The base is disposed in both branches so that it releases its own state.
 			  base.Dispose(disposing);
 			}
