@@ -92,6 +92,7 @@ public class CameraStereoDepthOutput : ICameraOutput {
           garveRiaSWIGPINVOKE.delete_CameraStereoDepthOutput(swigCPtr);
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       // Runs on every path, owned or not, so the base level always releases its own state too.
       base.Dispose(disposing);
     }
