@@ -70,6 +70,7 @@ public class EncoderOutputHandler : SystemNode, ISensorOutputHandler {
           garveRiaSWIGPINVOKE.delete_EncoderOutputHandler(swigCPtr);
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       base.Dispose(disposing);
     }
   }
