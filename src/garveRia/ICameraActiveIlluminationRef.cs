@@ -117,6 +117,7 @@ public class ICameraActiveIlluminationRef : agx.CSBase, IDisposable {
             unreference();
           }
           catch (global::System.AccessViolationException) {}
+          swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
         }
       }
       else {
@@ -126,6 +127,7 @@ public class ICameraActiveIlluminationRef : agx.CSBase, IDisposable {
           // native object twice.
           swigCMemOwn = false;
           garveRiaSWIGPINVOKE.delete_ICameraActiveIlluminationRef(swigCPtr);
+          swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
         }
       }
 
