@@ -56,6 +56,7 @@ public class IMUOutputHandler : SystemNode, ISensorOutputHandler {
       } else if (swigCMemOwn && ((swigCPtr.Handle != global::System.IntPtr.Zero))) {
         swigCMemOwn = false;
         garveRiaSWIGPINVOKE.delete_IMUOutputHandler(swigCPtr);
+        swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
       }
       base.Dispose(disposing);
     }
