@@ -398,7 +398,7 @@ public class IMonoaxialSignalSystemNodeRefVector : agx.CSBase, System.IDisposabl
   public IMonoaxialSignalSystemNodeRefVector GetRange(int index, int count) {
     System.IntPtr cPtr = garveRiaSWIGPINVOKE.IMonoaxialSignalSystemNodeRefVector_GetRange(swigCPtr, index, count);
     // A zero pointer from the native side yields null rather than a wrapper.
-    IMonoaxialSignalSystemNodeRefVector ret = (cPtr == System.IntPtr.Zero) ? null : new IMonoaxialSignalSystemNodeRefVector(cPtr, false);
+    IMonoaxialSignalSystemNodeRefVector ret = (cPtr == System.IntPtr.Zero) ? null : new IMonoaxialSignalSystemNodeRefVector(cPtr, true);
     if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -425,7 +425,7 @@ public class IMonoaxialSignalSystemNodeRefVector : agx.CSBase, System.IDisposabl
 
   public static IMonoaxialSignalSystemNodeRefVector Repeat(IMonoaxialSignalSystemNodeRef value, int count) {
     System.IntPtr cPtr = garveRiaSWIGPINVOKE.IMonoaxialSignalSystemNodeRefVector_Repeat(IMonoaxialSignalSystemNodeRef.getCPtr(value), count);
-    IMonoaxialSignalSystemNodeRefVector ret = (cPtr == System.IntPtr.Zero) ? null : new IMonoaxialSignalSystemNodeRefVector(cPtr, false);
+    IMonoaxialSignalSystemNodeRefVector ret = (cPtr == System.IntPtr.Zero) ? null : new IMonoaxialSignalSystemNodeRefVector(cPtr, true);
     if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
