@@ -67,6 +67,7 @@ public class IRtSystemNode : agx.Referenced {
           garveRiaSWIGPINVOKE.delete_IRtSystemNode(swigCPtr);
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       base.Dispose(disposing);
     }
   }
