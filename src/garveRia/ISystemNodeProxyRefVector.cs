@@ -381,12 +381,12 @@ namespace garveRia {
     }
 
     /// <summary>
-    /// The returned wrapper does not own the native range, so disposing it never deletes it. A zero
+    /// The returned wrapper owns the native range, so disposing it deletes it. A zero
     /// native pointer gives null.
     /// </summary>
     public ISystemNodeProxyRefVector GetRange(int index, int count) {
       System.IntPtr cPtr = garveRiaSWIGPINVOKE.ISystemNodeProxyRefVector_GetRange(swigCPtr, index, count);
-      ISystemNodeProxyRefVector ret = (cPtr == System.IntPtr.Zero) ? null : new ISystemNodeProxyRefVector(cPtr, false);
+      ISystemNodeProxyRefVector ret = (cPtr == System.IntPtr.Zero) ? null : new ISystemNodeProxyRefVector(cPtr, true);
       if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -412,12 +412,12 @@ namespace garveRia {
     }
 
     /// <summary>
-    /// Same ownership rule as GetRange: the result does not own its native vector, and a zero
+    /// Same ownership rule as GetRange: the result owns its native vector, and a zero
     /// pointer gives null.
     /// </summary>
     public static ISystemNodeProxyRefVector Repeat(ISystemNodeProxyRef value, int count) {
       System.IntPtr cPtr = garveRiaSWIGPINVOKE.ISystemNodeProxyRefVector_Repeat(ISystemNodeProxyRef.getCPtr(value), count);
-      ISystemNodeProxyRefVector ret = (cPtr == System.IntPtr.Zero) ? null : new ISystemNodeProxyRefVector(cPtr, false);
+      ISystemNodeProxyRefVector ret = (cPtr == System.IntPtr.Zero) ? null : new ISystemNodeProxyRefVector(cPtr, true);
       if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
