@@ -361,7 +361,7 @@ public class ITriaxialSignalSystemNodeRefVector : agx.CSBase, IDisposable, Syste
   public ITriaxialSignalSystemNodeRefVector GetRange(int index, int count) {
     IntPtr cPtr = garveRiaSWIGPINVOKE.ITriaxialSignalSystemNodeRefVector_GetRange(swigCPtr, index, count);
     // A zero pointer from native code yields null instead of a wrapper.
-    ITriaxialSignalSystemNodeRefVector ret = (cPtr == IntPtr.Zero) ? null : new ITriaxialSignalSystemNodeRefVector(cPtr, false);
+    ITriaxialSignalSystemNodeRefVector ret = (cPtr == IntPtr.Zero) ? null : new ITriaxialSignalSystemNodeRefVector(cPtr, true);
     if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -388,7 +388,7 @@ public class ITriaxialSignalSystemNodeRefVector : agx.CSBase, IDisposable, Syste
 
   public static ITriaxialSignalSystemNodeRefVector Repeat(ITriaxialSignalSystemNodeRef value, int count) {
     IntPtr cPtr = garveRiaSWIGPINVOKE.ITriaxialSignalSystemNodeRefVector_Repeat(ITriaxialSignalSystemNodeRef.getCPtr(value), count);
-    ITriaxialSignalSystemNodeRefVector ret = (cPtr == IntPtr.Zero) ? null : new ITriaxialSignalSystemNodeRefVector(cPtr, false);
+    ITriaxialSignalSystemNodeRefVector ret = (cPtr == IntPtr.Zero) ? null : new ITriaxialSignalSystemNodeRefVector(cPtr, true);
     if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
