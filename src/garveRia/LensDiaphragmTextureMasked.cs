@@ -65,6 +65,7 @@ public class LensDiaphragmTextureMasked : LensDiaphragm {
           garveRiaSWIGPINVOKE.delete_LensDiaphragmTextureMasked(swigCPtr);
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       // Called last and still inside the lock, so base cleanup sees the ownership flag already
       // cleared by the steps above.
       base.Dispose(disposing);
