@@ -368,8 +368,8 @@ public LidarRayDistortionRefVector(ICollection c) : this() {
   public LidarRayDistortionRefVector GetRange(int index, int count) {
     IntPtr cPtr = garveRiaSWIGPINVOKE.LidarRayDistortionRefVector_GetRange(swigCPtr, index, count);
     // A zero handle from the native side yields null. Otherwise the wrapper is created with
-    // cMemoryOwn false.
-    LidarRayDistortionRefVector ret = (cPtr == IntPtr.Zero) ? null : new LidarRayDistortionRefVector(cPtr, false);
+    // cMemoryOwn true.
+    LidarRayDistortionRefVector ret = (cPtr == IntPtr.Zero) ? null : new LidarRayDistortionRefVector(cPtr, true);
     if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -396,7 +396,7 @@ public LidarRayDistortionRefVector(ICollection c) : this() {
 
   public static LidarRayDistortionRefVector Repeat(LidarRayDistortionRef value, int count) {
     IntPtr cPtr = garveRiaSWIGPINVOKE.LidarRayDistortionRefVector_Repeat(LidarRayDistortionRef.getCPtr(value), count);
-    LidarRayDistortionRefVector ret = (cPtr == IntPtr.Zero) ? null : new LidarRayDistortionRefVector(cPtr, false);
+    LidarRayDistortionRefVector ret = (cPtr == IntPtr.Zero) ? null : new LidarRayDistortionRefVector(cPtr, true);
     if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
