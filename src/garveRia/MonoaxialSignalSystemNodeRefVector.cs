@@ -355,9 +355,9 @@ public class MonoaxialSignalSystemNodeRefVector : CSBase, IDisposable, ICollecti
 
   public MonoaxialSignalSystemNodeRefVector GetRange(int index, int count) {
     IntPtr cPtr = garveRiaSWIGPINVOKE.MonoaxialSignalSystemNodeRefVector_GetRange(swigCPtr, index, count);
-    // The returned vector is created with cMemoryOwn false, so its Dispose does not delete the
+    // The returned vector is created with cMemoryOwn true, so its Dispose deletes the
     // native result.
-    MonoaxialSignalSystemNodeRefVector ret = (cPtr == IntPtr.Zero) ? null : new MonoaxialSignalSystemNodeRefVector(cPtr, false);
+    MonoaxialSignalSystemNodeRefVector ret = (cPtr == IntPtr.Zero) ? null : new MonoaxialSignalSystemNodeRefVector(cPtr, true);
     if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -384,8 +384,8 @@ public class MonoaxialSignalSystemNodeRefVector : CSBase, IDisposable, ICollecti
 
   public static MonoaxialSignalSystemNodeRefVector Repeat(MonoaxialSignalSystemNodeRef value, int count) {
     IntPtr cPtr = garveRiaSWIGPINVOKE.MonoaxialSignalSystemNodeRefVector_Repeat(MonoaxialSignalSystemNodeRef.getCPtr(value), count);
-    // Same ownership rule as GetRange: the wrapper does not own the returned vector.
-    MonoaxialSignalSystemNodeRefVector ret = (cPtr == IntPtr.Zero) ? null : new MonoaxialSignalSystemNodeRefVector(cPtr, false);
+    // Same ownership rule as GetRange: the wrapper owns the returned vector.
+    MonoaxialSignalSystemNodeRefVector ret = (cPtr == IntPtr.Zero) ? null : new MonoaxialSignalSystemNodeRefVector(cPtr, true);
     if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
