@@ -382,7 +382,7 @@ public class RtOutputNoiseRefVector : agx.CSBase, System.IDisposable, System.Col
   public RtOutputNoiseRefVector GetRange(int index, int count) {
     IntPtr cPtr = garveRiaSWIGPINVOKE.RtOutputNoiseRefVector_GetRange(swigCPtr, index, count);
     // A zero pointer from native code yields null rather than a wrapper.
-    RtOutputNoiseRefVector ret = (cPtr == IntPtr.Zero) ? null : new RtOutputNoiseRefVector(cPtr, false);
+    RtOutputNoiseRefVector ret = (cPtr == IntPtr.Zero) ? null : new RtOutputNoiseRefVector(cPtr, true);
     if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -409,7 +409,7 @@ public class RtOutputNoiseRefVector : agx.CSBase, System.IDisposable, System.Col
 
   public static RtOutputNoiseRefVector Repeat(RtOutputNoiseRef value, int count) {
     IntPtr cPtr = garveRiaSWIGPINVOKE.RtOutputNoiseRefVector_Repeat(RtOutputNoiseRef.getCPtr(value), count);
-    RtOutputNoiseRefVector ret = (cPtr == IntPtr.Zero) ? null : new RtOutputNoiseRefVector(cPtr, false);
+    RtOutputNoiseRefVector ret = (cPtr == IntPtr.Zero) ? null : new RtOutputNoiseRefVector(cPtr, true);
     if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
