@@ -123,6 +123,7 @@ public class RtSystemNodeRef : agx.CSBase, System.IDisposable {
           garveRiaSWIGPINVOKE.delete_RtSystemNodeRef(swigCPtr);
         }
       }
+      swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
     }
   }
 
