@@ -68,6 +68,7 @@ public class SensorGroupStepStride : SystemNode {
           garveRiaSWIGPINVOKE.delete_SensorGroupStepStride(swigCPtr);
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       base.Dispose(disposing);
     }
   }
