@@ -383,7 +383,7 @@ public class SystemNodeProxyRefVector : agx.CSBase, IDisposable, ICollection, IE
   public SystemNodeProxyRefVector GetRange(int index, int count) {
     IntPtr cPtr = garveRiaSWIGPINVOKE.SystemNodeProxyRefVector_GetRange(swigCPtr, index, count);
     // A zero pointer from the native side yields null instead of a wrapper.
-    SystemNodeProxyRefVector ret = (cPtr == IntPtr.Zero) ? null : new SystemNodeProxyRefVector(cPtr, false);
+    SystemNodeProxyRefVector ret = (cPtr == IntPtr.Zero) ? null : new SystemNodeProxyRefVector(cPtr, true);
     if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -410,7 +410,7 @@ public class SystemNodeProxyRefVector : agx.CSBase, IDisposable, ICollection, IE
 
   public static SystemNodeProxyRefVector Repeat(SystemNodeProxyRef value, int count) {
     IntPtr cPtr = garveRiaSWIGPINVOKE.SystemNodeProxyRefVector_Repeat(SystemNodeProxyRef.getCPtr(value), count);
-    SystemNodeProxyRefVector ret = (cPtr == IntPtr.Zero) ? null : new SystemNodeProxyRefVector(cPtr, false);
+    SystemNodeProxyRefVector ret = (cPtr == IntPtr.Zero) ? null : new SystemNodeProxyRefVector(cPtr, true);
     if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
