@@ -68,6 +68,7 @@ public class LightSource : agx.CSBase, IDisposable {
           swigCMemOwn = false;
           agxOSGSWIGPINVOKE.delete_LightSource(swigCPtr);
         }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
     }
   }
