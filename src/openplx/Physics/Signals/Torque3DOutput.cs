@@ -39,6 +39,7 @@ public class Torque3DOutput : openplx.Physics.Signals.Output {
   }
 
   public Torque3DOutput() : this(PhysicsSWIGPINVOKE.new_openplx_Physics_Signals_Torque3DOutput(), true) {
+    if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
