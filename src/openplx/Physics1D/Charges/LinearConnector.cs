@@ -47,6 +47,7 @@ public class LinearConnector : global::openplx.Physics1D.Charges.MateConnector {
   }
 
   public LinearConnector() : this(Physics1DSWIGPINVOKE.new_openplx_Physics1D_Charges_LinearConnector(), true) {
+    if (Physics1DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics1DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public double position() {
