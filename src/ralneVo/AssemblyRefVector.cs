@@ -28,8 +28,7 @@ public class AssemblyRefVector : agx.CSBase, System.IDisposable, System.Collecti
   private object _syncRoot;
 
   /// <summary>
-  /// Wraps an existing pointer. With cMemoryOwn false, freeing is left to whoever owns the list, as
-  /// with the results of GetRange and Repeat below.
+  /// Wraps an existing pointer. With cMemoryOwn false, freeing is left to whoever owns the list.
   /// </summary>
   public AssemblyRefVector(global::System.IntPtr cPtr, bool cMemoryOwn) : base(false) {
     swigCMemOwn = cMemoryOwn;
@@ -394,9 +393,9 @@ public class AssemblyRefVector : agx.CSBase, System.IDisposable, System.Collecti
 
   public AssemblyRefVector GetRange(int index, int count) {
     IntPtr cPtr = agxSDKSWIGPINVOKE.AssemblyRefVector_GetRange(swigCPtr, index, count);
-    // A zero pointer yields null. Otherwise the result is wrapped without ownership, so disposing
-    // it does not free the native list.
-    AssemblyRefVector ret = (cPtr == IntPtr.Zero) ? null : new AssemblyRefVector(cPtr, false);
+    // A zero pointer yields null. Otherwise the result is wrapped with ownership, so disposing
+    // it frees the native list.
+    AssemblyRefVector ret = (cPtr == IntPtr.Zero) ? null : new AssemblyRefVector(cPtr, true);
     if (agxSDKSWIGPINVOKE.SWIGPendingException.Pending) throw agxSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -429,8 +428,8 @@ public class AssemblyRefVector : agx.CSBase, System.IDisposable, System.Collecti
 
   public static AssemblyRefVector Repeat(AssemblyRef value, int count) {
     IntPtr cPtr = agxSDKSWIGPINVOKE.AssemblyRefVector_Repeat(AssemblyRef.getCPtr(value), count);
-    // Wrapped the same way as GetRange: null for a zero pointer, non-owning otherwise.
-    AssemblyRefVector ret = (cPtr == IntPtr.Zero) ? null : new AssemblyRefVector(cPtr, false);
+    // Wrapped the same way as GetRange: null for a zero pointer, owning otherwise.
+    AssemblyRefVector ret = (cPtr == IntPtr.Zero) ? null : new AssemblyRefVector(cPtr, true);
     if (agxSDKSWIGPINVOKE.SWIGPendingException.Pending) throw agxSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
