@@ -52,6 +52,7 @@ public class CollisionGroupFilter : ExecuteFilter {
           throw new MethodAccessException("C++ destructor does not have public access");
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       base.Dispose(disposing);
     }
   }
