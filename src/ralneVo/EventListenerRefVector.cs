@@ -20,7 +20,7 @@ public class EventListenerRefVector : agx.CSBase, IDisposable, System.Collection
   private HandleRef swigCPtr;
   /// <summary>
   /// True only when this wrapper must free the native vector; wrappers from GetRange and Repeat
-  /// start with it false.
+  /// start with it true.
   /// </summary>
   protected bool swigCMemOwn;
   /// <summary>
@@ -409,9 +409,9 @@ public class EventListenerRefVector : agx.CSBase, IDisposable, System.Collection
 
   public EventListenerRefVector GetRange(int index, int count) {
     IntPtr cPtr = agxSDKSWIGPINVOKE.EventListenerRefVector_GetRange(swigCPtr, index, count);
-    // A zero pointer yields null; otherwise the result is wrapped with ownership false, so its
-    // Dispose does not free the native vector.
-    EventListenerRefVector ret = (cPtr == IntPtr.Zero) ? null : new EventListenerRefVector(cPtr, false);
+    // A zero pointer yields null; otherwise the result is wrapped with ownership true, so its
+    // Dispose frees the native vector.
+    EventListenerRefVector ret = (cPtr == IntPtr.Zero) ? null : new EventListenerRefVector(cPtr, true);
     if (agxSDKSWIGPINVOKE.SWIGPendingException.Pending) throw agxSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -438,8 +438,8 @@ public class EventListenerRefVector : agx.CSBase, IDisposable, System.Collection
 
   public static EventListenerRefVector Repeat(EventListenerRef value, int count) {
     IntPtr cPtr = agxSDKSWIGPINVOKE.EventListenerRefVector_Repeat(EventListenerRef.getCPtr(value), count);
-    // As in GetRange, the new vector is wrapped without ownership, and a zero pointer yields null.
-    EventListenerRefVector ret = (cPtr == IntPtr.Zero) ? null : new EventListenerRefVector(cPtr, false);
+    // As in GetRange, the new vector is wrapped with ownership, and a zero pointer yields null.
+    EventListenerRefVector ret = (cPtr == IntPtr.Zero) ? null : new EventListenerRefVector(cPtr, true);
     if (agxSDKSWIGPINVOKE.SWIGPendingException.Pending) throw agxSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
