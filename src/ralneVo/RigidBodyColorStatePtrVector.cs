@@ -376,9 +376,8 @@ public class RigidBodyColorStatePtrVector : agx.CSBase, IDisposable, System.Coll
 
   public RigidBodyColorStatePtrVector GetRange(int index, int count) {
     IntPtr cPtr = agxSDKSWIGPINVOKE.RigidBodyColorStatePtrVector_GetRange(swigCPtr, index, count);
-    // The returned vector is not owned by its wrapper, so disposing it never deletes the native
-    // range.
-    RigidBodyColorStatePtrVector ret = (cPtr == IntPtr.Zero) ? null : new RigidBodyColorStatePtrVector(cPtr, false);
+    // The returned vector is owned by its wrapper, so disposing it deletes the native range.
+    RigidBodyColorStatePtrVector ret = (cPtr == IntPtr.Zero) ? null : new RigidBodyColorStatePtrVector(cPtr, true);
     if (agxSDKSWIGPINVOKE.SWIGPendingException.Pending) throw agxSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -405,8 +404,8 @@ public class RigidBodyColorStatePtrVector : agx.CSBase, IDisposable, System.Coll
 
   public static RigidBodyColorStatePtrVector Repeat(RigidBodyColorState value, int count) {
     IntPtr cPtr = agxSDKSWIGPINVOKE.RigidBodyColorStatePtrVector_Repeat(RigidBodyColorState.getCPtr(value), count);
-    // As with GetRange, the returned wrapper does not own the native vector.
-    RigidBodyColorStatePtrVector ret = (cPtr == IntPtr.Zero) ? null : new RigidBodyColorStatePtrVector(cPtr, false);
+    // As with GetRange, the returned wrapper owns the native vector.
+    RigidBodyColorStatePtrVector ret = (cPtr == IntPtr.Zero) ? null : new RigidBodyColorStatePtrVector(cPtr, true);
     if (agxSDKSWIGPINVOKE.SWIGPendingException.Pending) throw agxSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
