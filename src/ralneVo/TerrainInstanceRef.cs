@@ -105,7 +105,8 @@ public class TerrainInstanceRef : global::agx.CSBase, IDisposable {
 
   /// <summary>
   /// The lock serializes an explicit Dispose against the finalizer. Ownership is cleared before the
-  /// native release, so a second call, or a call on a zero or borrowed handle, does nothing.
+  /// native release, so a second call, or a call on a zero or borrowed handle, releases nothing.
+  /// The handle is then set to zero.
   /// </summary>
   protected virtual void Dispose(bool disposing) {
     lock(this) {
@@ -124,6 +125,7 @@ public class TerrainInstanceRef : global::agx.CSBase, IDisposable {
           agxSDKSWIGPINVOKE.delete_TerrainInstanceRef(swigCPtr);
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
   }
 
