@@ -217,18 +217,20 @@ namespace std {
     }
 
     /// <summary>
-    /// Counts how many of other's items are members and reports a subset when that count equals
-    /// this set's size. Example: this {a,b} with other {a,b,c} matches 2, and 2 == Count.
+    /// Counts how many distinct members of this set appear in other and reports a subset when that
+    /// count equals this set's size. Example: this {a,b} with other {a,b,c} matches 2, and 2 == Count.
     /// </summary>
     public bool IsSubsetOf(global::System.Collections.Generic.IEnumerable<openplx.Core.Object> other) {
-      int matched = 0;
+      ObjectSet matched = new ObjectSet();
       
       foreach (openplx.Core.Object item in other) {
         if (Contains(item))
-          matched++;
+          matched.Add(item);
       }
 
-      return matched == Count;
+      bool result = matched.Count == Count;
+      matched.Dispose();
+      return result;
     }
 
     /// <summary>
@@ -255,11 +257,11 @@ namespace std {
     }
 
     /// <summary>
-    /// Example: this {a,b} with other {b,a} passes the superset test and has 2 == 2 items, so the
+    /// Example: this {a,b} with other {b,a} passes both the superset and the subset test, so the
     /// result is true.
     /// </summary>
     public bool SetEquals(global::System.Collections.Generic.IEnumerable<openplx.Core.Object> other) {
-      return IsSupersetOf(other) && Count == count_enum(other);
+      return IsSupersetOf(other) && IsSubsetOf(other);
     }
 
     public void SymmetricExceptWith(global::System.Collections.Generic.IEnumerable<openplx.Core.Object> other) {
