@@ -212,9 +212,11 @@ public class TopologicalPathSet : global::System.IDisposable, global::System.Col
   /// </summary>
   public bool IsSubsetOf(global::System.Collections.Generic.IEnumerable<openplx.TopologicalPath> other) {
     int matches = 0;
-    foreach (openplx.TopologicalPath val in other) {
-      if (Contains(val))
-        matches++;
+    using (TopologicalPathSet seen = new TopologicalPathSet()) {
+      foreach (openplx.TopologicalPath val in other) {
+        if (Contains(val) && seen.Add(val))
+          matches++;
+      }
     }
     return matches == Count;
   }
@@ -245,9 +247,9 @@ public class TopologicalPathSet : global::System.IDisposable, global::System.Col
   /// <para>Determines whether the current ISet&lt;T&gt; object and the specified collection contain the same elements.</para>
   /// </summary>
   public bool SetEquals(global::System.Collections.Generic.IEnumerable<openplx.TopologicalPath> other) {
-    // Counts elements of other including repeats. For example, this = {a} and other = [a, a] gives
-    // counts 1 and 2, so the result is false.
-    return IsSupersetOf(other) && Count == count_enum(other);
+    // Tests membership in both directions, so repeats in other are ignored. For example, this = {a}
+    // and other = [a, a] gives true.
+    return IsSupersetOf(other) && IsSubsetOf(other);
   }
 
   /// <summary>
