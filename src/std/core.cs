@@ -644,7 +644,7 @@ namespace std {
         }
 
         public bool Contains(KeyValuePair<string, global::openplx.Field> item) {
-            if (this[item.Key] == item.Value) {
+            if (this.ContainsKey(item.Key) && this[item.Key] == item.Value) {
                 return true;
             }
             else {
