@@ -112,6 +112,7 @@ public class PublisherGeometryMsgsVector3 : agx.CSBase, IDisposable {
           valtaLixSWIGPINVOKE.delete_PublisherGeometryMsgsVector3(swigCPtr);
         }
       }
+      swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
     }
   }
   /// <summary>
