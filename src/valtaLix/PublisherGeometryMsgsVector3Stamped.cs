@@ -112,6 +112,7 @@ public class PublisherGeometryMsgsVector3Stamped : agx.CSBase, IDisposable {
           valtaLixSWIGPINVOKE.delete_PublisherGeometryMsgsVector3Stamped(swigCPtr);
         }
       }
+      swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
     }
   }
   /// <summary>
