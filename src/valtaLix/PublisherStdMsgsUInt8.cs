@@ -111,6 +111,7 @@ public class PublisherStdMsgsUInt8 : agx.CSBase, IDisposable {
           // Only reached when this wrapper owns a nonzero pointer; afterwards the handle must not
           // be passed to native code again.
           valtaLixSWIGPINVOKE.delete_PublisherStdMsgsUInt8(swigCPtr);
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
       }
     }
