@@ -40,6 +40,17 @@ public class P4Tests {
   }
 
   [Fact]
+  public void AnUnresolvedTypeWrappedBroadlyStillWrapsAsTheTypeAskedForLater() {
+    using var context = new OpenPlxContext();
+    var cart = Assert.IsType<RigidBody>(CoreSWIG.loadModelFromString(
+      "Cart is Physics3D.Bodies.RigidBody:\n" +
+      "    inertia is Carts.CartInertia:\n" +
+      "        mass: 3\n", "Cart", context));
+    Assert.IsType<openplx.Core.Object>(cart.getObject("inertia"));
+    Assert.Equal(3.0, cart.inertia().mass());
+  }
+
+  [Fact]
   public void DifferentialModelComesBackAsItsClass() {
     using var context = new OpenPlxContext();
     var axle = Assert.IsType<Differential>(CoreSWIG.loadModelFromString(
