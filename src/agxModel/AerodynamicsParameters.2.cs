@@ -52,6 +52,7 @@ namespace agxModel {
                     throw new MethodAccessException("C++ destructor does not have public access");
                 }
             }
+            swigCPtr = new HandleRef(null, IntPtr.Zero);
             // Runs inside the same lock, after the shared ownership flag was already cleared.
             base.Dispose(disposing);
         }

@@ -62,6 +62,7 @@ namespace agxTerrain {
                     swigCMemOwn = false;
                     throw new System.MethodAccessException("C++ destructor does not have public access");
                 }
+                swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
                 base.Dispose(disposing);
             }
         }

@@ -83,6 +83,7 @@ public class TerrainWheelSettings : agx.Referenced {
         swigCMemOwn = false;
         try { unreference(); } catch (global::System.AccessViolationException) {}
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       // The base always gets its Dispose call, even when this wrapper owned nothing.
       base.Dispose(disposing);
     }

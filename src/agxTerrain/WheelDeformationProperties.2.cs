@@ -66,6 +66,7 @@ namespace agxTerrain {
                     swigCMemOwn = false;
                     agxTerrainSWIGPINVOKE.delete_WheelDeformationProperties(swigCPtr);
                 }
+                swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
                 // The base class runs after this class has given up its claim, so it never sees an
                 // owned pointer it would release again.
                 base.Dispose(disposing);

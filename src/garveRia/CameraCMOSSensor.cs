@@ -90,6 +90,7 @@ namespace garveRia {
             swigCMemOwn = false;
             garveRiaSWIGPINVOKE.delete_CameraCMOSSensor(swigCPtr);
           }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
         // The base disposal runs inside the same lock, after this level has dealt with its own
         // pointer.
         base.Dispose(disposing);
