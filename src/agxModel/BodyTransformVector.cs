@@ -365,9 +365,9 @@ public class BodyTransformVector : agx.CSBase, IDisposable, ICollection, IEnumer
 
   public BodyTransformVector GetRange(int index, int count) {
     IntPtr cPtr = agxModelSWIGPINVOKE.BodyTransformVector_GetRange(swigCPtr, index, count);
-    // Null when the native call returns a zero pointer. The wrapper is built with ownership false,
-    // so its Dispose does not free native memory.
-    BodyTransformVector ret = (cPtr == IntPtr.Zero) ? null : new BodyTransformVector(cPtr, false);
+    // Null when the native call returns a zero pointer. The wrapper is built with ownership true,
+    // so its Dispose frees the native vector.
+    BodyTransformVector ret = (cPtr == IntPtr.Zero) ? null : new BodyTransformVector(cPtr, true);
     if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -394,8 +394,8 @@ public class BodyTransformVector : agx.CSBase, IDisposable, ICollection, IEnumer
 
   public static BodyTransformVector Repeat(BodyTransform value, int count) {
     IntPtr cPtr = agxModelSWIGPINVOKE.BodyTransformVector_Repeat(BodyTransform.getCPtr(value), count);
-    // Same as GetRange: null for a zero pointer, and the result does not own its native memory.
-    BodyTransformVector ret = (cPtr == IntPtr.Zero) ? null : new BodyTransformVector(cPtr, false);
+    // Same as GetRange: null for a zero pointer, and the result owns its native memory.
+    BodyTransformVector ret = (cPtr == IntPtr.Zero) ? null : new BodyTransformVector(cPtr, true);
     if (agxModelSWIGPINVOKE.SWIGPendingException.Pending) throw agxModelSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

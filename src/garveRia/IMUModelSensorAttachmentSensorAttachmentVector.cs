@@ -341,9 +341,9 @@ public class IMUModelSensorAttachmentSensorAttachmentVector : agx.CSBase, System
 
   public IMUModelSensorAttachmentSensorAttachmentVector GetRange(int index, int count) {
     global::System.IntPtr cPtr = garveRiaSWIGPINVOKE.IMUModelSensorAttachmentSensorAttachmentVector_GetRange(swigCPtr, index, count);
-    // A zero pointer gives null, and the wrapper is created without ownership, so disposing it
-    // never deletes the native vector.
-    IMUModelSensorAttachmentSensorAttachmentVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new IMUModelSensorAttachmentSensorAttachmentVector(cPtr, false);
+    // A zero pointer gives null, and the wrapper is created with ownership, so disposing it
+    // deletes the native vector.
+    IMUModelSensorAttachmentSensorAttachmentVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new IMUModelSensorAttachmentSensorAttachmentVector(cPtr, true);
     if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -397,8 +397,8 @@ public class IMUModelSensorAttachmentSensorAttachmentVector : agx.CSBase, System
 
   public static IMUModelSensorAttachmentSensorAttachmentVector Repeat(IMUModelSensorAttachmentSensorAttachment value, int count) {
     global::System.IntPtr cPtr = garveRiaSWIGPINVOKE.IMUModelSensorAttachmentSensorAttachmentVector_Repeat(IMUModelSensorAttachmentSensorAttachment.getCPtr(value), count);
-    // As with GetRange, the result is null for a zero pointer and does not own its native memory.
-    IMUModelSensorAttachmentSensorAttachmentVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new IMUModelSensorAttachmentSensorAttachmentVector(cPtr, false);
+    // As with GetRange, the result is null for a zero pointer and owns its native memory.
+    IMUModelSensorAttachmentSensorAttachmentVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new IMUModelSensorAttachmentSensorAttachmentVector(cPtr, true);
     if (garveRiaSWIGPINVOKE.SWIGPendingException.Pending) throw garveRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
