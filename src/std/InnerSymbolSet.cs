@@ -182,26 +182,28 @@ public class InnerSymbolSet : System.IDisposable, ISet<openplx.InnerSymbol> {
   }
 
   /// <summary>
-  /// Example: this {a,b} and other {a,b,c}. IsSubsetOf finds 2 hits, which equals Count 2, and 2 is
-  /// less than 3, so the result is true.
+  /// Example: this {a,b} and other {a,b,c}. IsSubsetOf finds a and b, and c is not in this set, so
+  /// the result is true.
   /// </summary>
   public bool IsProperSubsetOf(IEnumerable<openplx.InnerSymbol> other) {
-    return IsSubsetOf(other) && Count < count_enum(other);
+    return IsSubsetOf(other) && !IsSupersetOf(other);
   }
 
   public bool IsProperSupersetOf(IEnumerable<openplx.InnerSymbol> other) {
-    return IsSupersetOf(other) && Count > count_enum(other);
+    return IsSupersetOf(other) && !IsSubsetOf(other);
   }
 
   /// <summary>
-  /// Counts how many items of other are found in this set and returns true when that number equals
-  /// Count.
+  /// Counts how many distinct items of other are found in this set and returns true when that number
+  /// equals Count.
   /// </summary>
   public bool IsSubsetOf(IEnumerable<openplx.InnerSymbol> other) {
     int count = 0;
-    foreach(openplx.InnerSymbol v in other) {
-      if (this.Contains(v))
-	count++;
+    using (InnerSymbolSet seen = new InnerSymbolSet()) {
+      foreach(openplx.InnerSymbol v in other) {
+        if (this.Contains(v) && seen.Add(v))
+	  count++;
+      }
     }
     return count == Count;
   }
@@ -229,11 +231,11 @@ public class InnerSymbolSet : System.IDisposable, ISet<openplx.InnerSymbol> {
   }
 
   /// <summary>
-  /// Requires a superset with equal counts. This {a,b} against other {b,a} gives true; against {a}
-  /// it gives false because 2 differs from 1.
+  /// Requires both a superset and a subset. This {a,b} against other {b,a} gives true; against {a}
+  /// it gives false because b is missing from other.
   /// </summary>
   public bool SetEquals(IEnumerable<openplx.InnerSymbol> other) {
-    return IsSupersetOf(other) && Count == count_enum(other);
+    return IsSupersetOf(other) && IsSubsetOf(other);
   }
 
   /// <summary>

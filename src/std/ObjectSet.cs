@@ -207,13 +207,13 @@ namespace std {
     }
     
     public bool IsProperSubsetOf(global::System.Collections.Generic.IEnumerable<openplx.Core.Object> other) {
-      // Needs both the subset test and a strictly smaller count than other. Example: {a} against
+      // Needs the subset test and a member of other that this set lacks. Example: {a} against
       // {a,b} gives true, and {a,b} against {b,a} gives false.
-      return IsSubsetOf(other) && Count < count_enum(other);
+      return IsSubsetOf(other) && !IsSupersetOf(other);
     }
 
     public bool IsProperSupersetOf(global::System.Collections.Generic.IEnumerable<openplx.Core.Object> other) {
-      return IsSupersetOf(other) && Count > count_enum(other);
+      return IsSupersetOf(other) && !IsSubsetOf(other);
     }
 
     /// <summary>

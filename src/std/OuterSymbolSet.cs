@@ -131,18 +131,20 @@ public class OuterSymbolSet : global::System.IDisposable, global::System.Collect
 
   public bool IsProperSubsetOf(global::System.Collections.Generic.IEnumerable<openplx.OuterSymbol> other) {
     // other is enumerated twice here, so it must give the same items each time it is enumerated.
-    return IsSubsetOf(other) && (Count < count_enum(other));
+    return IsSubsetOf(other) && !IsSupersetOf(other);
   }
 
   public bool IsProperSupersetOf(global::System.Collections.Generic.IEnumerable<openplx.OuterSymbol> other) {
-    return IsSupersetOf(other) && (Count > count_enum(other));
+    return IsSupersetOf(other) && !IsSubsetOf(other);
   }
 
   public bool IsSubsetOf(global::System.Collections.Generic.IEnumerable<openplx.OuterSymbol> other) {
     int count = 0;
-    foreach (openplx.OuterSymbol item in other) {
-      if (Contains(item))
-        count++;
+    using (OuterSymbolSet seen = new OuterSymbolSet()) {
+      foreach (openplx.OuterSymbol item in other) {
+        if (Contains(item) && seen.Add(item))
+          count++;
+      }
     }
     return count == Count;
   }
@@ -164,9 +166,9 @@ public class OuterSymbolSet : global::System.IDisposable, global::System.Collect
   }
 
   public bool SetEquals(global::System.Collections.Generic.IEnumerable<openplx.OuterSymbol> other) {
-    // Every item of other is in this set and the counts match. For example, {a,b} against {b,a}
-    // gives true, and {a,b} against {a} gives false.
-    return IsSupersetOf(other) && (Count == count_enum(other));
+    // Every item of other is in this set and every member of this set is in other. For example,
+    // {a,b} against {b,a} gives true, and {a,b} against {a} gives false.
+    return IsSupersetOf(other) && IsSubsetOf(other);
   }
 
   public void SymmetricExceptWith(global::System.Collections.Generic.IEnumerable<openplx.OuterSymbol> other) {

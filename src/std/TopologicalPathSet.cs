@@ -195,16 +195,16 @@ public class TopologicalPathSet : global::System.IDisposable, global::System.Col
   /// <para>Determines whether the elements in the current set are a proper (strict) subset of a specified collection.</para>
   /// </summary>
   public bool IsProperSubsetOf(global::System.Collections.Generic.IEnumerable<openplx.TopologicalPath> other) {
-    // IsSubsetOf and count_enum each enumerate other, so other is read twice here.
-    return IsSubsetOf(other) && Count < count_enum(other);
+    // IsSubsetOf and IsSupersetOf each enumerate other, so other is read twice here.
+    return IsSubsetOf(other) && !IsSupersetOf(other);
   }
 
   /// <summary>
   /// <para>Determines whether the elements in the current set are a proper (strict) superset of a specified collection.</para>
   /// </summary>
   public bool IsProperSupersetOf(global::System.Collections.Generic.IEnumerable<openplx.TopologicalPath> other) {
-    // other is enumerated twice: once for the superset test and once for the count.
-    return IsSupersetOf(other) && Count > count_enum(other);
+    // other is enumerated twice: once for the superset test and once for the subset test.
+    return IsSupersetOf(other) && !IsSubsetOf(other);
   }
 
   /// <summary>
