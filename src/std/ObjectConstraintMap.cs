@@ -187,7 +187,7 @@ public class ObjectConstraintMap : agx.CSBase, System.IDisposable, System.Collec
   /// The values are compared with the ConstraintRef == operator.
   /// </summary>
   public bool Contains(System.Collections.Generic.KeyValuePair<openplx.Core.Object, ConstraintRef> item) {
-    if (this[item.Key] == item.Value)
+    if (this.ContainsKey(item.Key) && this[item.Key] == item.Value)
       return true;
     else
       return false;

@@ -183,7 +183,7 @@ public class ObjectUnitMap : agx.CSBase, System.IDisposable, System.Collections.
   /// Compares the values with the UnitRef == operator.
   /// </summary>
   public bool Contains(System.Collections.Generic.KeyValuePair<openplx.Core.Object, UnitRef> item) {
-    if (this[item.Key] == item.Value)
+    if (this.ContainsKey(item.Key) && this[item.Key] == item.Value)
       return true;
     else
       return false;

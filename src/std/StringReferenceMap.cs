@@ -142,7 +142,7 @@ public class StringReferenceMap : IDisposable, IDictionary<string, agx.Reference
   /// unless the operator is overloaded.
   /// </summary>
   public bool Contains(System.Collections.Generic.KeyValuePair<string, agx.Referenced> item) {
-    if (this[item.Key] == item.Value)
+    if (this.ContainsKey(item.Key) && this[item.Key] == item.Value)
       return true;
     else
       return false;
