@@ -41,6 +41,7 @@ public class CoreSWIG {
 	// The type index is fetched before the cache check because it is the cache key; the type list
 	// is only needed on a miss.
 	std.type_index cxxTypeIndex = GetTypeIndex(cPtr);
+    lock (s_constructorCache) {
 
 	// Fast path keyed on the native runtime type: once a constructor has been compiled for a
 	// native type, later calls skip the type-list walk and reflection entirely.
@@ -89,6 +90,7 @@ public class CoreSWIG {
 
     // If nothing matched, T is used directly. A found type that does not derive from T would make
     // the cast at the end throw InvalidCastException.
+    bool resolvedFromNames = selectedType != null;
     if (selectedType == null || selectedType == typeof(T)) {
       selectedType = typeof(T);
     }
@@ -106,11 +108,13 @@ public class CoreSWIG {
 
     // Finally compile and call the constructor
     var constructorLambda = lambda.Compile();
-	// The cache is a plain Dictionary with no locking, so concurrent first calls from several
-	// threads are not coordinated.
-	s_constructorCache[cxxTypeIndex] = constructorLambda;
+	// Only a type resolved from the names is cached; a fallback to T is not shared with other T.
+	if (resolvedFromNames) {
+		s_constructorCache[cxxTypeIndex] = constructorLambda;
+	}
 
     return (T)constructorLambda(cPtr, true);
+    }
   }
 
   /// <summary>
