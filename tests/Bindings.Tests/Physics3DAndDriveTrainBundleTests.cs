@@ -9,7 +9,7 @@ namespace Bindings.Tests {
 
 // Job 5 for the Physics3D and DriveTrain bundles: a model evaluated by the stand-in comes back as
 // its managed class, and the typed getters return what the source says.
-public class P4Tests {
+public class Physics3DAndDriveTrainBundleTests {
 
   const string Crate =
     "Crate is Physics3D.Bodies.RigidBody:\n" +

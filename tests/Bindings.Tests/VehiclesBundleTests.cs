@@ -7,7 +7,7 @@ namespace Bindings.Tests {
 
 // Job 5 for the Vehicles bundle: a model of a vehicle part (a wheel rim) evaluated by the stand-in
 // comes back as its managed class, and the typed getters return what the source says.
-public class P5Tests {
+public class VehiclesBundleTests {
 
   const string Rims =
     "FrontRim is Vehicles.Wheels.Rim:\n" +

@@ -6,7 +6,7 @@ using openplx.Core.Api;
 namespace Bindings.Tests {
 
 // Job 9 (control interface and marshalling) and job 5 for the Physics and Physics1D bundles.
-public class P3Tests {
+public class ControlAndPhysicsBundleTests {
 
   const string Scene =
     "Scene is Physics.System:\n" +
