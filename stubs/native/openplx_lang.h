@@ -1,6 +1,6 @@
 // Stand-in for the openplx language runtime (the Core and Math modules): the data and helpers shared
 // by the model reader (openplx_lang.cpp) and the exports that read evaluated objects
-// (openplx_objects.cpp, and the bundle classes of p3_*.cpp, p4_bundles.cpp, p5_vehicles.cpp, p7_*.cpp).
+// (openplx_objects.cpp, and the bundle classes of openplx_control.cpp, openplx_physics.cpp, openplx_physics3d_drivetrain.cpp, openplx_vehicles.cpp and openplx_bridge_*.cpp).
 // Every value handed to managed code is a new std::shared_ptr<T> (as the SWIG smart-pointer
 // wrappers expect), which the wrapper's delete_* entry point frees.
 #pragma once
@@ -70,7 +70,7 @@ struct Document : Node {
   std::vector<std::shared_ptr<Decl>> decls;
 };
 struct Plugin {};
-// The logger a context writes to (registered by the agxOpenPLX bridge, p7_load.cpp).
+// The logger a context writes to (registered by the agxOpenPLX bridge, openplx_bridge_load.cpp).
 struct Logger { bool debugLogs = false; };
 
 struct Context {

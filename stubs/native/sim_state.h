@@ -2,7 +2,7 @@
 // entry points: the boxes a lidar ray or a camera pixel can hit and a body's angular velocity
 // (sensors.cpp), the simulation's time stamp (util_io.cpp reads it from a file), step hooks for
 // listeners that native code makes, and the names that assemblies find their members by (the
-// model loader, p7_load.cpp, and the URDF reader, mech_model.cpp). sim.cpp defines them all.
+// model loader, openplx_bridge_load.cpp, and the URDF reader, mech_model.cpp). sim.cpp defines them all.
 #pragma once
 #include "terrain_objects.h"
 #include <functional>

@@ -1,4 +1,4 @@
-// Shared by the agxopenplx bridge stand-ins (p7_*.cpp): what loading a model into a simulation
+// Shared by the agxopenplx bridge stand-ins (openplx_bridge_*.cpp): what loading a model into a simulation
 // leaves behind (which simulation body each rigid body of the model became, the signal queues),
 // and the simulation entry points of sim.cpp that the bridge calls, declared as sim.cpp exports
 // them (the simulation's objects stay opaque here).
@@ -33,7 +33,7 @@ std::string bundleType(const Object &o);
 bool endsWith(const std::string &s, const char *tail);
 
 // The listeners that send a load's input signals before each step and collect its output signals
-// after it (p7_signals.cpp). Each is handed to the simulation as a listener of sim.cpp.
+// after it (openplx_bridge_signals.cpp). Each is handed to the simulation as a listener of sim.cpp.
 void *newInputListener(const SignalQueuePtr &queue, const ObjectMapPtr &map);
 void *newOutputListener(const ObjectPtr &scene, const SignalQueuePtr &queue, const ObjectMapPtr &map);
 

@@ -4,7 +4,7 @@
 // vertical (z) velocity of the body its `source` refers to. After the step an output listener
 // queues a ValueOutputSignal for each output of the model: a Position1DOutput gives its `source`
 // body's height (z), a LinearVelocity1DOutput its vertical velocity.
-#include "p7_bridge.h"
+#include "openplx_bridge.h"
 #include "sim_state.h"
 #include <algorithm>
 #include <utility>

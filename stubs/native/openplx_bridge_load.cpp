@@ -3,7 +3,7 @@
 // of the model becomes a body at its position (a negative mass is a NegativeMass error instead);
 // the LoadResult, error texts, the bundle folders, plugins and logger of a context, serialize_file
 // (the model as JSON) and bake_file (the model with the bundle models it uses, in one file).
-#include "p7_bridge.h"
+#include "openplx_bridge.h"
 #include "sim_state.h"
 #include <algorithm>
 #include <cstdio>
@@ -339,7 +339,7 @@ EXPORT void *CSharp_agxopenplx_LoadResult_getOutputSignalQueue(void *h) { LoadRe
 EXPORT void CSharp_delete_agxopenplx_AgxObjectMap(void *h) { release<ObjectMap>(h); }
 EXPORT void CSharp_delete_agxopenplx_AgxMetadata(void *h) { release<Metadata>(h); }
 
-// The scene's class: a Physics3D system is a Physics system (p3_physics.cpp).
+// The scene's class: a Physics3D system is a Physics system (openplx_physics.cpp).
 PLX_CLASS(openplx_Physics3D_System)
 
 // ---- error texts -----------------------------------------------------------------------------
