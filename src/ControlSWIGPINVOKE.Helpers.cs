@@ -1,5 +1,5 @@
-// Generated from the call sites of the wrappers: the native entry points that part P1 calls,
-// and the exception and string helpers that the native side calls back.
+// The exception and string helpers of the Control module that the native side calls back, and the
+// native entry points that register them.
 using System;
 using System.Runtime.InteropServices;
 

@@ -1,4 +1,4 @@
-// The native entry points of the wrapper classes and holders that part P4 adds for its gaps.
+// The native entry point that std.IntVector needs: its destructor.
 using System;
 using System.Runtime.InteropServices;
 

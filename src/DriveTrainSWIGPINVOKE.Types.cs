@@ -1,4 +1,6 @@
-// Generated from the call sites of the wrappers: the native entry points that part P4 calls.
+// Generated from the call sites of the wrappers: the native entry points of the DriveTrain wrapper
+// classes (engines, clutches, brakes, gear boxes, torque converters, signals, ...) and of their std
+// vectors and optionals.
 using System;
 using System.Runtime.InteropServices;
 
@@ -2703,7 +2705,7 @@ internal partial class DriveTrainSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_OptionalDriveTrainSignalsTorqueConverterLockedUpOutput_value")]
   public static extern IntPtr std_OptionalDriveTrainSignalsTorqueConverterLockedUpOutput_value(HandleRef jarg1);
 
-  // Wrapper classes and holders that part P4 adds for its gaps.
+  // Wrapper classes and std holders for types that the wrappers above refer to.
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_DriveTrain_Engines_DoosanDE08TIS_SWIGSmartPtrUpcast")]
   public static extern IntPtr openplx_DriveTrain_Engines_DoosanDE08TIS_SWIGSmartPtrUpcast(IntPtr jarg1);
 

@@ -1,5 +1,5 @@
-// Generated from the call sites of the wrappers: the native entry points that part P5 calls,
-// and the exception and string helpers that the native side calls back.
+// Generated from the call sites of the wrappers: the native entry points of the MachineModeling
+// wrappers, and the exception and string helpers that the native side calls back.
 using System;
 using System.Runtime.InteropServices;
 

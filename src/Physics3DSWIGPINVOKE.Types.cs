@@ -1,4 +1,6 @@
-// Generated from the call sites of the wrappers: the native entry points that part P4 calls.
+// Generated from the call sites of the wrappers: the native entry points of the Physics3D wrapper
+// classes (bodies, charges, geometries, interactions, signals, ...) and of their std vectors and
+// optionals.
 using System;
 using System.Runtime.InteropServices;
 
@@ -11580,7 +11582,7 @@ internal partial class Physics3DSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_Physics3DStructuralComponentVector_size")]
   public static extern uint std_Physics3DStructuralComponentVector_size(HandleRef jarg1);
 
-  // Wrapper classes and holders that part P4 adds for its gaps.
+  // Wrapper classes and std holders for types that the wrappers above refer to.
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_Physics3D_Bodies_Flexible_Body_SWIGSmartPtrUpcast")]
   public static extern IntPtr openplx_Physics3D_Bodies_Flexible_Body_SWIGSmartPtrUpcast(IntPtr jarg1);
 

@@ -1,4 +1,4 @@
-// The native entry points of the Physics module that part P7 calls.
+// The native entry point that std.PhysicsSignalsInputSignalVector needs: its destructor.
 using System;
 using System.Runtime.InteropServices;
 

@@ -1,4 +1,6 @@
-// Generated from the call sites of the wrappers: the native entry points that part P3 calls.
+// Generated from the call sites of the wrappers: the native entry points of the Physics wrapper
+// classes (signals, interactions, geometries, bodies, charges, ...) and of their std vectors and
+// optionals.
 using System;
 using System.Runtime.InteropServices;
 
@@ -8829,7 +8831,7 @@ internal partial class PhysicsSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_PhysicsSignalsVelocity1DValueVector_size")]
   public static extern uint std_PhysicsSignalsVelocity1DValueVector_size(HandleRef jarg1);
 
-  // Wrapper classes written for types that the P3 code names but the first commit lacks.
+  // Wrapper classes and std holders for types that the wrappers above refer to.
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_Physics_Signals_BoolInput_SWIGSmartPtrUpcast")]
   public static extern IntPtr openplx_Physics_Signals_BoolInput_SWIGSmartPtrUpcast(IntPtr jarg1);
 

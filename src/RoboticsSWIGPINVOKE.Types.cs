@@ -1,4 +1,6 @@
-// Generated from the call sites of the wrappers: the native entry points that part P4 calls.
+// Generated from the call sites of the wrappers: the native entry points of the Robotics wrapper
+// classes (joints, end effectors, signals, links, robots, kinematics) and of their std vectors and
+// optionals.
 using System;
 using System.Runtime.InteropServices;
 
@@ -2046,7 +2048,7 @@ internal partial class RoboticsSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_RoboticsSignalsSensorValuesVector_size")]
   public static extern uint std_RoboticsSignalsSensorValuesVector_size(HandleRef jarg1);
 
-  // Wrapper classes and holders that part P4 adds for its gaps.
+  // Wrapper classes and std holders for types that the wrappers above refer to.
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_delete_std_RoboticsKinematicsElementaryTransformVector")]
   public static extern void delete_std_RoboticsKinematicsElementaryTransformVector(HandleRef jarg1);
 

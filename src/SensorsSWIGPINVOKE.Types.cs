@@ -1,4 +1,6 @@
-// Generated from the call sites of the wrappers: the native entry points that part P4 calls.
+// Generated from the call sites of the wrappers: the native entry points of the Sensors wrapper
+// classes (signals, optics, the sensor library, traits, ...) and of their std vectors and
+// optionals.
 using System;
 using System.Runtime.InteropServices;
 
@@ -4842,7 +4844,7 @@ internal partial class SensorsSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_SensorsTriaxialSensorLogicVector_size")]
   public static extern uint std_SensorsTriaxialSensorLogicVector_size(HandleRef jarg1);
 
-  // Wrapper classes and holders that part P4 adds for its gaps.
+  // Wrapper classes and std holders for types that the wrappers above refer to.
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_Sensors_Optics_Lights_PointLight_SWIGSmartPtrUpcast")]
   public static extern IntPtr openplx_Sensors_Optics_Lights_PointLight_SWIGSmartPtrUpcast(IntPtr jarg1);
 

@@ -1,5 +1,6 @@
-// Generated from the call sites of the wrappers: the native entry points that part P1 calls,
-// and the exception and string helpers that the native side calls back.
+// Generated from the call sites of the wrappers: the native entry points of the Sensors ray source,
+// beam and camera sensor wrappers, and the exception and string helpers that the native side calls
+// back.
 using System;
 using System.Runtime.InteropServices;
 

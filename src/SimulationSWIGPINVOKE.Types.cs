@@ -1,4 +1,5 @@
-// Generated from the call sites of the wrappers: the native entry points that part P3 calls.
+// Generated from the call sites of the wrappers: the native entry points of the point and uniform
+// gravitational fields, and of the std vectors and optionals of the Simulation classes.
 using System;
 using System.Runtime.InteropServices;
 

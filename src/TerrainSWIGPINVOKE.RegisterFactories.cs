@@ -1,4 +1,5 @@
-// Generated from the call sites of the wrappers: the native entry points that part P1 calls.
+// Generated from the call sites of the wrappers: the native entry point that registers the Terrain
+// factories.
 using System;
 using System.Runtime.InteropServices;
 

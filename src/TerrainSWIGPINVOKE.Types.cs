@@ -1,4 +1,6 @@
-// Generated from the call sites of the wrappers: the native entry points that part P3 calls.
+// Generated from the call sites of the wrappers: the native entry points of the Terrain wrapper
+// classes (material library, shovel, terrain, terrain material) and of their std vectors and
+// optionals.
 using System;
 using System.Runtime.InteropServices;
 

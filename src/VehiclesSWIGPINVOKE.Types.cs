@@ -1,4 +1,6 @@
-// Generated from the call sites of the wrappers: the native entry points that part P5 calls.
+// Generated from the call sites of the wrappers: the native entry points of the Vehicles wrapper
+// classes (bulldozers, track systems, suspensions, excavators, dump trucks, steering, ...) and of
+// their std vectors and optionals.
 using System;
 using System.Runtime.InteropServices;
 

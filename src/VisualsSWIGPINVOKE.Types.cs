@@ -1,4 +1,5 @@
-// Generated from the call sites of the wrappers: the native entry points that part P3 calls.
+// Generated from the call sites of the wrappers: the native entry points of the Visuals wrapper
+// classes (materials, geometries, textures, ...) and of their std vectors and optionals.
 using System;
 using System.Runtime.InteropServices;
 
@@ -2442,7 +2443,7 @@ internal partial class VisualsSWIGPINVOKE {
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_std_VisualsTexturesTextureVector_size")]
   public static extern uint std_VisualsTexturesTextureVector_size(HandleRef jarg1);
 
-  // Wrapper classes written for types that the P3 code names but the first commit lacks.
+  // Wrapper classes and std holders for types that the wrappers above refer to.
   [DllImport("openplxDotNetRuntime", EntryPoint="CSharp_openplx_Visuals_Materials_Templates_Stone_SWIGSmartPtrUpcast")]
   public static extern IntPtr openplx_Visuals_Materials_Templates_Stone_SWIGSmartPtrUpcast(IntPtr jarg1);
 

@@ -1,5 +1,5 @@
-// Generated from the call sites of the wrappers: the native entry points that part P1 calls,
-// and the exception and string helpers that the native side calls back.
+// Generated from the call sites of the wrappers: the native entry points of the Visuals texture and
+// surface feature wrappers, and the exception and string helpers that the native side calls back.
 using System;
 using System.Runtime.InteropServices;
 

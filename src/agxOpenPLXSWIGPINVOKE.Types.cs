@@ -1,4 +1,6 @@
-// Generated from the call sites of the wrappers: the native entry points that part P7 calls.
+// Generated from the call sites of the wrappers: the native entry points of the agxOpenPLX wrapper
+// classes (OptParams, LoadResult, the signal queues, listeners and mappers, the error classes), its
+// error codes and its load, parse, map and register functions.
 using System;
 using System.Runtime.InteropServices;
 

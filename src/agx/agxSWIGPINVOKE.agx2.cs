@@ -1,4 +1,4 @@
-// P/Invoke declarations for the agx wrappers added to part P1 (M-Z types and the module class),
+// P/Invoke declarations for the agx wrappers of the M-Z types and the module class,
 // written from their call sites in the style of agxSWIGPINVOKE.cs.
 using System;
 using System.Runtime.InteropServices;

@@ -1,5 +1,5 @@
-// Native entry points that parts P2 and P6 (power line, drive train, hydraulics, cable, wire and
-// model jobs) call on this module.
+// Native entry points that the power line, drive train, hydraulics, cable, wire and model wrappers
+// call on this module.
 using System;
 using System.Runtime.InteropServices;
 

@@ -1,4 +1,4 @@
-// Native entry points that part P6's sensor module (garveRia) and the sensor job (a body's frame, a
+// Native entry points that the sensor module (garveRia) and the sensor job (a body's frame, a
 // hinge) need on this module.
 using System;
 using System.Runtime.InteropServices;

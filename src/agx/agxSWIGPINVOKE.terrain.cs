@@ -1,4 +1,4 @@
-// Native entry points that part P6 (terrain and vehicle jobs) calls on this module.
+// Native entry points that the terrain and vehicle wrappers call on this module.
 using System;
 using System.Runtime.InteropServices;
 

@@ -1,4 +1,4 @@
-// P/Invoke declarations for agx types that parts P2 and P6 (agxIO, bralaVia, obriVan, ...) use,
+// P/Invoke declarations for agx types that agxIO, bralaVia, obriVan and other modules use,
 // written from their call sites in the style of agxSWIGPINVOKE.cs.
 using System;
 using System.Runtime.InteropServices;

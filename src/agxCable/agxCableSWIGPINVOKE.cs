@@ -1,4 +1,4 @@
-// Generated from the call sites of the wrappers: the native entry points that part P6 calls,
+// Generated from the call sites of the wrappers: the native entry points of the agxCable wrappers,
 // and the exception and string helpers that the native side calls back.
 using System;
 using System.Runtime.InteropServices;

@@ -1,5 +1,6 @@
-// Generated from the call sites of the wrappers: the native entry points that part P6 calls,
-// and the exception and string helpers that the native side calls back.
+// Generated from the call sites of the wrappers: the native entry points of PrincipalInertiaFrame
+// and its Status (and the point getter of Spline.Point), and the pending exception that the native
+// side sets.
 using System;
 using System.Runtime.InteropServices;
 

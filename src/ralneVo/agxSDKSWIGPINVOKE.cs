@@ -1,5 +1,5 @@
-// Generated from the call sites of the wrappers: the native entry points that part P1 calls,
-// and the exception and string helpers that the native side calls back.
+// Generated from the call sites of the wrappers: the native entry points of the agxSDK (ralneVo)
+// wrappers, and the exception and string helpers that the native side calls back.
 using System;
 using System.Runtime.InteropServices;
 
@@ -3323,7 +3323,8 @@ internal partial class agxSDKSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_ralneVo_new_TerrainToolInstanceRef__SWIG_2")]
   public static extern IntPtr new_TerrainToolInstanceRef__SWIG_2(HandleRef jarg1);
 
-  // Wrapper classes written for part P1 (EventListener, StepEventListener, Simulation, ...).
+  // Wrapper classes written for the event listener and simulation classes (EventListener,
+  // StepEventListener, Simulation, ...).
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_ralneVo_ExecuteFilter_SWIGUpcast")]
   public static extern IntPtr ExecuteFilter_SWIGUpcast(IntPtr jarg1);
 

@@ -1,5 +1,5 @@
-// Native entry points of the std wrappers in src/std that part P1 adds (vectors, pairs, maps and
-// type_index of the openplx core module).
+// Native entry points of the std wrappers in src/std (vectors, pairs, maps and type_index of the
+// openplx core module).
 using System;
 using System.Runtime.InteropServices;
 
