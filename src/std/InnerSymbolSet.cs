@@ -171,17 +171,6 @@ public class InnerSymbolSet : System.IDisposable, ISet<openplx.InnerSymbol> {
   }
 
   /// <summary>
-  /// Walks the whole sequence because IEnumerable gives no count. Repeated items in other are
-  /// counted each time they appear.
-  /// </summary>
-  private static int count_enum(IEnumerable<openplx.InnerSymbol> other) {
-    int count = 0;
-    foreach(openplx.InnerSymbol o in other)
-      count++;
-    return count;
-  }
-
-  /// <summary>
   /// Example: this {a,b} and other {a,b,c}. IsSubsetOf finds a and b, and c is not in this set, so
   /// the result is true.
   /// </summary>

@@ -195,17 +195,6 @@ namespace std {
           Add(item);
     }
 
-    /// <summary>
-    /// Counts by walking the whole sequence, so callers that also test membership enumerate other
-    /// twice.
-    /// </summary>
-    static int count_enum (global::System.Collections.Generic.IEnumerable<openplx.Core.Object> other) {
-      int size = 0;
-      foreach (openplx.Core.Object item in other)
-        size++;
-      return size;
-    }
-    
     public bool IsProperSubsetOf(global::System.Collections.Generic.IEnumerable<openplx.Core.Object> other) {
       // Needs the subset test and a member of other that this set lacks. Example: {a} against
       // {a,b} gives true, and {a,b} against {b,a} gives false.

@@ -121,14 +121,6 @@ public class OuterSymbolSet : global::System.IDisposable, global::System.Collect
   }
 
 
-  private static int count_enum(global::System.Collections.Generic.IEnumerable<openplx.OuterSymbol> other) {
-    int count = 0;
-    foreach (openplx.OuterSymbol item in other) {
-      count++;
-    }
-    return count;
-  }
-
   public bool IsProperSubsetOf(global::System.Collections.Generic.IEnumerable<openplx.OuterSymbol> other) {
     // other is enumerated twice here, so it must give the same items each time it is enumerated.
     return IsSubsetOf(other) && !IsSupersetOf(other);

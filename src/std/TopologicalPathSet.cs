@@ -179,19 +179,6 @@ public class TopologicalPathSet : global::System.IDisposable, global::System.Col
   }
 
   /// <summary>
-  /// Walks all of other. A sequence that can be read only once is used up by this call.
-  /// </summary>
-  private static int count_enum(global::System.Collections.Generic.IEnumerable<openplx.TopologicalPath> other)
-  {
-    int count = 0;
-    foreach (openplx.TopologicalPath val in other)
-    {
-      count++;
-    }
-    return count;
-  }
-
-  /// <summary>
   /// <para>Determines whether the elements in the current set are a proper (strict) subset of a specified collection.</para>
   /// </summary>
   public bool IsProperSubsetOf(global::System.Collections.Generic.IEnumerable<openplx.TopologicalPath> other) {
