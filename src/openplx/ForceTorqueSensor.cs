@@ -114,7 +114,7 @@ public class ForceTorqueSensor : openplx.Physics3D.System {
   /// mismatched value surfaces here as a managed exception.
   /// </summary>
   public override void setDynamic(string key, openplx.Core.Any value) {
-    SensorsSWIGPINVOKE.openplx_Sensors_ForceTorqueSensor_setDynamic(swigCPtr, key, openplx.Core.Any.getCPtr(value));
+    SensorsSWIGPINVOKE.openplx_Sensors_ForceTorqueSensor_setDynamic(swigCPtr, key, openplx.Core.Any.swigRelease(value));
     if (SensorsSWIGPINVOKE.SWIGPendingException.Pending) throw SensorsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -243,7 +243,7 @@ public class AdaptiveMateConnector : global::openplx.Physics3D.Charges.MateConne
   public override void setDynamic(string key, global::openplx.Core.Any value) {
     // A null value is passed to native code as a zero handle. What native code does with an
     // unknown key or a null value shows up only as the pending exception raised below.
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_AdaptiveMateConnector_setDynamic(swigCPtr, key, global::openplx.Core.Any.getCPtr(value));
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_AdaptiveMateConnector_setDynamic(swigCPtr, key, global::openplx.Core.Any.swigRelease(value));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -343,7 +343,7 @@ public class Box : global::openplx.Physics3D.Charges.ContactGeometry {
   }
 
   public override void setDynamic(string key, global::openplx.Core.Any value) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_Box_setDynamic(swigCPtr, key, global::openplx.Core.Any.getCPtr(value));
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_Box_setDynamic(swigCPtr, key, global::openplx.Core.Any.swigRelease(value));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -428,7 +428,7 @@ public class Capsule : global::openplx.Physics3D.Charges.ContactGeometry {
   }
 
   public override void setDynamic(string key, global::openplx.Core.Any value) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_Capsule_setDynamic(swigCPtr, key, global::openplx.Core.Any.getCPtr(value));
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_Capsule_setDynamic(swigCPtr, key, global::openplx.Core.Any.swigRelease(value));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -526,7 +526,7 @@ public class ContactGeometry : global::openplx.Physics.Charges.ContactGeometry {
   }
 
   public override void setDynamic(string key, global::openplx.Core.Any value) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_ContactGeometry_setDynamic(swigCPtr, key, global::openplx.Core.Any.getCPtr(value));
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_ContactGeometry_setDynamic(swigCPtr, key, global::openplx.Core.Any.swigRelease(value));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

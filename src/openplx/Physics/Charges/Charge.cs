@@ -46,7 +46,7 @@ public class Charge : openplx.Core.Object {
   }
 
   public override void setDynamic(string key, Any value) {
-    PhysicsSWIGPINVOKE.openplx_Physics_Charges_Charge_setDynamic(swigCPtr, key, Any.getCPtr(value));
+    PhysicsSWIGPINVOKE.openplx_Physics_Charges_Charge_setDynamic(swigCPtr, key, Any.swigRelease(value));
     // Rethrows an error raised by the native setter. Without this check the error would stay
     // pending and surface on a later call.
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();

@@ -59,7 +59,7 @@ public class ContactGeometry : openplx.Physics.Charges.Charge {
   }
 
   public override void setDynamic(string key, Any value) {
-    PhysicsSWIGPINVOKE.openplx_Physics_Charges_ContactGeometry_setDynamic(swigCPtr, key, Any.getCPtr(value));
+    PhysicsSWIGPINVOKE.openplx_Physics_Charges_ContactGeometry_setDynamic(swigCPtr, key, Any.swigRelease(value));
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -54,7 +54,7 @@ public class Force3DOutput : openplx.Physics.Signals.Output {
   }
 
   public override void setDynamic(string key, Any value) {
-    PhysicsSWIGPINVOKE.openplx_Physics_Signals_Force3DOutput_setDynamic(swigCPtr, key, Any.getCPtr(value));
+    PhysicsSWIGPINVOKE.openplx_Physics_Signals_Force3DOutput_setDynamic(swigCPtr, key, Any.swigRelease(value));
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

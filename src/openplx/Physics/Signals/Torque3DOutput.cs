@@ -55,7 +55,7 @@ public class Torque3DOutput : openplx.Physics.Signals.Output {
   }
 
   public override void setDynamic(string key, Any value) {
-    PhysicsSWIGPINVOKE.openplx_Physics_Signals_Torque3DOutput_setDynamic(swigCPtr, key, Any.getCPtr(value));
+    PhysicsSWIGPINVOKE.openplx_Physics_Signals_Torque3DOutput_setDynamic(swigCPtr, key, Any.swigRelease(value));
     if (PhysicsSWIGPINVOKE.SWIGPendingException.Pending) throw PhysicsSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -58,7 +58,7 @@ public class LinearConnector : global::openplx.Physics1D.Charges.MateConnector {
   }
 
   public override void setDynamic(string key, global::openplx.Core.Any value) {
-    Physics1DSWIGPINVOKE.openplx_Physics1D_Charges_LinearConnector_setDynamic(swigCPtr, key, global::openplx.Core.Any.getCPtr(value));
+    Physics1DSWIGPINVOKE.openplx_Physics1D_Charges_LinearConnector_setDynamic(swigCPtr, key, global::openplx.Core.Any.swigRelease(value));
     if (Physics1DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics1DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

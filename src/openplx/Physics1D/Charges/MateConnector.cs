@@ -56,7 +56,7 @@ public class MateConnector : global::openplx.Physics.Charges.Charge {
   }
 
   public override void setDynamic(string key, global::openplx.Core.Any value) {
-    Physics1DSWIGPINVOKE.openplx_Physics1D_Charges_MateConnector_setDynamic(swigCPtr, key, global::openplx.Core.Any.getCPtr(value));
+    Physics1DSWIGPINVOKE.openplx_Physics1D_Charges_MateConnector_setDynamic(swigCPtr, key, global::openplx.Core.Any.swigRelease(value));
     if (Physics1DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics1DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

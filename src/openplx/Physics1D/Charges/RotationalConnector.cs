@@ -57,7 +57,7 @@ public class RotationalConnector : openplx.Physics1D.Charges.MateConnector {
   }
 
   public override void setDynamic(string key, Any value) {
-    Physics1DSWIGPINVOKE.openplx_Physics1D_Charges_RotationalConnector_setDynamic(swigCPtr, key, Any.getCPtr(value));
+    Physics1DSWIGPINVOKE.openplx_Physics1D_Charges_RotationalConnector_setDynamic(swigCPtr, key, Any.swigRelease(value));
     if (Physics1DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics1DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -60,7 +60,7 @@ public class Cylinder : ContactGeometry {
   }
 
   public override void setDynamic(string key, openplx.Core.Any value) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_Cylinder_setDynamic(swigCPtr, key, openplx.Core.Any.getCPtr(value));
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_Cylinder_setDynamic(swigCPtr, key, openplx.Core.Any.swigRelease(value));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -100,7 +100,7 @@ public class MateConnector : openplx.Physics.Charges.Charge, openplx.Physics3D.S
   }
 
   public override void setDynamic(string key, openplx.Core.Any value) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_MateConnector_setDynamic(swigCPtr, key, openplx.Core.Any.getCPtr(value));
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_MateConnector_setDynamic(swigCPtr, key, openplx.Core.Any.swigRelease(value));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -75,7 +75,7 @@ public class StructuralPlanarConnector : global::openplx.Physics3D.Charges.Redir
   /// check.
   /// </summary>
   public override void setDynamic(string key, global::openplx.Core.Any value) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_StructuralPlanarConnector_setDynamic(swigCPtr, key, global::openplx.Core.Any.getCPtr(value));
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_StructuralPlanarConnector_setDynamic(swigCPtr, key, global::openplx.Core.Any.swigRelease(value));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

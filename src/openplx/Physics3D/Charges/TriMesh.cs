@@ -65,7 +65,7 @@ public class TriMesh : global::openplx.Physics3D.Charges.TriMeshGeometry {
   }
 
   public override void setDynamic(string key, global::openplx.Core.Any value) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_TriMesh_setDynamic(swigCPtr, key, global::openplx.Core.Any.getCPtr(value));
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_TriMesh_setDynamic(swigCPtr, key, global::openplx.Core.Any.swigRelease(value));
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

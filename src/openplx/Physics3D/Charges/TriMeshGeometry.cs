@@ -48,7 +48,7 @@ public class TriMeshGeometry : global::openplx.Physics3D.Charges.ContactGeometry
   }
 
   public override void setDynamic(string key, global::openplx.Core.Any value) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_TriMeshGeometry_setDynamic(swigCPtr, key, global::openplx.Core.Any.getCPtr(value));
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_TriMeshGeometry_setDynamic(swigCPtr, key, global::openplx.Core.Any.swigRelease(value));
     // Pending native errors are converted to managed exceptions right after each call.
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }

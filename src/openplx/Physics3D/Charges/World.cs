@@ -50,7 +50,7 @@ public class World : global::openplx.Physics3D.Charges.MateConnector {
   }
 
   public override void setDynamic(string key, global::openplx.Core.Any value) {
-    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_World_setDynamic(swigCPtr, key, global::openplx.Core.Any.getCPtr(value));
+    Physics3DSWIGPINVOKE.openplx_Physics3D_Charges_World_setDynamic(swigCPtr, key, global::openplx.Core.Any.swigRelease(value));
     // A native exception raised by setDynamic is rethrown here rather than lost.
     if (Physics3DSWIGPINVOKE.SWIGPendingException.Pending) throw Physics3DSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
