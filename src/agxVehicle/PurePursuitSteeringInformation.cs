@@ -98,11 +98,12 @@ public class PurePursuitSteeringInformation : agx.Referenced {
   }
 
   /// <summary>
-  /// When a subclass overrides this, native calls are routed to the override through the director.
+  /// When a subclass overrides this, native calls are routed to the override through the director,
+  /// and a base call from the override takes the explicit native version, which does not recurse.
   /// </summary>
   public virtual
   uint getNumOutputElements() {
-    uint ret = agxVehicleSWIGPINVOKE.PurePursuitSteeringInformation_getNumOutputElements(swigCPtr);
+    uint ret = (SwigDerivedClassHasMethod("getNumOutputElements", swigMethodTypes0)) ? agxVehicleSWIGPINVOKE.PurePursuitSteeringInformation_getNumOutputElementsSwigExplicitPurePursuitSteeringInformation(swigCPtr) : agxVehicleSWIGPINVOKE.PurePursuitSteeringInformation_getNumOutputElements(swigCPtr);
     if (agxVehicleSWIGPINVOKE.SWIGPendingException.Pending) throw agxVehicleSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -221,6 +221,9 @@ internal partial class agxVehicleSWIGPINVOKE {
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxVehicle_PurePursuitSteeringInformation_getNumOutputElements")]
   public static extern uint PurePursuitSteeringInformation_getNumOutputElements(HandleRef jarg1);
 
+  [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxVehicle_PurePursuitSteeringInformation_getNumOutputElementsSwigExplicitPurePursuitSteeringInformation")]
+  public static extern uint PurePursuitSteeringInformation_getNumOutputElementsSwigExplicitPurePursuitSteeringInformation(HandleRef jarg1);
+
   [DllImport("agxDotNetRuntime", EntryPoint="CSharp_agxVehicle_PurePursuitSteeringInformation_getRigidBody")]
   public static extern IntPtr PurePursuitSteeringInformation_getRigidBody(HandleRef jarg1);
 

@@ -175,8 +175,13 @@ EXPORT void CSharp_agxVehicle_PurePursuitSteeringInformation_director_connect(St
   s->numCb = num;
 }
 
-EXPORT unsigned CSharp_agxVehicle_PurePursuitSteeringInformation_getNumOutputElements(SteeringInformation *) {
-  return 1;  // the base answer; an override in C# is reached through the director
+// The virtual call reaches an override in C# through the director; the explicit one is the base answer.
+EXPORT unsigned CSharp_agxVehicle_PurePursuitSteeringInformation_getNumOutputElements(SteeringInformation *s) {
+  return s->numOutputs();
+}
+
+EXPORT unsigned CSharp_agxVehicle_PurePursuitSteeringInformation_getNumOutputElementsSwigExplicitPurePursuitSteeringInformation(SteeringInformation *) {
+  return 1;
 }
 
 // Pure pursuit.

@@ -123,6 +123,21 @@ public class TerrainVehicleTests {
     GC.KeepAlive(line);
   }
 
+  // Steering information written in C# that asks for one output more than the base gives.
+  class ExtraOutput : PurePursuitSteeringInformation {
+    public ExtraOutput() : base(null, null) {}
+    public override uint getNumOutputElements() { return base.getNumOutputElements() + 1; }
+  }
+
+  [Fact]
+  public void AnOverrideOfTheOutputCountCanCallTheBase() {
+    using var path = new LinearSegmentPath(Points(new Vec3(0, 0, 0), new Vec3(10, 0, 0)));
+    using var info = new ExtraOutput();
+    using var pursuit = new PurePursuit(path, info);
+    Assert.True(pursuit.computeSteeringInformation());
+    Assert.Equal(2u, pursuit.getNumOutputElements());
+  }
+
   [Fact]
   public void ADistancePastThePathsEndIsAnError() {
     using var path = new LinearSegmentPath(Points(new Vec3(0, 0, 0), new Vec3(10, 0, 0)));
